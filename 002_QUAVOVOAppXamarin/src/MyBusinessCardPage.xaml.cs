@@ -1,0 +1,40 @@
+using System;
+using QUAVOVO.App.Xamarin.Settings;
+using Xamarin.Forms;
+
+namespace QUAVOVO.App.Xamarin
+{
+    [global::Xamarin.Forms.Xaml.XamlCompilation(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
+    public partial class MyBusinessCardPage : ContentPage
+    {
+        public MyBusinessCardPage()
+        {
+            InitializeComponent();
+                switch (Device.RuntimePlatform)
+                {
+                    case Device.Android:
+                        // Android hides the navigation bar because the page draws its own back and
+                        // close icons.
+                        NavigationPage.SetHasNavigationBar(this, false);
+                        break;
+                }
+                // QrCode keeps no image when App.ServerUrl matches neither URL; the comparison is
+                // exact string equality, so any difference in case or a trailing slash also leaves
+                // it blank.
+                if (App.ServerUrl == SeverConfigSetting.ProductionEnvironmentUrl)
+                {
+                    QrCode.Source = new FileImageSource() { File = "qrcode.png" };
+                }
+                else if (App.ServerUrl == SeverConfigSetting.TestEnvironmentUrl)
+                {
+                    QrCode.Source = new FileImageSource() { File = "testqrcode.png" };
+                }
+        }
+        private async void ExitMyCardClick(object sender, EventArgs e)
+        {
+            // Both header icons call this; it only works when the page was pushed onto a
+            // NavigationPage stack.
+            await Navigation.PopAsync();
+        }
+    }
+}

@@ -1,0 +1,104 @@
+using System;
+using System.Linq;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using ImageCircle.Forms.Plugin.Abstractions;
+using System.Threading.Tasks;
+using Microsoft.EntityFrameworkCore;
+using QUAVOVO.IM;
+using QUAVOVO.IM.Messages;
+using QUAVOVO.App.Xamarin.Models;
+using QUAVOVO.App.Xamarin;
+using QUAVOVO.App.Xamarin.Controls;
+using QUAVOVO.App.Xamarin.Controls.LQModal;
+using QUAVOVO.IM.Common;
+using QUAVOVO.IM.Events;
+using Acr.UserDialogs;
+using Plugin.Badge.Abstractions;
+using Plugin.Badge;
+using QUAVOVO.IM.Models;
+using Lorsanex.InstantMessaging.Client.Models;
+using QUAVOVO.IM.Client.Messages;
+using MessagesMessage = QUAVOVO.IM.Messages.Message;
+
+namespace QUAVOVO.App.Xamarin.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class MessageListView : ContentView
+    {
+        /// <summary>
+        /// Flips the pinned flag rather than clearing it, so the same handler serves both pin and
+        /// unpin; the new value decides which tab is shown afterwards.
+        /// </summary>
+        private async void MenuItem_Unpin(object sender, EventArgs e)
+        {
+            var conversation = (IMConversation)((MenuItem)sender).BindingContext;
+            conversation.Conversation.IsPinned = !conversation.Conversation.IsPinned;
+            // A new context per call; Update attaches the entity and marks all its columns
+            // modified, so the whole conversation row is written.
+            var context = new IMDbContext();
+            context.Conversations.Update(conversation.Conversation);
+            await context.SaveChangesAsync();
+
+            // On other platforms the view moves the user to the tab that now lists the
+            // conversation.
+            if (Device.RuntimePlatform != Device.iOS)
+            {
+                var page = this.Parent;
+                // Walks up the visual tree to the enclosing TabbedPage; reaching the root without
+                // one throws.
+                while (!(page is TabbedPage))
+                {
+                    if (page == null)
+                        throw new Exception();
+                    page = page.Parent;
+                }
+                var tabbedPage = (TabbedPage)page;
+                await Task.Delay(100);
+                // Pinned goes to the page at the current tab's index, unpinned to the next one,
+                // e.g. tab index 2 gives entry 2 or 3.
+                var index = conversation.Conversation.IsPinned ? 0 : 1;
+                page = ((ContentPage)BindingContext).Navigation.NavigationStack[tabbedPage.Children.IndexOf((ContentPage)BindingContext) + index];
+                await Task.Delay(100);
+                tabbedPage.CurrentPage = (ContentPage)page;
+            }
+        }
+
+        private void MenuItem_Delete(object sender, EventArgs e)
+        {
+            var conversation = (IMConversation)((MenuItem)sender).BindingContext;
+            IMClient.Current.ConversationManager.RemoveConversation(conversation);
+            Navigation.NavigationStack.FirstOrDefault(t => t is DialogPage page && page.Conversation.Id == conversation.Id);
+        }
+
+        private async Task MenuItem_SubscribeInternal(IMConversation conversation)
+        {
+            var connResult = await IMClientConnectionHelper.EnsureConnected(IMClient.Current);
+            if (connResult && conversation.IsRoom)
+            {
+                var channel = ((Lorsanex.InstantMessaging.Client.IMClient)IMClient.Current.SignalRIMClient).GetDataProvider().GetChannel<IAnnouncementChannel>();
+                var announcements = await channel.GetAnnouncements(conversation.Room.Id);
+                // Each announcement model gets this room, so its owner is loaded first when
+                // missing.
+                if (conversation.Room.Owner == null)
+                    await conversation.Room.LoadAsync();
+                var models = announcements.Select(t =>
+                {
+                    var model = new IMAnnouncement(t);
+                    model.Room = conversation.Room;
+                    return model;
+                }).ToArray();
+                foreach (var announcement in models)
+                {
+                    // Skips announcements whose Id is already present, so repeated loads add only
+                    // new ones.
+                    if (conversation.Announcements.Any(t => t.Id == announcement.Id))
+                        continue;
+                    conversation.AddAnnouncement(announcement);
+                }
+                conversation.Announcements.OrderByDescending(t => t.Date);
+
+            }
+        }
+    }
+}
