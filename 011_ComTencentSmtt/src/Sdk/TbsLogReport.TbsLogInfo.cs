@@ -459,7 +459,7 @@ namespace Com.Tencent.Smtt.Sdk
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// The exception is passed by reference; how it becomes detail text is left to
 					// Java.
-					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod ("setFailDetail.(Ljava/lang/Throwable;)V", this, __args);
 				} finally {
 				}

@@ -382,7 +382,7 @@ namespace Com.Tencent.Smtt.Sdk
 				__args [0] = new JniArgumentValue (p0);
 				// The Throwable is passed by reference and not copied, so the Java side sees the
 				// same exception object.
-				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("setInstallErrorCode.(ILjava/lang/Throwable;)V", this, __args);
 			} finally {
 			}
@@ -448,7 +448,7 @@ namespace Com.Tencent.Smtt.Sdk
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0);
-				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("setLoadErrorCode.(ILjava/lang/Throwable;)V", this, __args);
 			} finally {
 			}

@@ -3,7 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Tencent.Smtt.Sdk {
-    public partial class WebView : global::Android.Widget.FrameLayout, global::Android.Views.View.IOnLongClickListener {
+    public unsafe partial class WebView : global::Android.Widget.FrameLayout, global::Android.Views.View.IOnLongClickListener {
         /// <summary>
         /// Called from Java when Java code invokes getProgress on an instance that has a managed
         /// peer. The result comes from the managed Progress property, so a subclass override wins

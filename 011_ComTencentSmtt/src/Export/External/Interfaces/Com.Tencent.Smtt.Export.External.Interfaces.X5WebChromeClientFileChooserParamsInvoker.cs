@@ -10,7 +10,7 @@ namespace Com.Tencent.Smtt.Export.External.Interfaces {
 	/// callable wrapper is emitted, so instances only wrap objects created on the Java side.
 	/// </summary>
 	[Register ("com/tencent/smtt/export/external/interfaces/IX5WebChromeClient$FileChooserParams", DoNotGenerateAcw = true)]
-	internal class X5WebChromeClientFileChooserParamsInvoker : X5WebChromeClientFileChooserParams
+	internal unsafe class X5WebChromeClientFileChooserParamsInvoker : X5WebChromeClientFileChooserParams
 	{
 		/// <summary>
 		/// One shared member table for all instances; method lookups by name and JNI signature are

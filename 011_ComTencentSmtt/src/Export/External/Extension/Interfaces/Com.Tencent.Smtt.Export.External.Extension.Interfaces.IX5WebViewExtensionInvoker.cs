@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Tencent.Smtt.Export.External.Extension.Interfaces
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.tencent.smtt.export.external.extension.interfaces']/interface[@name='IX5WebViewExtension']"
-	[global::Android.Runtime.RegisterAttribute ("com/tencent/smtt/export/external/extension/interfaces/IX5WebViewExtension", DoNotGenerateAcw=true)]
 	internal partial class IX5WebViewExtensionInvoker : global::Java.Lang.Object, global::Com.Tencent.Smtt.Export.External.Extension.Interfaces.IX5WebViewExtension {
 		static void n_PasteText_Ljava_lang_CharSequence_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{

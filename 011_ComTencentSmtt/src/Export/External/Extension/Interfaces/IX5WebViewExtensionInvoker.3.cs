@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Tencent.Smtt.Export.External.Extension.Interfaces
 {
-    [global::Android.Runtime.Register("com/tencent/smtt/export/external/extension/interfaces/IX5WebViewExtension", DoNotGenerateAcw=true)]
     internal partial class IX5WebViewExtensionInvoker : global::Java.Lang.Object, global::Com.Tencent.Smtt.Export.External.Extension.Interfaces.IX5WebViewExtension
     {
 

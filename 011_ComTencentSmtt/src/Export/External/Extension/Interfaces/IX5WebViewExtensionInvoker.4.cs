@@ -6,7 +6,6 @@ using Android.Runtime;
 namespace Com.Tencent.Smtt.Export.External.Extension.Interfaces
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.tencent.smtt.export.external.extension.interfaces']/interface[@name='IX5WebViewExtension']"
-	[global::Android.Runtime.RegisterAttribute("com/tencent/smtt/export/external/extension/interfaces/IX5WebViewExtension", DoNotGenerateAcw=true)]
 	internal partial class IX5WebViewExtensionInvoker : global::Java.Lang.Object, global::Com.Tencent.Smtt.Export.External.Extension.Interfaces.IX5WebViewExtension
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.smtt.export.external.extension.interfaces']/interface[@name='IX5WebViewExtension']/method[@name='setVerticalScrollBarDrawable' and count(parameter)=1 and parameter[1][@type='android.graphics.drawable.Drawable']]"
