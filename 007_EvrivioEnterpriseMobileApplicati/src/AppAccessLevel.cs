@@ -10,5 +10,6 @@ namespace Evrivio.EnterpriseMobileApplication
         /// </summary>
         Global = 0,
         Module = 1,
+        Shared = 2,
     }
 }

@@ -24,7 +24,7 @@ namespace Evrivio.EnterpriseMobileApplication.Module
         /// <summary>
         /// Asynchronous, because opening a module may first need its authorization token.
         /// </summary>
-        Task NavigateTo(AppModule module, string parameters);
+        Task NavigateTo(AppModule module, string parameters = null);
 
         /// <summary>
         /// 获取当前激活的模块
