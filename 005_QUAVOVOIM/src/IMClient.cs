@@ -59,6 +59,7 @@ namespace QUAVOVO.IM
             SettingManager = new IMSettingManager(this);
             FileManager = new IMFileManager(this);
             IMAppManager = new IMAppManager(this);
+            MessageHelper = new IMMessageHelper(this);
             // The managers above are built before these null checks, so a null provider still
             // throws, but only after every manager has been created.
             IMDbContextProvider = dbContextProvider ?? throw new ArgumentNullException(nameof(dbContextProvider));
@@ -80,6 +81,21 @@ namespace QUAVOVO.IM
             _Username = username;
             _Password = password;
         }
+
+        /// <summary>
+        /// 按选项构造客户端（设计时上下文工厂使用，不连接服务器）
+        /// </summary>
+        /// <param name="options">客户端选项</param>
+        public IMClient(Client.IMOptions options)
+        {
+            Options = options ?? throw new ArgumentNullException(nameof(options));
+            SignalRHostUrl = new Uri(options.BaseAddress, "im").ToString();
+        }
+
+        /// <summary>
+        /// 客户端选项（按选项构造时）
+        /// </summary>
+        public Client.IMOptions Options { get; }
 
         private string SignalRHostUrl = "https://im.chat.example/im";
         public event EventHandler Connected;
@@ -168,6 +184,11 @@ namespace QUAVOVO.IM
         /// </summary>
         public IMFileManager FileManager { get; private set; }
         public IMAppManager IMAppManager { get; private set; }
+
+        /// <summary>
+        /// 获取消息辅助
+        /// </summary>
+        public IMMessageHelper MessageHelper { get; private set; }
 
         /// <summary>
         /// 获取或设置一个值，表示终端类型是否为移动端

@@ -207,6 +207,7 @@ namespace QUAVOVO.IM
                 contact.Avatar = Avatar;
                 contact.Department = Department;
                 contact.Signature = Signature;
+                contact.GroupId = Group?.Id;
                 await context.SaveChangesAsync();
             });
             // Binds only on the first save; later saves update the entity that is already bound.

@@ -1,4 +1,4 @@
-using FlexLabs.Upsert;
+using FlexLabs.EntityFrameworkCore.Upsert;
 using QUAVOVO.IM.Models;
 using Microsoft.EntityFrameworkCore;
 using System;
@@ -725,15 +725,13 @@ namespace QUAVOVO.IM
             //整理数据库，去除失效信息。
             await IMTaskQueue.Queue(nameof(IMDbContext), async () =>
             {
-                if (!await context.Messages.AnyAsync())
-                    return;
                 if (await context.Settings.AnyAsync(c => c.Id == "__dataclean__"))
                     return;
 
-                await context.Database.ExecuteSqlCommandAsync("DELETE FROM Messages");
-                await context.Database.ExecuteSqlCommandAsync("DELETE FROM Contacts");
-                await context.Database.ExecuteSqlCommandAsync("DELETE FROM Rooms");
-                await context.Database.ExecuteSqlCommandAsync("DELETE FROM Conversations");
+                await context.Database.ExecuteSqlRawAsync("DELETE FROM Messages");
+                await context.Database.ExecuteSqlRawAsync("DELETE FROM Contacts");
+                await context.Database.ExecuteSqlRawAsync("DELETE FROM Rooms");
+                await context.Database.ExecuteSqlRawAsync("DELETE FROM Conversations");
                 //添加清理信息标记
                 context.Settings.Add(new Setting()
                 {

@@ -25,6 +25,12 @@ namespace QUAVOVO.IM
         public IMDbContext(DbContextOptions options) : base(options) { }
 
         /// <summary>
+        /// 按客户端选项中的连接字符串初始化（设计时）。
+        /// </summary>
+        /// <param name="client">按选项构造的客户端。</param>
+        public IMDbContext(IMClient client) : base(new DbContextOptionsBuilder<IMDbContext>().UseSqlite(client.Options.SqliteConnectionString).Options) { }
+
+        /// <summary>
         /// 配置上下文，如果未配置，使用默认连接设置。
         /// </summary>
         /// <param name="optionsBuilder">连接选项构造。</param>

@@ -195,6 +195,8 @@ namespace QUAVOVO.IM
                     item.Conversation.Conversation.LastMessageDate = item.Date;
                     conversations.Add(item.Conversation.Conversation);
                 }
+                // Messages reference their sender's contact row, so the senders get rows first.
+                await _Client.ContactManager.GeneratorLocalContacts(items.Select(t => t.ContactId).Distinct().ToArray());
                 var context = _Client.GetCurrentDbContext();
                 await IMTaskQueue.Queue("IMDbContext", async () =>
                 {

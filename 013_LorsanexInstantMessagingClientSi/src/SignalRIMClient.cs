@@ -52,9 +52,9 @@ namespace Lorsanex.InstantMessaging.Client.SignalR
         private TaskCompletionSource<bool> _configCompletionSource;
         private Task ReceiveAsync(string type, Dictionary<string, string> data)
         {
+            OnReceived(type, data);
             if (type == "Config")
                 _configCompletionSource.TrySetResult(true);
-            OnReceived(type, data);
             return Task.CompletedTask;
         }
 

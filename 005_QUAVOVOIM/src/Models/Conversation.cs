@@ -23,6 +23,21 @@ namespace QUAVOVO.IM.Models
         /// </summary>
         public bool IsRoom { get; set; }
 
+        /// <summary>
+        /// 获取单聊会话的联系人Id（群组会话为null）
+        /// </summary>
+        public string Contact { get; set; }
+
+        /// <summary>
+        /// 获取未读消息数
+        /// </summary>
+        public int Unread { get; set; }
+
+        /// <summary>
+        /// 获取或设置是否置顶
+        /// </summary>
+        public bool IsPinned { get; set; }
+
         public DateTime LastMessageDate { get; set; }
 
         /// <summary>

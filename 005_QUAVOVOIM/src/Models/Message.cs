@@ -49,5 +49,10 @@ namespace QUAVOVO.IM.Models
         /// 消息类型
         /// </summary>
         public string Type { get; set; }
+
+        /// <summary>
+        /// 是否为阅后即焚消息
+        /// </summary>
+        public bool IsBurn { get; set; }
     }
 }
