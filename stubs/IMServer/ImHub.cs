@@ -58,7 +58,8 @@ namespace IMServer
                 [Configs.DataService] = $"{http.Request.Scheme}://{http.Request.Host}/data/",
                 ["AccessToken2"] = account.AccessToken2,
                 ["AccessToken"] = account.AccessToken,
-                ["DatabasePassword"] = "",
+                // No DatabasePassword: the app's SQLite here has no encryption, and the Android
+                // provider deletes a plain store whenever a password is given.
                 [Configs.FileEnabled] = _Store.FileEnabled.ToString(),
                 [Configs.MediaLimit] = _Store.MediaLimit.ToString(),
                 ["UndoTime"] = _Store.UndoTime.ToString(),

@@ -15,14 +15,14 @@ namespace QUAVOVO.Tests.Framework
             var storage = new AppStorageProvider(Path.Combine(Path.GetTempPath(), "framework-tests", Guid.NewGuid().ToString("N")));
             using (var setting = new AppSetting(storage))
             {
-                await setting.SetAsync("LastAccount", "alice");
-                await setting.SetAsync("LastAccount", "bob");
-                await setting.SetAsync("bob", null);
+                await setting.SetAsync("LastAccount", "alice@example.com");
+                await setting.SetAsync("LastAccount", "bob@example.com");
+                await setting.SetAsync("bob@example.com", null);
             }
             using (var setting = new AppSetting(storage))
             {
-                Assert.Equal("bob", await setting.GetAsync<string>("LastAccount"));
-                Assert.Null(await setting.GetAsync("bob"));
+                Assert.Equal("bob@example.com", await setting.GetAsync<string>("LastAccount"));
+                Assert.Null(await setting.GetAsync("bob@example.com"));
                 await setting.ClearAsync();
                 Assert.Null(await setting.GetAsync("LastAccount"));
             }

@@ -69,8 +69,8 @@ namespace QUAVOVO.Tests.Framework
 
             Assert.Same(startup, Application.Current);
             Assert.False(AppServices.Current.User.Identity.IsAuthenticated);
-            await AppServices.Current.Settings.SetAsync("LastAccount", "alice");
-            Assert.Equal("alice", await AppServices.Current.Services.GetService<IAppSetting>().GetAsync("LastAccount"));
+            await AppServices.Current.Settings.SetAsync("LastAccount", "alice@example.com");
+            Assert.Equal("alice@example.com", await AppServices.Current.Services.GetService<IAppSetting>().GetAsync("LastAccount"));
 
             Host.CallActivityOnPause(activity);
             Host.CallActivityOnStop(activity);
@@ -86,12 +86,12 @@ namespace QUAVOVO.Tests.Framework
             var context = AppServices.Current;
             await Assert.ThrowsAsync<NotSupportedException>(() => context.Profile.GetValueAsync("theme"));
 
-            context.Authentication.SignIn(new ClaimsPrincipal(new ClaimsIdentity(new[] { new Claim(ClaimTypes.NameIdentifier, "alice") }, "test")));
+            context.Authentication.SignIn(new ClaimsPrincipal(new ClaimsIdentity(new[] { new Claim(ClaimTypes.NameIdentifier, "alice@example.com") }, "test")));
             await context.Profile.SetValueAsync("theme", "dark");
             using (var profile = new AppProfile(new AppStorageProvider(folder)))
             {
                 Assert.Equal("dark", await profile.GetValueAsync("theme"));
-                context.Authentication.SignIn(new ClaimsPrincipal(new ClaimsIdentity(new[] { new Claim(ClaimTypes.NameIdentifier, "bob") }, "test")));
+                context.Authentication.SignIn(new ClaimsPrincipal(new ClaimsIdentity(new[] { new Claim(ClaimTypes.NameIdentifier, "bob@example.com") }, "test")));
                 Assert.Null(await profile.GetValueAsync("theme"));
             }
             context.Authentication.SignOut();

@@ -36,17 +36,17 @@ namespace QUAVOVO.Tests.Framework
             var pushing = services.BuildServiceProvider().GetRequiredService<IAppPushingProvider>();
 
             Assert.False(pushing.GetIsRegistered());
-            Assert.False(await QPush.SetAccountAsync("alice"));
+            Assert.False(await QPush.SetAccountAsync("alice@example.com"));
             Assert.True(await pushing.RegisterAsync());
             var token = pushing.GetToken();
-            Assert.True(await QPush.SetAccountAsync("alice"));
+            Assert.True(await QPush.SetAccountAsync("alice@example.com"));
 
             var device = server.Store.PushDevices[token];
             Assert.True(device.Registered);
             Assert.Equal(appId, device.AppId);
             Assert.Equal("app-key", device.PushKey);
             Assert.Equal("Android", device.Platform);
-            Assert.Equal(new[] { "alice" }, device.Accounts);
+            Assert.Equal(new[] { "alice@example.com" }, device.Accounts);
 
             Assert.True(await pushing.UnregisterAsync());
             Assert.False(device.Registered);

@@ -17,14 +17,14 @@ namespace QUAVOVO.Tests.IM
         public async Task ConnectsWithTheRightPasswordAndReportsAWrongOne()
         {
             await using var session = await StartAsync();
-            var (alice, _) = session.NewClient("alice", "alice123", "alice");
+            var (alice, _) = session.NewClient("alice@example.com", "alice123", "alice@example.com");
             var ok = await alice.ConnectAsync();
             Assert.True(ok.IsSuccessful, ok.ErrorMessage);
             Assert.True(alice.IsConnected);
-            Assert.Equal("alice", alice.SignalRIMClient.UserId);
+            Assert.Equal("alice@example.com", alice.SignalRIMClient.UserId);
             Assert.NotNull(alice.AuthToken);
 
-            var (wrong, _) = session.NewClient("alice", "wrong", "other");
+            var (wrong, _) = session.NewClient("alice@example.com", "wrong", "other");
             var failed = await wrong.ConnectAsync();
             Assert.False(failed.IsSuccessful);
             Assert.Equal("401", failed.Status);
@@ -35,11 +35,11 @@ namespace QUAVOVO.Tests.IM
         public async Task TextMessageReachesTheOtherClientAndIsStoredOnBothSides()
         {
             await using var session = await StartAsync();
-            var (alice, aliceDb) = await session.LogInAsync("alice", "alice123");
-            var (bob, bobDb) = await session.LogInAsync("bob", "bob123");
+            var (alice, aliceDb) = await session.LogInAsync("alice@example.com", "alice123");
+            var (bob, bobDb) = await session.LogInAsync("bob@example.com", "bob123");
 
             // As a dialog page sends: build the message, send it, show it in the conversation.
-            var toBob = await alice.ConversationManager.GetConversationAsync(await alice.ContactManager.GetLocalContact("bob"));
+            var toBob = await alice.ConversationManager.GetConversationAsync(await alice.ContactManager.GetLocalContact("bob@example.com"));
             var message = new IMMessage
             {
                 Id = Guid.NewGuid(),
@@ -54,29 +54,29 @@ namespace QUAVOVO.Tests.IM
             toBob.OnAddMessage(message);
 
             await Until(() => message.Status == IMMessageStatus.Sent && alice.ConversationManager.Conversations.FirstOrDefault() == toBob, "alice's send confirmed");
-            await Until(() => bob.ConversationManager.Conversations.Any(t => t.Id == "alice" && t.Unread == 1), "bob's conversation with one unread");
-            var fromAlice = bob.ConversationManager.Conversations.Single(t => t.Id == "alice");
+            await Until(() => bob.ConversationManager.Conversations.Any(t => t.Id == "alice@example.com" && t.Unread == 1), "bob's conversation with one unread");
+            var fromAlice = bob.ConversationManager.Conversations.Single(t => t.Id == "alice@example.com");
             Assert.Equal("hello bob", fromAlice.LastMessage);
 
-            await Until(() => Stored(aliceDb, "alice", message.Id, "bob"), "alice's stored copy");
-            await Until(() => Stored(bobDb, "bob", message.Id, "alice"), "bob's stored copy");
+            await Until(() => Stored(aliceDb, "alice@example.com", message.Id, "bob@example.com"), "alice's stored copy");
+            await Until(() => Stored(bobDb, "bob@example.com", message.Id, "alice@example.com"), "bob's stored copy");
             await Until(async () =>
             {
-                using var db = bobDb.Open("bob");
-                return (await db.Conversations.FindAsync("alice"))?.Unread == 1;
+                using var db = bobDb.Open("bob@example.com");
+                return (await db.Conversations.FindAsync("alice@example.com"))?.Unread == 1;
             }, "bob's stored unread count");
 
             // Bob reads it, then logs in again on the same device: list, count and message come from SQLite.
             await fromAlice.ReadAsync();
             Assert.Equal(0, fromAlice.Unread);
             await LogOutAsync(bob);
-            var (bobAgain, _) = await session.LogInAsync("bob", "bob123");
-            var restored = bobAgain.ConversationManager.Conversations.Single(t => t.Id == "alice");
+            var (bobAgain, _) = await session.LogInAsync("bob@example.com", "bob123");
+            var restored = bobAgain.ConversationManager.Conversations.Single(t => t.Id == "alice@example.com");
             Assert.Equal(0, restored.Unread);
             Assert.Equal("hello bob", restored.LastMessage);
             var loaded = await restored.LoadMessage(null);
             Assert.Equal(message.Id, loaded.Single().Id);
-            Assert.Equal("alice", loaded.Single().Owner.Id);
+            Assert.Equal("alice@example.com", loaded.Single().Owner.Id);
         }
 
         private static async Task<bool> Stored(TestDbContextProvider provider, string user, Guid id, string conversationId)
@@ -90,48 +90,48 @@ namespace QUAVOVO.Tests.IM
         {
             await using var session = await StartAsync();
             // Alice sets up a group, a friend and a room on her phone, then logs in on a new tablet.
-            var (phone, _) = await session.LogInAsync("alice", "alice123", "phone");
+            var (phone, _) = await session.LogInAsync("alice@example.com", "alice123", "phone");
             var group = await phone.ContactManager.AddGroupAsync("Colleagues");
             await Until(() => phone.ContactManager.Groups.Any(t => t.Id == group.Id), "GroupAdd");
-            await phone.AddContactAsync(await phone.ContactManager.GetLocalContact("bob"), phone.ContactManager.Groups.Single());
-            var room = await phone.ContactManager.AddRoomAsync("Team", "the team", "bob");
+            await phone.AddContactAsync(await phone.ContactManager.GetLocalContact("bob@example.com"), phone.ContactManager.Groups.Single());
+            var room = await phone.ContactManager.AddRoomAsync("Team", "the team", "bob@example.com");
             await Until(() => phone.ContactManager.Groups.Single().Contacts.Count == 1 && phone.ContactManager.Rooms.Count == 1, "FriendAdd and RoomJoin");
             await LogOutAsync(phone);
 
-            var (tablet, db) = await session.LogInAsync("alice", "alice123", "tablet");
+            var (tablet, db) = await session.LogInAsync("alice@example.com", "alice123", "tablet");
             var colleagues = tablet.ContactManager.Groups.Single();
             Assert.Equal("Colleagues", colleagues.Name);
-            Assert.Equal("bob", colleagues.Contacts.Single().Id);
+            Assert.Equal("bob@example.com", colleagues.Contacts.Single().Id);
             Assert.Equal("Team", tablet.ContactManager.Rooms.Single().Title);
             await Until(() => colleagues.Contacts.Single().Name == "Bob", "bob's details");
 
-            using var stored = db.Open("alice");
+            using var stored = db.Open("alice@example.com");
             Assert.Equal("Colleagues", (await stored.Groups.SingleAsync()).Name);
-            Assert.Equal(group.Id, (await stored.Contacts.SingleAsync(t => t.Id == "bob")).GroupId);
+            Assert.Equal(group.Id, (await stored.Contacts.SingleAsync(t => t.Id == "bob@example.com")).GroupId);
             var storedRoom = await stored.Rooms.SingleAsync();
-            Assert.Equal((room.Id, "Team", "alice", true), (storedRoom.Id, storedRoom.Title, storedRoom.Owner, storedRoom.IsEnabled));
-            Assert.Equal(new[] { "alice", "bob" }, storedRoom.Members.Split(',').OrderBy(t => t));
+            Assert.Equal((room.Id, "Team", "alice@example.com", true), (storedRoom.Id, storedRoom.Title, storedRoom.Owner, storedRoom.IsEnabled));
+            Assert.Equal(new[] { "alice@example.com", "bob@example.com" }, storedRoom.Members.Split(',').OrderBy(t => t));
         }
 
         [Fact]
         public async Task PushedEventsChangeGroupsContactsAndRooms()
         {
             await using var session = await StartAsync();
-            var (alice, db) = await session.LogInAsync("alice", "alice123");
+            var (alice, db) = await session.LogInAsync("alice@example.com", "alice123");
             var contacts = alice.ContactManager;
 
             await contacts.AddGroupAsync("Friends");
             await Until(() => contacts.Groups.Any(t => t.Name == "Friends"), "GroupAdd");
             var friends = contacts.Groups.Single();
-            await alice.AddContactAsync(await contacts.GetLocalContact("bob"), friends);
-            await Until(() => friends.Contacts.Any(t => t.Id == "bob"), "FriendAdd");
-            var room = await contacts.AddRoomAsync("Team", "the team", "bob");
+            await alice.AddContactAsync(await contacts.GetLocalContact("bob@example.com"), friends);
+            await Until(() => friends.Contacts.Any(t => t.Id == "bob@example.com"), "FriendAdd");
+            var room = await contacts.AddRoomAsync("Team", "the team", "bob@example.com");
             await Until(() => contacts.Rooms.Any(t => t.Id == room.Id && t.Title == "Team"), "RoomJoin");
 
             await Until(async () =>
             {
-                using var stored = db.Open("alice");
-                var bob = await stored.Contacts.FindAsync("bob");
+                using var stored = db.Open("alice@example.com");
+                var bob = await stored.Contacts.FindAsync("bob@example.com");
                 var storedRoom = await stored.Rooms.FindAsync(room.Id);
                 return bob?.GroupId == friends.Id && storedRoom?.Title == "Team" && storedRoom.IsEnabled;
             }, "events stored");
@@ -140,8 +140,8 @@ namespace QUAVOVO.Tests.IM
             await Until(() => friends.Contacts.Count == 0, "FriendRemove");
             await Until(async () =>
             {
-                using var stored = db.Open("alice");
-                return (await stored.Contacts.FindAsync("bob"))?.GroupId == null;
+                using var stored = db.Open("alice@example.com");
+                return (await stored.Contacts.FindAsync("bob@example.com"))?.GroupId == null;
             }, "removal stored");
         }
 
@@ -149,8 +149,8 @@ namespace QUAVOVO.Tests.IM
         public async Task FileUploadsAndDownloadsBackByteForByte()
         {
             await using var session = await StartAsync();
-            var (alice, _) = await session.LogInAsync("alice", "alice123");
-            var (bob, _) = await session.LogInAsync("bob", "bob123");
+            var (alice, _) = await session.LogInAsync("alice@example.com", "alice123");
+            var (bob, _) = await session.LogInAsync("bob@example.com", "bob123");
             var data = new byte[200_000];
             new Random(7).NextBytes(data);
 
@@ -171,8 +171,8 @@ namespace QUAVOVO.Tests.IM
         public async Task MediaUploadIsKeptUnderItsSha1AndDownloadsAgain()
         {
             await using var session = await StartAsync();
-            var (alice, _) = await session.LogInAsync("alice", "alice123");
-            var (bob, _) = await session.LogInAsync("bob", "bob123");
+            var (alice, _) = await session.LogInAsync("alice@example.com", "alice123");
+            var (bob, _) = await session.LogInAsync("bob@example.com", "bob123");
             var data = new byte[5_000];
             new Random(3).NextBytes(data);
             var stream = new MemoryStream(data);
@@ -180,7 +180,7 @@ namespace QUAVOVO.Tests.IM
             var hash = alice.MediaManager.GetHash(stream);
             await alice.MediaManager.Upload(stream, hash, MediaTypes.PNG);
             Assert.True(session.Server.Store.Media.ContainsKey(hash));
-            Assert.True(alice.IMFileProvider.ExistsMedia("alice", hash, MediaTypes.PNG));
+            Assert.True(alice.IMFileProvider.ExistsMedia("alice@example.com", hash, MediaTypes.PNG));
 
             using var downloaded = await bob.MediaManager.GetOrDownload(hash, MediaTypes.PNG);
             var copy = new MemoryStream();

@@ -53,9 +53,9 @@ namespace QUAVOVO.Tests.Server
         public async Task SignsInByPasswordOrTokenPushesConfigAndRefusesAWrongPassword()
         {
             await using var server = await Start();
-            var first = Client(server, Basic("alice", "alice123"), "mobile");
+            var first = Client(server, Basic("alice@example.com", "alice123"), "mobile");
             Assert.True(await first.ConnectAsync());
-            Assert.Equal("alice", first.UserId);
+            Assert.Equal("alice@example.com", first.UserId);
             Assert.Equal(server.Url + "/data/", first.Config["DataService"]);
             Assert.Equal("True", first.Config["FileEnabled"]);
             Assert.Equal(server.Store.UndoTime, TimeSpan.Parse(first.Config["UndoTime"]));
@@ -66,11 +66,11 @@ namespace QUAVOVO.Tests.Server
             first.Closed += (s, e) => closed.TrySetResult(true);
             var second = Client(server, "AccessToken2 " + first.Config["AccessToken2"], "mobile");
             Assert.True(await second.ConnectAsync());
-            Assert.Equal("alice", second.UserId);
+            Assert.Equal("alice@example.com", second.UserId);
             await conflict;
             await closed.Task.WaitAsync(TimeSpan.FromSeconds(10));
 
-            var wrong = await Assert.ThrowsAsync<HttpRequestException>(() => Client(server, Basic("alice", "nope")).ConnectAsync());
+            var wrong = await Assert.ThrowsAsync<HttpRequestException>(() => Client(server, Basic("alice@example.com", "nope")).ConnectAsync());
             Assert.Contains("401", wrong.Message);
         }
 
@@ -78,23 +78,23 @@ namespace QUAVOVO.Tests.Server
         public async Task RoutesMessagesToTheOtherPartyAndRoomMembersAndKeepsHistory()
         {
             await using var server = await Start();
-            var alice = Client(server, Basic("alice", "alice123"));
-            var bob = Client(server, Basic("bob", "bob123"));
+            var alice = Client(server, Basic("alice@example.com", "alice123"));
+            var bob = Client(server, Basic("bob@example.com", "bob123"));
             Assert.True(await alice.ConnectAsync());
             Assert.True(await bob.ConnectAsync());
 
             var id = Guid.NewGuid();
             var received = Next(bob, "Message", d => d["id"] == id.ToString());
-            var date = await alice.SendAsync("Message", new Dictionary<string, string> { ["from"] = "alice", ["to"] = "bob", ["isRoom"] = "false", ["type"] = "Text", ["content"] = "hi bob", ["id"] = id.ToString() });
+            var date = await alice.SendAsync("Message", new Dictionary<string, string> { ["from"] = "alice@example.com", ["to"] = "bob@example.com", ["isRoom"] = "false", ["type"] = "Text", ["content"] = "hi bob", ["id"] = id.ToString() });
             var message = await received;
-            Assert.Equal(("alice", "hi bob", date), (message["from"], message["content"], DateTime.Parse(message["date"])));
+            Assert.Equal(("alice@example.com", "hi bob", date), (message["from"], message["content"], DateTime.Parse(message["date"])));
 
             var history = bob.GetDataProvider().GetChannel<IHistoryChannel>();
-            Assert.Equal(id, Assert.Single(await history.GetHistories("alice", null, true)).Id);
+            Assert.Equal(id, Assert.Single(await history.GetHistories("alice@example.com", null, true)).Id);
             var file = Path.GetTempFileName();
             try
             {
-                using (var stream = await history.GetSingle("alice"))
+                using (var stream = await history.GetSingle("alice@example.com"))
                 using (var local = File.Create(file))
                     await stream.CopyToAsync(local);
                 using (var db = new SqliteConnection("Data Source=" + file + ";Pooling=False"))
@@ -104,7 +104,7 @@ namespace QUAVOVO.Tests.Server
                     command.CommandText = "SELECT \"Id\", \"From\", \"To\", \"Content\" FROM \"Histories\"";
                     using var row = command.ExecuteReader();
                     Assert.True(row.Read());
-                    Assert.Equal((id, "alice", "bob", "hi bob"), (row.GetGuid(0), row.GetString(1), row.GetString(2), row.GetString(3)));
+                    Assert.Equal((id, "alice@example.com", "bob@example.com", "hi bob"), (row.GetGuid(0), row.GetString(1), row.GetString(2), row.GetString(3)));
                     Assert.False(row.Read());
                 }
             }
@@ -112,12 +112,12 @@ namespace QUAVOVO.Tests.Server
 
             // A room: bob is told he joined, then gets alice's room message; carol, not a member, can't post to it.
             var joined = Next(bob, "Event", d => d["type"] == "RoomJoin");
-            var room = await alice.GetDataProvider().GetChannel<IRoomChannel>().Add("Team", "", "bob");
+            var room = await alice.GetDataProvider().GetChannel<IRoomChannel>().Add("Team", "", "bob@example.com");
             Assert.Equal(room.Id.ToString(), (await joined)["roomId"]);
             var inRoom = Next(bob, "Message", d => d["isRoom"] == "true");
-            await alice.SendAsync("Message", new Dictionary<string, string> { ["from"] = "alice", ["to"] = room.Id.ToString(), ["isRoom"] = "true", ["type"] = "Text", ["content"] = "hi team", ["id"] = Guid.NewGuid().ToString() });
+            await alice.SendAsync("Message", new Dictionary<string, string> { ["from"] = "alice@example.com", ["to"] = room.Id.ToString(), ["isRoom"] = "true", ["type"] = "Text", ["content"] = "hi team", ["id"] = Guid.NewGuid().ToString() });
             Assert.Equal(("hi team", room.Id.ToString()), ((await inRoom)["content"], (await inRoom)["to"]));
-            var carol = Client(server, Basic("carol", "carol123"));
+            var carol = Client(server, Basic("carol@example.com", "carol123"));
             Assert.True(await carol.ConnectAsync());
             await Assert.ThrowsAnyAsync<Exception>(() => carol.SendAsync("Message", new Dictionary<string, string> { ["to"] = room.Id.ToString(), ["isRoom"] = "true", ["type"] = "Text", ["content"] = "let me in" }));
             Assert.Equal(2, server.Store.Messages.Count);
@@ -127,7 +127,7 @@ namespace QUAVOVO.Tests.Server
         public async Task DataChannelsKeepGroupsFriendsAndResumableFiles()
         {
             await using var server = await Start();
-            var alice = Client(server, Basic("alice", "alice123"));
+            var alice = Client(server, Basic("alice@example.com", "alice123"));
             Assert.True(await alice.ConnectAsync());
             var data = alice.GetDataProvider();
 
@@ -136,9 +136,9 @@ namespace QUAVOVO.Tests.Server
             Assert.Contains(await groups.Get(), t => t.Id == group.Id && t.Name == "Work" && t.Order == 100);
             Assert.Null(await groups.GetById(Guid.NewGuid()));
             var friendAdded = Next(alice, "Event", d => d["type"] == "FriendAdd");
-            await data.GetChannel<IFriendChannel>().Add("bob", group.Id);
-            Assert.Equal(("bob", group.Id.ToString()), ((await friendAdded)["userId"], (await friendAdded)["groupId"]));
-            Assert.Equal("bob", Assert.Single(await data.GetChannel<IFriendChannel>().Get()).UserId);
+            await data.GetChannel<IFriendChannel>().Add("bob@example.com", group.Id);
+            Assert.Equal(("bob@example.com", group.Id.ToString()), ((await friendAdded)["userId"], (await friendAdded)["groupId"]));
+            Assert.Equal("bob@example.com", Assert.Single(await data.GetChannel<IFriendChannel>().Get()).UserId);
 
             // Upload in two parts, resuming at the position the server reports, then download from a position.
             var files = data.GetChannel<IFileChannel>();
