@@ -10,7 +10,6 @@ using QUAVOVO.App.Xamarin.Controls;
 
 namespace QUAVOVO.App.Xamarin
 {
-    [global::Xamarin.Forms.Xaml.XamlFilePathAttribute("AddContactPage.xaml")]
     [global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
     public partial class AddContactPage : ContentPage
     {

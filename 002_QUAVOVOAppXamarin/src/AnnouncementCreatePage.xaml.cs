@@ -1,7 +1,6 @@
 using QUAVOVO.App.Xamarin.Controls;
 using QUAVOVO.App.Xamarin.Models;
 using QUAVOVO.IM;
-using Evrivio.EnterpriseMobileApplication.Core.IdentityAuthentication;
 using System;
 using System.Net.Http;
 using System.Net.Http.Headers;

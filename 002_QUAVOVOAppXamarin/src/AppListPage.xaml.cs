@@ -67,7 +67,7 @@ namespace QUAVOVO.App.Xamarin
             catch (Exception ex)
             {
 
-                App.Xamarin.Services.IExceptionLogHelper exceptionLogHelper = DependencyService.Get<App.Xamarin.Services.IExceptionLogHelper>();
+                Services.IExceptionLogHelper exceptionLogHelper = DependencyService.Get<Services.IExceptionLogHelper>();
                 exceptionLogHelper.WriteExceptionMessageToTxt(ex, null);
 
             }

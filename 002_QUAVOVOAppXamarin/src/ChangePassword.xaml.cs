@@ -1,6 +1,4 @@
-using QUAVOVO.App.Xamarin.Pages.ToolPages;
 using QUAVOVO.IM.Models;
-using QUAVOVO.IM.Services;
 using Evrivio.EnterpriseMobileApplication;
 using System;
 using System.Text.RegularExpressions;

@@ -24,12 +24,6 @@ using ContentPage = Xamarin.Forms.ContentPage;
 using QUAVOVO.IM.Models;
 using Newtonsoft.Json.Linq;
 using SkiaSharp;
-using QUAVOVO.App.Xamarin.iOSLibClass;
-using QUAVOVO.App.Xamarin.ViewModels.ContextAction;
-using QUAVOVO.App.Xamarin.iOSLibClass.Services;
-using QUAVOVO.App.Xamarin.PopupViews.AnnouncementManage;
-using QUAVOVO.App.Xamarin.Converters;
-using Evrivio.EnterpriseMobileApplication.Models;
 using Evrivio.EnterpriseMobileApplication;
 using QUAVOVO.IM;
 

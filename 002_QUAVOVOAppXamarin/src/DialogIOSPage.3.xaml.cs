@@ -2,9 +2,7 @@ using QUAVOVO.App.Xamarin.Behaviors;
 using QUAVOVO.App.Xamarin.Controls;
 using QUAVOVO.App.Xamarin.Extensions;
 using QUAVOVO.App.Xamarin.Models;
-using QUAVOVO.App.Xamarin.Models.FileConvert;
 using QUAVOVO.App.Xamarin.Services;
-using QUAVOVO.App.Xamarin.Utils;
 using QUAVOVO.App.Xamarin.ViewModels;
 using QUAVOVO.App.Xamarin.Views;
 using QUAVOVO.App.Xamarin.Views.DragViews;
@@ -592,7 +590,7 @@ namespace QUAVOVO.App.Xamarin
                     MediaFile mediafile = (MediaFile)gestures.BindingContext;
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        await Navigation.PushPopupAsync(new ImageBrowserView(mediafile.PreviewPath));
+                        await Navigation.PushModalAsync(new ImageViewerPage(mediafile.PreviewPath));
                     });
                 }
                 else if (e.GestureType == GestureType.LongPress)

@@ -5,13 +5,10 @@ using QUAVOVO.App.Xamarin.Behaviors;
 using QUAVOVO.App.Xamarin.Controls;
 using QUAVOVO.App.Xamarin.Converts;
 using QUAVOVO.App.Xamarin.CustomControls;
-using QUAVOVO.App.Xamarin.Database;
 using QUAVOVO.App.Xamarin.Extensions;
 using QUAVOVO.App.Xamarin.Services;
-using QUAVOVO.App.Xamarin.Services.Extentions;
 using QUAVOVO.App.Xamarin.ViewModels;
 using QUAVOVO.App.Xamarin.Views;
-using QUAVOVO.Client;
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json.Serialization;
 using Rg.Plugins.Popup.Services;
@@ -20,7 +17,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 namespace QUAVOVO.App.Xamarin
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class DialogIOSPage : ContentPage
 	{
 		/// <summary>
@@ -138,7 +134,7 @@ namespace QUAVOVO.App.Xamarin
 			Grid.SetColumnSpan(RemindListView, 2);
 			RemindListView.SetBinding(ListView.ItemsSourceProperty, "Conversation.Room.Members");
 			RemindListView.ItemTapped += RemindListView_ItemTapped;
-			RemindListView.ItemTemplate = new DataTemplate(CreateRemindTemplate);
+			RemindListView.ItemTemplate = CreateContactItemTemplate();
 			gridSendArea.Children.Add(RemindListView);
 
 			var editorFrame = new Frame
@@ -240,7 +236,7 @@ namespace QUAVOVO.App.Xamarin
 			Grid.SetColumnSpan(EmojiCollectionView, 2);
 			EmojiCollectionView.SetBinding(FlowListView.FlowItemTappedCommandProperty, "ItemTappedCommand");
 			EmojiCollectionView.SetBinding(FlowListView.FlowLastTappedItemProperty, "LastTappedItem");
-			EmojiCollectionView.FlowColumnTemplate = new DataTemplate(CreateEmojiTemplate);
+			EmojiCollectionView.FlowColumnTemplate = CreateEmojiItemTemplate();
 			EmojiCollectionAbsoluteLayout.Children.Add(EmojiCollectionView);
 
 			var emojiActions = new StackLayout

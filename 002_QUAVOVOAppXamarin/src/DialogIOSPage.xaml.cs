@@ -121,7 +121,6 @@ namespace QUAVOVO.App.Xamarin
         /// </summary>
         private double _EditorMaxHeight = 146.0d;
 
-        private double _pageHeight;
         /// <summary>
         /// 页面初始化 编辑框等设置 
         /// </summary>
@@ -676,9 +675,9 @@ namespace QUAVOVO.App.Xamarin
 
         #region
         public static readonly BindableProperty MediasProperty = BindableProperty.Create(
-                            propertyName: "Media",
+                            propertyName: "Medias",
                             returnType: typeof(ObservableCollection<MediaFile>),
-                            declaringType: typeof(DialogPage)
+                            declaringType: typeof(DialogIOSPage)
                             );
         #endregion
 

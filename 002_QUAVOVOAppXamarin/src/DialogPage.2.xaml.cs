@@ -1,10 +1,8 @@
 using QUAVOVO.App.Win;
-using QUAVOVO.App.Win.Enums;
 using QUAVOVO.App.Win.Models;
 using QUAVOVO.App.Xamarin.Behaviors;
 using QUAVOVO.App.Xamarin.Controls;
 using QUAVOVO.App.Xamarin.CustomControls;
-using QUAVOVO.App.Xamarin.Express;
 using QUAVOVO.App.Xamarin.Models;
 using QUAVOVO.App.Xamarin.PopupViews;
 using QUAVOVO.App.Xamarin.Services;
@@ -604,7 +602,7 @@ namespace QUAVOVO.App.Xamarin
                     MediaFile context = (MediaFile)((GesturesContentView)sender).BindingContext;
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        Navigation.PushModalAsync(new DetailsImage(context));
+                        Navigation.PushModalAsync(new ImageViewerPage(context.PreviewPath));
 
                     });
                 }

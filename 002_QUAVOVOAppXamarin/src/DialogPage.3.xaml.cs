@@ -7,7 +7,6 @@ using QUAVOVO.IM;
 using QUAVOVO.App.Xamarin.ViewModels;
 using QUAVOVO.App.Xamarin.Models;
 using QUAVOVO.App.Win.Models;
-using QUAVOVO.Client;
 using Acr.UserDialogs;
 using QUAVOVO.IM.Models;
 using QUAVOVO.App.Xamarin.PopupViews;

@@ -88,7 +88,7 @@ namespace QUAVOVO.App.Xamarin
                     SnapPointsType = SnapPointsType.Mandatory,
                     SnapPointsAlignment = SnapPointsAlignment.Start
                 },
-                ItemTemplate = new DataTemplate(LoadMessageItemTemplate)
+                ItemTemplate = new DataTemplate(CreateMessageItemView)
             };
             MessageCollectionList.SetBinding(ItemsView.ItemsSourceProperty, "Messages");
             MessageCollectionList.Scrolled += MessageListView_Scrolled;

@@ -1,14 +1,9 @@
 using QUAVOVO.App.Xamarin.Behaviors;
 using QUAVOVO.App.Xamarin.Controls;
 using QUAVOVO.App.Xamarin.CustomControls;
-using QUAVOVO.App.Xamarin.Forms;
 using QUAVOVO.App.Xamarin.Models;
-using QUAVOVO.App.Xamarin.ServerProxy;
 using QUAVOVO.App.Xamarin.Services;
 using QUAVOVO.App.Xamarin.Views;
-using QUAVOVO.App.Xmrin.Jobs;
-using QUAVOVO.App.Xmrin.ViewModel.MainPage;
-using QUAVOVO.Domain;
 using QUAVOVO.IM;
 using System;
 using Xamarin.Essentials;
@@ -17,7 +12,6 @@ using Xamarin.Forms.Xaml;
 
 namespace QUAVOVO.App.Xamarin
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DialogPage : ContentPage
     {
         private View CreateMessageItemView()

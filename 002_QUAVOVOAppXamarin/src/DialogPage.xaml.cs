@@ -15,7 +15,6 @@ using System.Collections.Specialized;
 using QUAVOVO.App.Xamarin.ViewModels;
 using System.Windows.Input;
 using Acr.UserDialogs;
-using QUAVOVO.App.Xamarin.Pages.ContactsView;
 using QUAVOVO.App.Xamarin.Models;
 using Plugin.AudioRecorder;
 using Plugin.Permissions.Abstractions;
@@ -217,12 +216,7 @@ namespace QUAVOVO.App.Xamarin
 
         #region 解决bug
 
-        /// <summary>
-        /// Registered under the name "Media", while the plain Medias property beside it neither
-        /// reads nor writes this bindable property.
-        /// </summary>
-        public static readonly BindableProperty MediasProperty = BindableProperty.Create("Media", typeof(ObservableCollection<MediaFile>), typeof(DialogPage), null, BindingMode.OneWay, null, null, null, null, null);
-        public ObservableCollection<MediaFile> Medias { get; set; }
+        public static readonly BindableProperty MediasProperty = BindableProperty.Create("Medias", typeof(ObservableCollection<MediaFile>), typeof(DialogPage), null, BindingMode.OneWay, null, null, null, null, null);
 
         double _refreshViewHeight;
 
@@ -355,9 +349,9 @@ namespace QUAVOVO.App.Xamarin
             try
             {
                 if (first != null)
-                    await GetConversationMessage(first.Date);
+                    await GetConversationMessage(first.Date, false);
                 else
-                    await GetConversationMessage(DateTime.Now);
+                    await GetConversationMessage(DateTime.Now, false);
             }
             catch (Exception ex)
             {

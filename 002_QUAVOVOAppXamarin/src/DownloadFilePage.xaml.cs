@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Rg.Plugins.Popup.Extensions;
-using QUAVOVO.App.Win.Api;
 using QUAVOVO.App.Win.Models;
 using QUAVOVO.App.Xamarin.Services;
 using QUAVOVO.App.Xamarin.Converts;

@@ -3,8 +3,6 @@ using QUAVOVO.App.Xamarin.Services;
 using QUAVOVO.IM;
 using Plugin.Media;
 using Plugin.Media.Abstractions;
-using Evrivio.EnterpriseMobileApplication.WebsiteModule.CustomerService.Models;
-using Evrivio.EnterpriseMobileApplication.WebsiteModule.CustomerService.Models.BririnorDataContext;
 using System;
 using System.IO;
 using System.Threading.Tasks;

@@ -7,7 +7,7 @@ using System.Linq;
 using Lorsanex.InstantMessaging.Client;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using QUAVOVO.App.Xamarin.EventMessage;
+using IMClient = QUAVOVO.IM.IMClient;
 
 namespace QUAVOVO.App.Xamarin
 {

@@ -1,12 +1,12 @@
 using QUAVOVO.App.Xamarin.Services;
 using QUAVOVO.IM;
-using QUAVOVO.IM.Abstractions.Addressbook;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lorsanex.InstantMessaging.Client;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using IMClient = QUAVOVO.IM.IMClient;
 
 namespace QUAVOVO.App.Xamarin
 {

@@ -1,4 +1,3 @@
-using QUAVOVO.App.Xamarin.Extension;
 using QUAVOVO.IM;
 using System;
 using System.Collections.Generic;

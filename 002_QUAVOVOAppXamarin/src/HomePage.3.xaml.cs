@@ -1,11 +1,9 @@
-using QUAVOVO.Common;
 using System.Runtime.InteropServices.ComTypes;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace QUAVOVO.App.Xamarin
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class HomePage : ContentPage
     {
         /// <summary>

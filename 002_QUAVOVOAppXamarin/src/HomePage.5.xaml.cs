@@ -1,9 +1,6 @@
 using FFImageLoading;
 using FFImageLoading.Forms;
-using QUAVOVO.App.Xamarin.Abstractions;
-using QUAVOVO.App.Xamarin.CompoentModels;
 using QUAVOVO.App.Xamarin.Services;
-using QUAVOVO.App.Xamarin.UI;
 using QUAVOVO.App.Xamarin.ViewModels;
 using Microsoft.EntityFrameworkCore;
 using Rg.Plugins.Popup.Pages;
@@ -16,7 +13,6 @@ namespace QUAVOVO.App.Xamarin
     /// <summary>
     /// 首页。
     /// </summary>
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class HomePage : ContentPage
     {
         /// <summary>

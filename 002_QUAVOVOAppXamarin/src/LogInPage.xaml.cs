@@ -3,7 +3,6 @@ using QUAVOVO.App.Xamarin.Models;
 using QUAVOVO.App.Xamarin.PopupViews;
 using QUAVOVO.App.Xamarin.Services;
 using QUAVOVO.App.Xamarin.Settings;
-using QUAVOVO.App.Xamarin.Utility;
 using QUAVOVO.IM;
 using Newtonsoft.Json;
 using Plugin.FilePicker;
@@ -22,6 +21,7 @@ using Lorsanex.InstantMessaging.Client;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using IMClient = QUAVOVO.IM.IMClient;
 
 namespace QUAVOVO.App.Xamarin
 {

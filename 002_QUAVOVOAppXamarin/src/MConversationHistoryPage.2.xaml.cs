@@ -18,6 +18,7 @@ using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Message = QUAVOVO.IM.Models.Message;
 
 namespace QUAVOVO.App.Xamarin
 {

@@ -3,7 +3,6 @@ using FFImageLoading.Work;
 using QUAVOVO.App.Xamarin.Models;
 using QUAVOVO.App.Xamarin.Services;
 using QUAVOVO.IM;
-using QUAVOVO.IM.Events;
 using QUAVOVO.IM.Models;
 using Microsoft.EntityFrameworkCore;
 using Naxam.Controls.Forms;
@@ -17,10 +16,10 @@ using System.Linq.Expressions;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Message = QUAVOVO.IM.Models.Message;
 
 namespace QUAVOVO.App.Xamarin
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MConversationHistoryPage : TopTabbedPage
     {
         private static readonly BindableProperty ConversationProperty = BindableProperty.Create(
@@ -39,15 +38,10 @@ namespace QUAVOVO.App.Xamarin
             typeof(ConversationHistoryPage));
 
         public static readonly BindableProperty ImageMessagesProperty = BindableProperty.Create(
-           nameof(FileMessages),
+           nameof(ImageMessages),
            typeof(ObservableCollection<HirtoryImage>),
            typeof(ConversationHistoryPage));
 
-
-        public MConversationHistoryPage()
-        {
-            InitializeComponent();
-        }
 
         /// <summary>
         /// Loads the five newest stored messages of the given type into FileMessages.

@@ -9,15 +9,11 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Evrivio.EnterpriseMobileApplication;
 using QUAVOVO.IM;
-using QUAVOVO.Protocols;
 using Plugin.Media.Abstractions;
 using Plugin.Media;
 using QUAVOVO.App.Xamarin.Models;
 using QUAVOVO.App.Xamarin.Services;
 using System.Runtime.CompilerServices;
-using QUAVOVO.IM.Abstractions;
-using QUAVOVO.App.Xamarin.Helpers;
-using QUAVOVO.App.Xamarin.Views.Page;
 using Plugin.Permissions;
 using Plugin.Permissions.Abstractions;
 using QUAVOVO.App.Xamarin.Controls;
@@ -25,15 +21,11 @@ using QUAVOVO.App.Xamarin.Views;
 using SkiaSharp.Views.Forms;
 using QUAVOVO.App.Xamarin.ViewModels;
 using Evrivio.EnterpriseMobileApplication.Services;
-using QUAVOVO.App.Xamarin.Enum;
 using System.Timers;
 using SkiaSharp;
 using Plugin.Badge.Abstractions;
-using QUAVOVO.App.Xamarin.Converters;
-using static QUAVOVO.App.Xamarin.Helpers.EmojiHelper;
-using static QUAVOVO.App.Xamarin.Models.ChatModel;
-using QUAVOVO.App.Xamarin.MessagesListView;
 using QUAVOVO.App.Xamarin.CustomControls;
+using MediaFile = QUAVOVO.App.Xamarin.Models.MediaFile;
 
 namespace QUAVOVO.App.Xamarin
 {

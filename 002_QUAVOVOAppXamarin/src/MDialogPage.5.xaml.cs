@@ -2,28 +2,19 @@ using Acr.UserDialogs;
 using DLToolkit.Forms.Controls;
 using ImageCircle.Forms.Plugin.Abstractions;
 using QUAVOVO.App.Win.Models;
-using QUAVOVO.App.Win.Models.MovieModel;
 using QUAVOVO.App.Xamarin.Converts;
 using QUAVOVO.App.Xamarin.Controls;
-using QUAVOVO.App.Xamarin.Customcontrols;
 using QUAVOVO.App.Xamarin.CustomControls;
 using QUAVOVO.App.Xamarin.Models;
-using QUAVOVO.App.Xamarin.Models.EnterpriseMobileApplication.Notification;
-using QUAVOVO.App.Xamarin.Models.UserModels;
 using QUAVOVO.App.Xamarin.PopupViews;
 using QUAVOVO.App.Xamarin.Services;
-using QUAVOVO.App.Xamarin.Utility;
 using QUAVOVO.App.Xamarin.ViewModels;
 using QUAVOVO.App.Xamarin.Views;
 using QUAVOVO.IM;
-using QUAVOVO.IM.Abstractions.Notification;
 using Microsoft.EntityFrameworkCore;
 using Plugin.Badge.Abstractions;
 using Plugin.Media;
 using Plugin.Media.Abstractions;
-using Evrivio.EnterpriseMobileApplication.WebsiteModule.WebsiteFile;
-using Evrivio.EnterpriseMobileApplication.WebsiteModule.WebsiteNotification.VoteInformation;
-using Evrivio.MobileApplication.Models;
 using Rg.Plugins.Popup.Services;
 using System;
 using System.IO;
@@ -32,8 +23,6 @@ using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using static QUAVOVO.App.Xamarin.Controls.EmojiHelper;
-using FileShare = Xamarin.Essentials.FileShare;
 using Image = Xamarin.Forms.Image;
 using Plugin.Permissions;
 using Plugin.Permissions.Abstractions;
@@ -91,12 +80,12 @@ namespace QUAVOVO.App.Xamarin
             try
             {
                 //已显示的消息不再重复添加
-                if (_messagesControl.Content.Children.Cast<BlockViewContainer>().Any(t => t.Message.Id == e.Message.Id))
+                if (((StackLayout)_messagesControl.Content).Children.Cast<BlockViewContainer>().Any(t => t.Message.Id == e.Message.Id))
                     return;
                 if (_messagesControl != null)
                 {
                     var isAddMore = false;
-                    var oldBlockViewContainer = _messagesControl.Content.Children.Cast<BlockViewContainer>().LastOrDefault();
+                    var oldBlockViewContainer = ((StackLayout)_messagesControl.Content).Children.Cast<BlockViewContainer>().LastOrDefault();
                     // With no message shown yet there is no earlier date to compare, so the first
                     // message never gets a time break.
                     if (oldBlockViewContainer != null)

@@ -2,14 +2,12 @@ using DLToolkit.Forms.Controls;
 using QUAVOVO.App.Win.Models;
 using QUAVOVO.App.Xamarin.Controls;
 using QUAVOVO.App.Xamarin.CustomControls;
-using QUAVOVO.App.Xamarin.Helpers;
 using QUAVOVO.App.Xamarin.Models;
 using QUAVOVO.App.Xamarin.PopupViews;
 using QUAVOVO.App.Xamarin.Services;
 using QUAVOVO.App.Xamarin.TimerTick;
 using QUAVOVO.App.Xamarin.ViewModels;
 using QUAVOVO.App.Xamarin.Views;
-using QUAVOVO.App.Xamarin.WebApi;
 using QUAVOVO.IM;
 using QUAVOVO.IM.Models;
 using Microsoft.Extensions.DependencyInjection;
@@ -26,6 +24,7 @@ using Lorsanex.InstantMessaging.Client;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using IMClient = QUAVOVO.IM.IMClient;
+using IMMessageEventArgs = QUAVOVO.IM.IMMessageEventArgs;
 
 namespace QUAVOVO.App.Xamarin
 {
@@ -156,7 +155,7 @@ namespace QUAVOVO.App.Xamarin
         static IList<Emoji> EmojiItems = new List<Emoji>();
         public static string[] Codes = { "1F44c", "1F4Aa", "1F4C1", "1F4C5", "1F4c8", "1F4Ce", "1F4DE", "1F4E7", "1F528", "1f600", "1f601", "1f602", "1f605", "1f606", "1F607", "1f609", "1f60a", "1f60b", "1f60c", "1f60d", "1f60e", "1f60f", "1f610", "1f612", "1f613", "1F614", "1f615", "1f616", "1f617", "1F618", "1f61b", "1f61c", "1f61d", "1f61e", "1F623", "1f624", "1F625", "1f62b", "1F62d", "1f62e", "1F62f", "1F632", "1f634", "1F635", "1f636", "1F637", "1F638", "1F639", "1F63a", "1F63b", "1F63c", "1F63d", "1F63e", "1f641", "1f642", "1f644", "1F910", "1F91d", "1F922", "1F927", "1F92e" };
 
-        public static readonly BindableProperty MediasProperty = BindableProperty.Create("Media", typeof(ObservableCollection<MediaFile>), typeof(MDialogPage), null, BindingMode.TwoWay);
+        public static readonly BindableProperty MediasProperty = BindableProperty.Create("Medias", typeof(ObservableCollection<MediaFile>), typeof(MDialogPage), null, BindingMode.TwoWay);
         bool isTimerRunning;
         public void AddMessageControl(View view)
         {

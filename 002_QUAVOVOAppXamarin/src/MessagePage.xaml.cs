@@ -37,7 +37,7 @@ namespace QUAVOVO.App.Xamarin
         public MessagePage()
         {
             InitializeComponent();
-            IMClient.Current.ContactManager.Rooms.CollectionChanged += OnRoomsChanged;
+            ((INotifyCollectionChanged)IMClient.Current.ContactManager.Rooms).CollectionChanged += OnRoomsChanged;
             IMClient.Current.ContactManager.RoomOparetioned += RoomOwnerChanged;
             this.BindingContext = this;
             Current = this;
@@ -92,7 +92,7 @@ namespace QUAVOVO.App.Xamarin
         ~MessagePage()
         {
             IMClient.Current.ContactManager.RoomOparetioned -= RoomOwnerChanged;
-            IMClient.Current.ContactManager.Rooms.CollectionChanged -= OnRoomsChanged;
+            ((INotifyCollectionChanged)IMClient.Current.ContactManager.Rooms).CollectionChanged -= OnRoomsChanged;
             if (IMClient.Current != null)
                 IMClient.Current.Connected -= Current_Connected;
         }

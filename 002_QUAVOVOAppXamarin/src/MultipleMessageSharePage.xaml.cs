@@ -4,7 +4,6 @@ using QUAVOVO.App.Xamarin.PopupViews;
 using QUAVOVO.App.Xamarin.Services;
 using QUAVOVO.App.Xamarin.ViewModels;
 using QUAVOVO.IM;
-using QUAVOVO.IM.Client.SignalR;
 using Rg.Plugins.Popup.Services;
 using System;
 using System.Collections.Generic;

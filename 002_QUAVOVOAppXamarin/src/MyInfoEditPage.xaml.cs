@@ -1,7 +1,6 @@
 using QUAVOVO.IM;
 using QUAVOVO.IM.Client;
 using QUAVOVO.App.Xamarin.Controls;
-using QUAVOVO.App.Xamarin.Helpers;
 using QUAVOVO.App.Xamarin.Models;
 using QUAVOVO.App.Xamarin.Services;
 using Plugin.Media;
@@ -14,6 +13,7 @@ using System.Threading.Tasks;
 using Lorsanex.InstantMessaging.Client.SignalR;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using MediaFile = Plugin.Media.Abstractions.MediaFile;
 
 namespace QUAVOVO.App.Xamarin
 {

@@ -11,7 +11,6 @@ using Newtonsoft.Json;
 using Evrivio.EnterpriseMobileApplication;
 using QUAVOVO.App.Xamarin.Services;
 using Evrivio.EnterpriseMobileApplication.Pushing;
-using Evrivio.EnterpriseMobileApplication.Models;
 using Xamarin.Forms.Xaml;
 using QUAVOVO.IM;
 using System.Threading.Tasks;
@@ -19,7 +18,7 @@ using QUAVOVO.App.Xamarin.Extensions;
 using System.Net.Http;
 using Lorsanex.InstantMessaging.Client;
 using Lorsanex.InstantMessaging.Client.SignalR;
-using Lorsanex.InstantMessaging.Threading;
+using IMClient = QUAVOVO.IM.IMClient;
 
 namespace QUAVOVO.App.Xamarin
 {

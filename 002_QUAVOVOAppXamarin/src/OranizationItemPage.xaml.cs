@@ -1,5 +1,4 @@
 using QUAVOVO.IM;
-using QUAVOVO.IM.Events;
 using Plugin.Badge.Abstractions;
 using System;
 using System.Linq;

@@ -1,7 +1,6 @@
 using ImageCircle.Forms.Plugin.Abstractions;
 using QUAVOVO.IM;
 using QUAVOVO.App.Xamarin.Services;
-using QUAVOVO.App.Xamarin.Utils;
 using System;
 using System.Collections.Concurrent;
 using System.IO;

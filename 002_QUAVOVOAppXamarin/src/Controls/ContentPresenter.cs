@@ -8,6 +8,19 @@ namespace QUAVOVO.App.Xamarin.Controls
     [ContentProperty("Content")]
     public class ContentPresenter : TemplatedView
     {
+        /// <summary>
+        /// Shows the new child view as the presenter's only child (Forms keeps its own helper for
+        /// this internal).
+        /// </summary>
+        private static class TemplateUtilities
+        {
+            public static void OnContentChanged(BindableObject bindable, object oldValue, object newValue)
+            {
+                var view = newValue as View;
+                ((TemplatedView)bindable).ControlTemplate = view == null ? null : new ControlTemplate(() => view);
+            }
+        }
+
         private static void OnContentPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
             var view = (ContentPresenter)bindable;

@@ -6,7 +6,8 @@ namespace QUAVOVO.App.Xamarin.Controls
     /// <summary>
     /// Describes the panel to use as the layout for an System.Windows.Controls.ItemsPresenter.
     /// </summary>
-    public class ItemsPanelTemplate : ElementTemplate
+    [ContentProperty(nameof(Content))]
+    public class ItemsPanelTemplate : DataTemplate
     {
         /// <summary>
         /// Initializes a new instance of <see cref="ItemsPanelTemplate"/>.
@@ -29,6 +30,18 @@ namespace QUAVOVO.App.Xamarin.Controls
         /// <param name="loadTemplate">Function thats returns template of a type.</param>
         public ItemsPanelTemplate(Func<object> loadTemplate) : base(loadTemplate)
         {
+        }
+
+        /// <summary>
+        /// The template's content. Forms XAML gives element content only to a DataTemplate element,
+        /// so in XAML the content is written inside one.
+        /// </summary>
+        public DataTemplate Content
+        {
+            get { return null; }
+#pragma warning disable CS0612
+            set { ((global::Xamarin.Forms.Internals.IDataTemplate)this).LoadTemplate = ((global::Xamarin.Forms.Internals.IDataTemplate)value).LoadTemplate; }
+#pragma warning restore CS0612
         }
     }
 }

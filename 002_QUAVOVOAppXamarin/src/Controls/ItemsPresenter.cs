@@ -41,8 +41,27 @@ namespace QUAVOVO.App.Xamarin.Controls
                 ItemsControl.Items.CollectionChanged -= NotifyCollection_CollectionChanged;
         }
 
-        protected override void OnTemplatedParentSet()
+        /// <summary>
+        /// The ItemsControl whose control template holds this presenter: the nearest one up the
+        /// parent chain. While the chain is not yet attached to it, the parent is watched.
+        /// </summary>
+        private Element TemplatedParent
         {
+            get
+            {
+                var element = Parent;
+                while (element != null && !(element is ItemsControl))
+                    element = element.Parent;
+                return element;
+            }
+        }
+
+        protected override void OnParentSet()
+        {
+            base.OnParentSet();
+            if (ItemsControl != null) return;
+            if (TemplatedParent == null && Parent != null)
+                Parent.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(Parent) && ItemsControl == null) OnParentSet(); };
             if (TemplatedParent != null)
             {
                 ItemsControl = TemplatedParent as ItemsControl;

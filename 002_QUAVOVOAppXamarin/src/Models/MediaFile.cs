@@ -14,4 +14,10 @@ namespace QUAVOVO.App.Xamarin.Models
 
         public MediaFileType Type { get; set; }
     }
+
+    public enum MediaFileType
+    {
+        Image,
+        Video
+    }
 }

@@ -1,4 +1,3 @@
-using QUAVOVO.IM.Abstractions;
 using Microsoft.Extensions.DependencyInjection;
 using System;
 using Xamarin.Forms;

@@ -68,15 +68,15 @@ namespace QUAVOVO.App.Xamarin.PopupViews
             PopupMenu tappedItem = e.Item as PopupMenu;
             if (tappedItem.Name== "创建群聊")
             {
-                await Navigation.PushAsync(new Pages.AddRoomPage());
+                await Navigation.PushAsync(new AddRoomPage());
             }
             else if (tappedItem.Name == "添加联系人")
             {
-                await Navigation.PushAsync(new Pages.AddContactPage());
+                await Navigation.PushAsync(new AddContactPage());
             }
             else if (tappedItem.Name == "分组管理")
             {
-                await Navigation.PushAsync(new Pages.GroupManagementPage());
+                await Navigation.PushAsync(new GroupManagementPage());
             }
         }
     }

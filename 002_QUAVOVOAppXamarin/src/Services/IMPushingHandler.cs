@@ -1,4 +1,3 @@
-using QUAVOVO.App.Xamarin.ViewModel.Conversation;
 using QUAVOVO.IM;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;

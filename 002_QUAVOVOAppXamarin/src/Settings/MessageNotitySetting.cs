@@ -1,4 +1,3 @@
-using QUAVOVO.App.Xamarin.Parameter;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

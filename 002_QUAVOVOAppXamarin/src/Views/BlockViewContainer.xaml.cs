@@ -1,7 +1,5 @@
 using QUAVOVO.App.Xamarin.Controls;
 using QUAVOVO.IM;
-using QUAVOVO.IM.DataProvider.Sqlite.Entities;
-using QUAVOVO.IM.Util;
 using Naxam.Controls.Forms;
 using SkiaSharp;
 using System;

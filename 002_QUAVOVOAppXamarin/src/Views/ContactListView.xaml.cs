@@ -1,4 +1,5 @@
 using QUAVOVO.IM;
+using QUAVOVO.App.Xamarin.Controls;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;

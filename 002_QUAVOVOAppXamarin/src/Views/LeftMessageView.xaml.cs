@@ -6,7 +6,6 @@ using QUAVOVO.App.Xamarin.Models;
 using QUAVOVO.App.Xamarin.PopupViews;
 using QUAVOVO.App.Xamarin.Services;
 using QUAVOVO.App.Xamarin.Settings;
-using QUAVOVO.App.Xamarin.Utilities;
 using QUAVOVO.App.Xamarin.ViewModels;
 using QUAVOVO.IM;
 using Newtonsoft.Json;

@@ -8,18 +8,11 @@ using QUAVOVO.IM;
 using QUAVOVO.IM.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using ResignImageConst = QUAVOVO.App.Xamarin.Extensions.ResignImageConst;
 
 namespace QUAVOVO.App.Xamarin.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MessageListView : ContentView
     {
-        public MessageListView()
-        {
-            InitializeComponent();
-        }
-
         private void InitializeComponent()
         {
             Root = this;

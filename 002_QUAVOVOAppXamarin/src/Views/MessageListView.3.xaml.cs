@@ -6,24 +6,16 @@ using ImageCircle.Forms.Plugin.Abstractions;
 using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
 using QUAVOVO.IM;
-using QUAVOVO.IM.Messages;
 using QUAVOVO.App.Xamarin.Models;
 using QUAVOVO.App.Xamarin;
 using QUAVOVO.App.Xamarin.Controls;
-using QUAVOVO.App.Xamarin.Controls.LQModal;
-using QUAVOVO.IM.Common;
-using QUAVOVO.IM.Events;
 using Acr.UserDialogs;
 using Plugin.Badge.Abstractions;
 using Plugin.Badge;
 using QUAVOVO.IM.Models;
-using Lorsanex.InstantMessaging.Client.Models;
-using QUAVOVO.IM.Client.Messages;
-using MessagesMessage = QUAVOVO.IM.Messages.Message;
 
 namespace QUAVOVO.App.Xamarin.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MessageListView : ContentView
     {
         /// <summary>
@@ -34,11 +26,14 @@ namespace QUAVOVO.App.Xamarin.Views
         {
             var conversation = (IMConversation)((MenuItem)sender).BindingContext;
             conversation.Conversation.IsPinned = !conversation.Conversation.IsPinned;
-            // A new context per call; Update attaches the entity and marks all its columns
-            // modified, so the whole conversation row is written.
-            var context = new IMDbContext();
-            context.Conversations.Update(conversation.Conversation);
-            await context.SaveChangesAsync();
+            // The user's context, saved through the IMDbContext queue as the other writes are; Update
+            // marks all the entity's columns modified, so the whole conversation row is written.
+            var context = IMClient.Current.GetCurrentDbContext();
+            await IMTaskQueue.Queue(nameof(IMDbContext), async () =>
+            {
+                context.Conversations.Update(conversation.Conversation);
+                await context.SaveChangesAsync();
+            });
 
             // On other platforms the view moves the user to the tab that now lists the
             // conversation.

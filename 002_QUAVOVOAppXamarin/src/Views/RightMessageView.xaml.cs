@@ -16,8 +16,6 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using QUAVOVO.App.Xamarin.Models;
-using QUAVOVO.IM.Extensions;
-using Lorsanex.InstantMessaging.IO;
 using Lorsanex.InstantMessaging.Client;
 using Newtonsoft.Json;
 using System.Threading.Tasks;

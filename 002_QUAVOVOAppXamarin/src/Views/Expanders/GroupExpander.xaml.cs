@@ -1,5 +1,6 @@
 using QUAVOVO.App.Xamarin.Converts;
 using QUAVOVO.IM;
+using QUAVOVO.App.Xamarin.Controls;
 using System;
 using System.Linq;
 using Xamarin.Forms;

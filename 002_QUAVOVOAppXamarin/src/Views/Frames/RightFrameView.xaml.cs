@@ -2,8 +2,6 @@ using QUAVOVO.App.Xamarin.Behaviors;
 using QUAVOVO.App.Xamarin.Controls;
 using QUAVOVO.App.Xamarin.Views;
 using QUAVOVO.IM;
-using QUAVOVO.IM.Files;
-using QUAVOVO.IM.Messages;
 using System;
 using System.Linq;
 using QUAVOVO.App.Xamarin.Converts;

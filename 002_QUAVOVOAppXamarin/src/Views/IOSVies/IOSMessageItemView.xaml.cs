@@ -16,7 +16,6 @@ using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
 using Lorsanex.InstantMessaging.Client;
 using QUAVOVO.App.Xamarin.Views.IOSVies;
-using WeiXinUI.WeChats.Chats;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using IMClient = QUAVOVO.IM.IMClient;

@@ -3,7 +3,6 @@ using FFImageLoading.Forms;
 using QUAVOVO.App.Xamarin.Behaviors;
 using QUAVOVO.App.Xamarin.Controls;
 using QUAVOVO.App.Xamarin.Converts;
-using QUAVOVO.App.Xamarin.Plugin;
 using QUAVOVO.IM;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
