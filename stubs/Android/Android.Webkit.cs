@@ -147,6 +147,18 @@ namespace Android.Webkit
         }
     }
 
+    // The stand-in web view loads no page, so there are no cookies to keep or remove.
+    public sealed partial class CookieManager : Java.Lang.Object
+    {
+        public static CookieManager Instance { get; } = new CookieManager();
+        public void RemoveAllCookie() { }
+    }
+
+    public sealed partial class CookieSyncManager : Java.Lang.Object
+    {
+        public static CookieSyncManager CreateInstance(Context context) => new CookieSyncManager();
+    }
+
     public sealed partial class URLUtil : Java.Lang.Object
     {
         // The name Content-Disposition gives, else the URL's last segment, else "downloadfile.bin".

@@ -15,6 +15,7 @@ using Java.IO;
 using Android.Net;
 using Application = Android.App.Application;
 using Com.Tencent.Smtt.Sdk;
+using CookieManager = Android.Webkit.CookieManager;
 using String = System.String;
 
 namespace QUAVOVO.App.Xamarin.Droid.Services
