@@ -305,6 +305,8 @@ namespace QUAVOVO.App.Xamarin
                         }
                     }));
                     await client.ContactManager.LoadAsync().ContinueWith(_ => client.ConversationManager.LoadAsync()).Unwrap().ContinueWith(_ => client.SettingManager.LoadAsync());
+                    if (PopupNavigation.Instance.PopupStack.Any(t => t is LoadingLogining) == true)
+                        await PopupNavigation.Instance.PopAsync(false);
                     //跳转到主页
                     if (IsSwitchAccount == true)
                     {

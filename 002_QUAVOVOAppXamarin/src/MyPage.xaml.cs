@@ -191,11 +191,12 @@ namespace QUAVOVO.App.Xamarin
             }
         }
 
-        void StatusTap(object sender, EventArgs e)
+        async void StatusTap(object sender, EventArgs e)
         {
             List<Status> statuses = new List<Status>();
             statuses.Add(new Status { Name = "在线", Color = "Green", ImageUrl = "online.png" });
             statuses.Add(new Status { Name = "离线", Color = "Gray", ImageUrl = "offline.png" });
+            await PopupNavigation.Instance.PushAsync(new OnlineStatusPopupPage(statuses), true);
         }
 
         async void ToMyCardClick(object sender, EventArgs e)

@@ -72,6 +72,8 @@ namespace QUAVOVO.App.Xamarin.Droid
             DependencyService.Register<IFileOpenService, AndroidFileOpenService>();
             DependencyService.Register<IPhotoService, AndroidPhotoService>();
             DependencyService.Register<IIMHttpMessageHandlerFactory, AndroidHttpMessageHandlerFactory>();
+            DependencyService.Register<IPickFileService, AndroidPickFileService>();
+            DependencyService.Register<ICompressImages, NewImageHelpers>();
         }
 
         protected override void ConfigureServices(IServiceCollection services)

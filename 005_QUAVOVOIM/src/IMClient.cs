@@ -228,7 +228,8 @@ namespace QUAVOVO.IM
             // Release must only happen when this call entered; when entry timed out, _ConnectTask
             // is the task some other caller started.
             bool enter = await _ConnectSlim.WaitAsync(500);
-            if (enter)
+            // A caller let in after another attempt connected keeps that attempt's result.
+            if (enter && !IsConnected)
                 _ConnectTask = ConnectCoreAsync();
             // If the wait times out before any attempt has ever started, _ConnectTask is still
             // null and awaiting it throws.

@@ -187,7 +187,7 @@ namespace Android.App
 
     public enum DownloadStatus { Pending = 1, Running = 2, Paused = 4, Successful = 8, Failed = 16 }
 
-    // Keeps the enqueued requests; nothing is fetched, so each stays pending.
+    // Fetches each enqueued request over HTTP into its destination file, keeping its status and byte counts.
     public partial class DownloadManager : Java.Lang.Object
     {
         public const string ColumnStatus = "status";
@@ -201,13 +201,30 @@ namespace Android.App
         long _nextId;
 
         public static DownloadManager FromContext(Context context) => (DownloadManager)context.GetSystemService(Context.DownloadService);
-        public long Enqueue(Request request) { lock (_requests) { _requests[++_nextId] = request; return _nextId; } }
-        public int Remove(params long[] ids) { lock (_requests) return ids.Count(id => _requests.Remove(id)); }
+        public long Enqueue(Request request)
+        {
+            long id;
+            lock (_requests) _requests[id = ++_nextId] = request;
+            System.Threading.Tasks.Task.Run(() => request.Fetch());
+            return id;
+        }
+        public int Remove(params long[] ids)
+        {
+            var removed = 0;
+            lock (_requests)
+                foreach (var id in ids)
+                    if (_requests.Remove(id, out var request))
+                    {
+                        request.Cancel.Cancel();
+                        removed++;
+                    }
+            return removed;
+        }
         public Android.Database.ICursor InvokeQuery(Query query)
         {
             lock (_requests)
                 return new Android.Database.RowCursor(Columns, _requests.Where(r => query.Ids == null || query.Ids.Contains(r.Key))
-                    .Select(r => new object[] { (int)DownloadStatus.Pending, r.Value.Title, r.Value.Destination, 0, -1 }).ToList());
+                    .Select(r => new object[] { (int)r.Value.Status, r.Value.Title, r.Value.Destination, r.Value.SoFar, r.Value.Total }).ToList());
         }
 
         public partial class Request : Java.Lang.Object
@@ -215,6 +232,39 @@ namespace Android.App
             public Request(Android.Net.Uri uri) { Uri = uri; }
             public Android.Net.Uri Uri { get; }
             internal string Title, Destination;
+            internal volatile DownloadStatus Status = DownloadStatus.Pending;
+            internal long SoFar, Total = -1;
+            internal readonly System.Threading.CancellationTokenSource Cancel = new System.Threading.CancellationTokenSource();
+
+            internal async System.Threading.Tasks.Task Fetch()
+            {
+                try
+                {
+                    using var client = new System.Net.Http.HttpClient();
+                    using var response = await client.GetAsync(Uri.ToString(), System.Net.Http.HttpCompletionOption.ResponseHeadersRead, Cancel.Token);
+                    response.EnsureSuccessStatusCode();
+                    Total = response.Content.Headers.ContentLength ?? -1;
+                    Status = DownloadStatus.Running;
+                    var path = new System.Uri(Destination).LocalPath;
+                    System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(path));
+                    using (var source = await response.Content.ReadAsStreamAsync(Cancel.Token))
+                    using (var file = System.IO.File.Create(path))
+                    {
+                        var buffer = new byte[16384];
+                        int read;
+                        while ((read = await source.ReadAsync(buffer, Cancel.Token)) > 0)
+                        {
+                            await file.WriteAsync(buffer.AsMemory(0, read), Cancel.Token);
+                            SoFar += read;
+                        }
+                    }
+                    Status = DownloadStatus.Successful;
+                }
+                catch (System.Exception)
+                {
+                    Status = DownloadStatus.Failed;
+                }
+            }
             public void AllowScanningByMediaScanner() { }
             public Request SetTitle(string title) { Title = title; return this; }
             public Request SetNotificationVisibility(DownloadVisibility visibility) => this;

@@ -1,6 +1,6 @@
 // Stands in for the Android platform (Mono.Android): Android.Graphics. A Bitmap holds the encoded image it was made
-// from and its size (read from the PNG/JPEG/GIF/BMP header); scaling and rotating only change the recorded size and
-// compressing writes the held bytes. Canvas, Path and Paint keep their settings; nothing is drawn.
+// from and its size (read from the PNG/JPEG/GIF/BMP header); scaling and compressing decode, scale and encode the
+// pixels (SkiaSharp), rotating only changes the recorded size. Canvas, Path and Paint keep their settings; nothing is drawn.
 using System;
 using System.IO;
 
@@ -32,9 +32,20 @@ namespace Android.Graphics
         public bool IsRecycled { get; private set; }
         public void Recycle() => IsRecycled = true;
 
-        public bool Compress(CompressFormat format, int quality, Stream stream) { stream.Write(Data, 0, Data.Length); return true; }
+        // Pixels are decoded, scaled and encoded with SkiaSharp.
+        public bool Compress(CompressFormat format, int quality, Stream stream)
+        {
+            using var pixels = SkiaSharp.SKBitmap.Decode(Data);
+            return pixels != null && pixels.Encode(stream, format == CompressFormat.Png ? SkiaSharp.SKEncodedImageFormat.Png : SkiaSharp.SKEncodedImageFormat.Jpeg, quality);
+        }
 
-        public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter) => new Bitmap(src.Data, dstWidth, dstHeight);
+        public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter)
+        {
+            using var pixels = SkiaSharp.SKBitmap.Decode(src.Data);
+            using var scaled = pixels?.Resize(new SkiaSharp.SKImageInfo(dstWidth, dstHeight), new SkiaSharp.SKSamplingOptions(filter ? SkiaSharp.SKFilterMode.Linear : SkiaSharp.SKFilterMode.Nearest));
+            using var png = scaled?.Encode(SkiaSharp.SKEncodedImageFormat.Png, 100);
+            return new Bitmap(png?.ToArray() ?? src.Data, dstWidth, dstHeight);
+        }
 
         public static Bitmap CreateBitmap(Bitmap source, int x, int y, int width, int height, Matrix m, bool filter)
         {

@@ -234,6 +234,7 @@ namespace Android.OS
     public partial class Environment : Java.Lang.Object
     {
         public static string DirectoryDownloads => "Download";
+        public static string DirectoryDocuments => "Documents";
         public static string DirectoryPictures => "Pictures";
         public static Java.IO.File ExternalStorageDirectory => Android.Content.Context.Folder("external");
         public static Java.IO.File GetExternalStoragePublicDirectory(string type) => Android.Content.Context.Folder("external", type);

@@ -1,8 +1,8 @@
 // Stands in for the Android platform's Xamarin.Forms.Platform.Android: Forms.Init installs platform services on the
 // main Looper, FormsAppCompatActivity loads the application and sends its lifecycle as Forms' Android platform does,
 // the platform "shows" pages (marks them platform-enabled, lays them out on a phone-sized screen, sends Appearing and
-// Disappearing, keeps the modal stack) and PopupManager takes the alerts, action sheets and prompts pages display.
-// Renderer base classes are plain: nothing is drawn.
+// Disappearing, keeps the modal stack, gives each page whose renderer is exported that renderer) and PopupManager takes
+// the alerts, action sheets and prompts pages display. Renderer base classes are plain: nothing is drawn.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -41,12 +41,22 @@ namespace Xamarin.Forms
             {
                 if (resourceAssembly != null)
                     Registrar.ExtraAssemblies = new[] { resourceAssembly };
-                Registrar.RegisterAll(new[] { typeof(ExportFontAttribute) });
+                Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute), typeof(ExportFontAttribute) });
                 DependencyService.Register<ISystemResourcesProvider, Platform.Android.SystemResourcesProvider>();
             }
             Device.SetIdiom(TargetIdiom.Phone);
             IsInitialized = true;
         }
+    }
+}
+
+namespace Xamarin.Forms
+{
+    // Maps a Forms element type to its platform renderer (Forms.Init registers every exported one).
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    public sealed class ExportRendererAttribute : HandlerAttribute
+    {
+        public ExportRendererAttribute(Type handler, Type target) : base(handler, target) { }
     }
 }
 
@@ -225,12 +235,15 @@ namespace Xamarin.Forms.Platform.Android
     sealed class StandInPlatform : INavigation
     {
         readonly Application _app;
+        readonly Context _context;
         readonly List<Page> _modals = new List<Page>();
+        readonly System.Runtime.CompilerServices.ConditionalWeakTable<Page, object> _renderers = new System.Runtime.CompilerServices.ConditionalWeakTable<Page, object>();
         Page _root;
 
-        public StandInPlatform(Application app)
+        public StandInPlatform(Application app, Context context)
         {
             _app = app;
+            _context = context;
             app.DescendantAdded += (s, e) => Enable(e.Element, true);
             app.DescendantRemoved += (s, e) => Enable(e.Element, false);
         }
@@ -240,6 +253,13 @@ namespace Xamarin.Forms.Platform.Android
         void Enable(Element element, bool enabled)
         {
             if (element is VisualElement ve) ve.IsPlatformEnabled = enabled;
+            if (enabled && element is Page page && !_renderers.TryGetValue(page, out _)
+                && Registrar.Registered.GetHandlerTypeForObject(page) is Type rendererType && typeof(VisualElementRenderer<Page>).IsAssignableFrom(rendererType))
+            {
+                var renderer = (VisualElementRenderer<Page>)Activator.CreateInstance(rendererType, _context);
+                _renderers.Add(page, renderer);
+                renderer.SetElement(page);
+            }
             if (enabled && element is NavigationPage nav)
             {
                 nav.Pushed -= OnPushed; nav.Pushed += OnPushed;
@@ -310,7 +330,7 @@ namespace Xamarin.Forms.Platform.Android
         public Task PushModalAsync(Page modal) => PushModalAsync(modal, true);
         public Task PushModalAsync(Page modal, bool animated)
         {
-            Current?.SendDisappearing();
+            if (!IsPopup(modal)) Current?.SendDisappearing();
             _modals.Add(modal);
             Show(modal);
             modal.SendAppearing();
@@ -323,8 +343,16 @@ namespace Xamarin.Forms.Platform.Android
             var modal = _modals[_modals.Count - 1];
             _modals.RemoveAt(_modals.Count - 1);
             modal.SendDisappearing();
-            Current?.SendAppearing();
+            if (!IsPopup(modal)) Current?.SendAppearing();
             return Task.FromResult(modal);
+        }
+
+        // A popup (Rg.Plugins.Popup) lies over the page as an overlay: the page beneath stays shown.
+        static bool IsPopup(Page page)
+        {
+            for (var type = page.GetType(); type != null; type = type.BaseType)
+                if (type.FullName == "Rg.Plugins.Popup.Pages.PopupPage") return true;
+            return false;
         }
 
         public void InsertPageBefore(Page page, Page before) => throw new InvalidOperationException("InsertPageBefore is not supported globally on Android, please use a NavigationPage.");
@@ -356,7 +384,7 @@ namespace Xamarin.Forms.Platform.Android
             _application = application ?? throw new ArgumentNullException(nameof(application));
             Application.SetCurrentApplication(application);
             application.PropertyChanged += AppOnPropertyChanged;
-            _platform = new StandInPlatform(application);
+            _platform = new StandInPlatform(application, this);
             SetMainPage();
         }
 

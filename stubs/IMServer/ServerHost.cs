@@ -181,7 +181,10 @@ namespace IMServer
             if (extension == ".json" || extension == ".txt" || extension == ".html")
                 await ctx.Response.WriteAsync((await System.IO.File.ReadAllTextAsync(full)).Replace("{ServerUrl}", Url));
             else
+            {
+                ctx.Response.ContentLength = new FileInfo(full).Length;
                 await ctx.Response.SendFileAsync(full);
+            }
         }
     }
 

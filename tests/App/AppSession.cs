@@ -60,6 +60,9 @@ namespace QUAVOVO.Tests.App
             var session = new AppSession(server, device, owns);
             while (PopupManager.Shown.TryDequeue(out _)) { }
             while (PopupManager.NextAnswers.TryDequeue(out _)) { }
+            // The popup plugin is one per process: popups an earlier app left would cover this one's pages.
+            foreach (var stale in Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.ToList())
+                await Rg.Plugins.Popup.Services.PopupNavigation.Instance.RemovePageAsync(stale, false);
             session.Activity = await Task.Run(() => AndroidHost.Launcher.Launch(server.Url, device));
             return session;
         }

@@ -140,9 +140,8 @@ namespace QUAVOVO.App.Xamarin.Droid.FileProviders
 
         public string GetThumbnailPath(string userId, string hash, IMThumbnailSize size)
         {
-            // This segment is "QUAVOVO.APP", not "QUAVOVO.App"; Android storage is
-            // case-sensitive, so thumbnails live in a different folder from media.
-            var path = rootPath + $"/QUAVOVO.APP/{userId}/media";
+            // Thumbnails live beside media, in the same (case-sensitive) "QUAVOVO.App" folder.
+            var path = rootPath + $"/QUAVOVO.App/{userId}/media";
             // For example, hash "ab" with size Small gives "ab.small.jpg".
             path = ResolveInFolder(path, hash + "." + size.ToString().ToLower() + ".jpg");
             return path;

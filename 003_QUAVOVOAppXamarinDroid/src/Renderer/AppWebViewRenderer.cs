@@ -22,6 +22,7 @@ using Exception = System.Exception;
 using Uri = Android.Net.Uri;
 using WebView = Xamarin.Forms.WebView;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(AppWebView), typeof(QUAVOVO.App.Xamarin.Droid.Renderer.AppWebViewRenderer))]
 namespace QUAVOVO.App.Xamarin.Droid.Renderer
 {
     public class AppWebViewRenderer : WebViewRenderer

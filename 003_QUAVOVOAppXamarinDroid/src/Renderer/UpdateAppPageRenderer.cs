@@ -5,6 +5,7 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(UpdateAppPage), typeof(UpdateAppPageRenderer))]
 namespace QUAVOVO.App.Xamarin.Droid.Renderer
 {
     public class UpdateAppPageRenderer : PageRenderer

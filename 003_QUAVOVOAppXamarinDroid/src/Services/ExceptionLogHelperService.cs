@@ -13,9 +13,9 @@ namespace QUAVOVO.App.Xamarin.Droid.Services
     {
         public void DeleteErrorFile()
         {
-            // This empties the log but keeps the file. The path is hard-coded to the primary
-            // storage volume.
-            string libraryPath = "/storage/emulated/0/Documents";
+            // This empties the log but keeps the file, in the public Documents folder
+            // (/storage/emulated/0/Documents on a phone).
+            string libraryPath = global::Android.OS.Environment.GetExternalStoragePublicDirectory(global::Android.OS.Environment.DirectoryDocuments).AbsolutePath;
             string errorFilePath = System.IO.Path.Combine(libraryPath, "QUAVOVO.App.Fatal.log");
             if (System.IO.File.Exists(errorFilePath))
             {
@@ -25,7 +25,7 @@ namespace QUAVOVO.App.Xamarin.Droid.Services
 
         public async Task<string> ReadExceptionMessage()
         {
-            string libraryPath = "/storage/emulated/0/Documents";
+            string libraryPath = global::Android.OS.Environment.GetExternalStoragePublicDirectory(global::Android.OS.Environment.DirectoryDocuments).AbsolutePath;
             string errorFilePath = System.IO.Path.Combine(libraryPath, "QUAVOVO.App.Fatal.log");
             if (System.IO.File.Exists(errorFilePath))
             {
@@ -57,7 +57,7 @@ namespace QUAVOVO.App.Xamarin.Droid.Services
 
             try
             {
-                var libraryPath = "/storage/emulated/0/Documents";
+                var libraryPath = global::Android.OS.Environment.GetExternalStoragePublicDirectory(global::Android.OS.Environment.DirectoryDocuments).AbsolutePath;
                 string errorFilePath = Path.Combine(libraryPath, "QUAVOVO.App.Fatal.log");
 
                 // The current time is written twice, once in the banner and once on the Time line.
@@ -83,7 +83,7 @@ namespace QUAVOVO.App.Xamarin.Droid.Services
         {
             try
             {
-                string libraryPath = "/storage/emulated/0/Documents";
+                string libraryPath = global::Android.OS.Environment.GetExternalStoragePublicDirectory(global::Android.OS.Environment.DirectoryDocuments).AbsolutePath;
                 string errorFilePath = Path.Combine(libraryPath, "QUAVOVO.App.Fatal.log");
 
                 string normalException = string.Format("#############{0}###############\r\nTime: {1}\r\nError: Unhandled Exception\r\n{2}\r\n", DateTime.Now, DateTime.Now, newExc.ToString());

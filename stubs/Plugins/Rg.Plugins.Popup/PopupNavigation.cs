@@ -57,6 +57,8 @@ namespace Rg.Plugins.Popup.Services
                     await navigation.PushModalAsync(page, false);
                     lock (stack)
                         stack.Add((page, navigation));
+                    // As the plugin does: the popup's parent is the main page, so its Navigation pushes there.
+                    page.Parent = Application.Current.MainPage;
                     page.SendAppearing();
                     await page.AppearingAnimation(animate);
                 });
@@ -116,6 +118,9 @@ namespace Rg.Plugins.Popup.Services
                 }
                 await OnMainThread(async () =>
                 {
+                    // The platform takes the popup away on a later turn of the main loop (its animation runs meanwhile),
+                    // so a caller that does not await the removal goes on while the popup is still shown.
+                    await Task.Yield();
                     await page.DisappearingAnimation(animate);
                     // Forms pops modal pages from the top only: a popup removed from under another
                     // page is popped when it comes to the top again.

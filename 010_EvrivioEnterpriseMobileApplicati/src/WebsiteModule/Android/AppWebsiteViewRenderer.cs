@@ -3,6 +3,7 @@ using Xamarin.Forms.Platform.Android;
 using Microsoft.Extensions.DependencyInjection;
 using Android.Webkit;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Evrivio.EnterpriseMobileApplication.WebsiteModule.AppWebsiteView), typeof(Evrivio.EnterpriseMobileApplication.WebsiteModule.Android.AppWebsiteViewRenderer))]
 namespace Evrivio.EnterpriseMobileApplication.WebsiteModule.Android
 {
     public class AppWebsiteViewRenderer : WebViewRenderer
