@@ -467,6 +467,7 @@ namespace QUAVOVO.App.Xamarin
 
         private void Conversation_AddMessage(object sender, IMMessageEventArgs e)
         {
+            Device.BeginInvokeOnMainThread(async () => await ChatMessage(e));
         }
 
         public async void Current_Connected(object sender, EventArgs e)

@@ -19,6 +19,7 @@ namespace QUAVOVO.IM
         private IMClient _Client;
         private ObservableCollection<IMConversation> _Conversations;
         private ConcurrentDictionary<string, IMConversation> _AllConversations;
+        private ConcurrentDictionary<Guid, bool> _Received = new ConcurrentDictionary<Guid, bool>();
 
         public IMConversationManager(IMClient client)
         {
@@ -68,6 +69,9 @@ namespace QUAVOVO.IM
         /// </summary>
         private async Task OnMessageAsync(Guid id, string from, string to, bool isRoom, string type, string content, DateTime date)
         {
+            // A message can arrive live and again from RefreshAsync's history before it is saved.
+            if (type != MessageTypes.Undo && !_Received.TryAdd(id, true))
+                return;
             var myself = _Client.ContactManager.Myself;
             var isMine = myself != null && string.Equals(from, myself.Id, StringComparison.OrdinalIgnoreCase);
             IMConversation conversation;

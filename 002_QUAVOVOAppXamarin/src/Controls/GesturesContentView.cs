@@ -15,8 +15,8 @@ namespace QUAVOVO.App.Xamarin.Controls
 
     /// <summary>
     /// A ContentView that raises GestureRecognized for the gestures listed in Gestures.Interests,
-    /// set on the view itself or on its Content. Taps and double taps come from Forms' tap
-    /// recognizers; a long press comes only from a platform that reports one.
+    /// set on the view itself or on its Content (then the Content is the sender). Taps and double
+    /// taps come from Forms' tap recognizers; a long press comes only from a platform that reports one.
     /// </summary>
     public class GesturesContentView : ContentView
     {
@@ -49,8 +49,9 @@ namespace QUAVOVO.App.Xamarin.Controls
 
         void Raise(GestureType type)
         {
+            // Interests set on the Content make the Content the sender, as the handlers expect.
             if (IsInterested(type))
-                GestureRecognized?.Invoke(this, new GestureResult { GestureType = type });
+                GestureRecognized?.Invoke(Gestures.GetInterests(this) == null ? Content : this, new GestureResult { GestureType = type });
         }
     }
 }

@@ -1,0 +1,338 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Lorsanex.InstantMessaging.Client.SignalR;
+using QUAVOVO.App.Xamarin;
+using QUAVOVO.App.Xamarin.Controls;
+using QUAVOVO.App.Xamarin.Views;
+using QUAVOVO.IM;
+using QUAVOVO.Tests.App;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+using static QUAVOVO.Tests.App.AppSession;
+
+namespace QUAVOVO.Tests.Jobs
+{
+    // Chat through the app's own pages (MessagePage's list, MDialogPage), alice signed in, the other party a peer client.
+    [Collection("App")]
+    public class ChatTests
+    {
+        /// <summary>The other account; keeps what the server sends it.</summary>
+        sealed class Peer
+        {
+            public SignalRIMClient Client;
+            public readonly ConcurrentQueue<IDictionary<string, string>> Received = new ConcurrentQueue<IDictionary<string, string>>();
+
+            public static async Task<Peer> ConnectAsync(AppSession app, string user, string password)
+            {
+                var peer = new Peer { Client = await app.ConnectPeerAsync(user, password) };
+                peer.Client.Received += (s, e) => { if (e.Type == "Message") peer.Received.Enqueue(e.Data); };
+                return peer;
+            }
+
+            public Task<DateTime> SendAsync(string to, string content, string type = "Text", bool isRoom = false, Guid? id = null) =>
+                Client.SendAsync("Message", new Dictionary<string, string>
+                {
+                    ["from"] = Client.UserId, ["to"] = to, ["isRoom"] = isRoom ? "true" : "false",
+                    ["type"] = type, ["content"] = content, ["id"] = (id ?? Guid.NewGuid()).ToString()
+                });
+
+            public bool Got(string type, string content) => Received.Any(d => d["type"] == type && d["content"] == content);
+        }
+
+        static ListView ConversationList(MainPage main) =>
+            Descendants<MessageListViewEx>(main).Single().FindByName<ListView>("MessageList");
+
+        /// <summary>The list row of a conversation as the template draws it.</summary>
+        static View Row(ListView list, string conversationId)
+        {
+            var items = list.ItemsSource.Cast<IMConversation>().ToList();
+            var index = items.FindIndex(c => c.Id == conversationId);
+            return index < 0 ? null : ((ViewCell)((ITemplatedItemsView<Cell>)list).TemplatedItems[index]).View;
+        }
+
+        static IEnumerable<string> Texts(Element root) => Descendants<Label>(root).Select(l => l.Text);
+
+        static IEnumerable<BlockViewContainer> Blocks(MDialogPage page) =>
+            ((page.FindByName<RefreshView>("MessageRefresh").Content as ScrollView)?.Content as StackLayout)?.Children.OfType<BlockViewContainer>()
+            ?? Enumerable.Empty<BlockViewContainer>();
+
+        /// <summary>A long press on a view, as the platform reports it to GesturesContentView.</summary>
+        static void LongPress(GesturesContentView view) =>
+            ((EventHandler<QUAVOVO.App.Xamarin.Behaviors.GestureResult>)typeof(GesturesContentView).GetField("GestureRecognized",
+                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(view))
+            .Invoke(view, new QUAVOVO.App.Xamarin.Behaviors.GestureResult { GestureType = GestureType.LongPress });
+
+        static BlockViewContainer Block(MDialogPage page, string text) => Blocks(page).Single(b => b.Message.Content == text);
+
+        /// <summary>Long-presses a message and picks an entry of the MessageWithdrawPopupPage that opens.</summary>
+        static async Task MenuAsync(AppSession app, MDialogPage page, string text, string entry)
+        {
+            await app.OnMain(() => LongPress(Descendants<GesturesContentView>(Block(page, text)).First()));
+            await app.WaitUntil(() => CurrentPage is QUAVOVO.App.Xamarin.PopupViews.MessageWithdrawPopupPage, "message menu");
+            await app.OnMain(() =>
+            {
+                var list = CurrentPage.FindByName<ListView>("SecondaryToolbarListView");
+                TapItem(list, list.ItemsSource.Cast<QUAVOVO.App.Xamarin.Models.PopupMenu>().Single(m => m.Name == entry));
+            });
+        }
+
+        /// <summary>On a forward page: searches a contact and taps it, confirming the alert.</summary>
+        static async Task PickContactAsync(AppSession app, Page page, string name)
+        {
+            await app.OnMain(() => page.FindByName<SearchBar>("SearchName").Text = name);
+            var results = page.FindByName<ListView>("ListViewContact");
+            await app.WaitUntil(() => results.ItemsSource?.Cast<object>().Any() == true, "search results for " + name);
+            PopupManager.NextAnswers.Enqueue("确定");
+            await app.OnMain(() => Tap(((ViewCell)((ITemplatedItemsView<Cell>)results).TemplatedItems[0]).View));
+        }
+
+        /// <summary>
+        /// Waits until a received message is in the app's SQLite. (The history channel takes dates in whole
+        /// seconds, so a conversation opened within the second of its last message finds it only there.)
+        /// </summary>
+        static async Task StoredAsync(string content)
+        {
+            var context = IMClient.Current.GetCurrentDbContext();
+            var until = DateTime.UtcNow.AddSeconds(20);
+            for (var stored = false; !stored; await Task.Delay(50))
+            {
+                if (DateTime.UtcNow > until)
+                    throw new TimeoutException("Timed out waiting for the stored message " + content);
+                await IMTaskQueue.Queue(IMDbContext.LockerKey, async () =>
+                    stored = await Microsoft.EntityFrameworkCore.EntityFrameworkQueryableExtensions.AnyAsync(context.Messages, m => m.Content == content));
+            }
+        }
+
+        /// <summary>The peer writes first; alice opens the conversation from her list.</summary>
+        static async Task<MDialogPage> OpenFromListAsync(AppSession app, MainPage main, Peer peer, string first)
+        {
+            await peer.SendAsync("alice@example.com", first);
+            var list = await app.OnMain(() => ConversationList(main));
+            await app.WaitUntil(() => Row(list, peer.Client.UserId) != null, "conversation row");
+            await StoredAsync(first);
+            await app.OnMain(() => Tap(Row(list, peer.Client.UserId)));
+            var page = await app.WaitForPage<MDialogPage>();
+            await app.WaitUntil(() => Texts(page).Contains(first), "the first message on the page");
+            return page;
+        }
+
+        static byte[] Png(SkiaSharp.SKColor color)
+        {
+            using var bitmap = new SkiaSharp.SKBitmap(64, 48);
+            bitmap.Erase(color);
+            return SkiaSharp.SKImage.FromBitmap(bitmap).Encode(SkiaSharp.SKEncodedImageFormat.Png, 100).ToArray();
+        }
+
+        static async Task Send(AppSession app, MDialogPage page, string text)
+        {
+            await app.OnMain(() =>
+            {
+                page.FindByName<Editor>("MessageEditor").Text = text;
+                Click(page.FindByName<Button>("messageSend"));
+            });
+        }
+
+        [Fact]
+        public async Task TextChat_ReachesTheOtherSide_ListShowsLastMessageAndUnreadUntilRead()
+        {
+            await using var app = await StartAsync();
+            var main = await app.SignInAsync();
+            var bob = await Peer.ConnectAsync(app, "bob@example.com", "bob123");
+
+            await bob.SendAsync("alice@example.com", "hi alice");
+            await bob.SendAsync("alice@example.com", "are you there?");
+            var list = await app.OnMain(() => ConversationList(main));
+            await app.WaitUntil(() => Row(list, "bob@example.com") is View row
+                && Texts(row).Contains("are you there?") && Texts(row).Contains("2"), "bob's row with the last message and 2 unread");
+            await StoredAsync("are you there?");
+
+            await app.OnMain(() => Tap(Row(list, "bob@example.com")));
+            var page = await app.WaitForPage<MDialogPage>();
+            await app.WaitUntil(() => Blocks(page).Count() == 2 && Texts(page).Contains("are you there?"), "both messages on the dialog page");
+            await app.WaitUntil(() => page.Conversation.Unread == 0 && Texts(Row(list, "bob@example.com")).Contains("are you there?")
+                && !Row(list, "bob@example.com").FindByName<Frame>("UnreadFrame").IsVisible, "unread cleared");
+
+            await Send(app, page, "hello bob");
+            // The emoji panel: an empty send is refused, a picked emoji goes out.
+            await app.OnMain(() => Tap(Descendants<StackLayout>(page).First(v => v.Children.OfType<Image>().Any(i => i.Source is FileImageSource f && f.File == "expression.png"))));
+            await app.WaitUntil(() => page.FindByName<Grid>("EmojiCollectionAbsoluteLayout").IsVisible, "emoji panel");
+            var sendLabel = await app.OnMain(() => Descendants<Label>(page.FindByName<Grid>("EmojiCollectionAbsoluteLayout")).Single(l => l.Text == "发送"));
+            await app.OnMain(() => Tap(sendLabel));
+            await app.WaitUntil(() => Alerts.Any(a => a.Message == "消息内容为空。"), "empty message refused");
+            await Send(app, page, "   ");
+            var emoji = await app.OnMain(() =>
+            {
+                page.FindByName<Editor>("MessageEditor").Text = "good ";
+                var emojis = page.FindByName<ListView>("EmojiCollectionView");
+                var frame = Descendants<Frame>(((ViewCell)((ITemplatedItemsView<Cell>)emojis).TemplatedItems[1]).View).First();
+                Tap(frame);
+                return ((QUAVOVO.App.Xamarin.ViewModels.Emoji)frame.BindingContext).Code;
+            });
+            await app.OnMain(() => Tap(sendLabel));
+            await app.WaitUntil(() => bob.Got("Text", "hello bob") && bob.Got("Text", "good " + emoji), "bob receives both");
+            await app.WaitUntil(() => Blocks(page).Count() == 4 && Texts(page).Contains("good " + emoji), "sent messages on the page");
+            await app.WaitUntil(() => Texts(Row(list, "bob@example.com")).Contains("good " + emoji), "list shows the last sent message");
+            Assert.Equal(2, bob.Received.Count);
+            lock (app.Server.Store)
+                Assert.Equal(4, app.Server.Store.Messages.Count(m => m.From == "alice@example.com" || m.To == "alice@example.com"));
+        }
+    
+        [Fact]
+        public async Task RecallForwardAndMultiSelectShare()
+        {
+            await using var app = await StartAsync();
+            var main = await app.SignInAsync();
+            var bob = await Peer.ConnectAsync(app, "bob@example.com", "bob123");
+            var carol = await Peer.ConnectAsync(app, "carol@example.com", "carol123");
+            var page = await OpenFromListAsync(app, main, bob, "hi");
+            await bob.SendAsync("alice@example.com", "lunch?");
+            await app.WaitUntil(() => Texts(page).Contains("lunch?"), "bob's second message");
+
+            // Recall (within UndoTime): both sides see it withdrawn.
+            await Send(app, page, "oops");
+            await app.WaitUntil(() => bob.Got("Text", "oops") && Block(page, "oops").Message.Status == IMMessageStatus.Success, "oops delivered");
+            var oops = await app.OnMain(() => Block(page, "oops").Message.Id);
+            await MenuAsync(app, page, "oops", "撤回");
+            await app.WaitUntil(() => Texts(page).Contains("您撤回了一条消息") && !Texts(page).Contains("oops"), "recalled on alice's page");
+            await app.WaitUntil(() => bob.Received.Any(d => d["type"] == "Undo" && d["id"] == oops.ToString()), "bob sees it withdrawn");
+            lock (app.Server.Store)
+                Assert.Equal("Undo", app.Server.Store.Messages.Single(m => m.Id == oops).Type);
+
+            // Forward one message to carol.
+            await MenuAsync(app, page, "hi", "转发");
+            var transfer = await app.WaitForPage<TransferFileSelectContactPage>();
+            await PickContactAsync(app, transfer, "carol");
+            await app.WaitUntil(() => carol.Got("Text", "hi"), "carol gets the forwarded message");
+
+            // Multi-select share of two messages to carol.
+            await app.OnMain(() => transfer.Navigation.PopAsync());
+            await app.WaitUntil(() => CurrentPage == page, "back on the dialog");
+            await MenuAsync(app, page, "lunch?", "多选");
+            await app.WaitUntil(() => page.FindByName<Grid>("ToolBarOperation").IsVisible, "multi-select mode");
+            await app.OnMain(() =>
+            {
+                Block(page, "hi").FindByName<CheckBox>("MultipleCheckBox").IsChecked = true;
+                Block(page, "lunch?").FindByName<CheckBox>("MultipleCheckBox").IsChecked = true;
+            });
+            await app.OnMain(() => Tap(Descendants<Label>(page.FindByName<Grid>("ToolBarOperation")).Single(l => l.Text == "转发")));
+            var share = await app.WaitForPage<MultipleMessageSharePage>();
+            await PickContactAsync(app, share, "carol");
+            await app.WaitUntil(() => carol.Got("Text", "lunch?") && carol.Received.Count(d => d["content"] == "hi") == 2, "carol gets both shared messages");
+        }
+    
+        [Fact]
+        public async Task RoomMessagesReachEveryMember_AndAMentionGoesOutAsMarkedText()
+        {
+            await using var app = await StartAsync();
+            var main = await app.SignInAsync();
+            var bob = await Peer.ConnectAsync(app, "bob@example.com", "bob123");
+            var carol = await Peer.ConnectAsync(app, "carol@example.com", "carol123");
+            var room = await bob.Client.GetDataProvider().GetChannel<IRoomChannel>().Add("Team", "the team", "alice@example.com,carol@example.com");
+            await app.WaitUntil(() => IMClient.Current.ContactManager.Rooms.Any(r => r.Id == room.Id), "alice joins the room");
+
+            await bob.SendAsync(room.Id.ToString(), "morning team", isRoom: true);
+            var list = await app.OnMain(() => ConversationList(main));
+            await app.WaitUntil(() => Row(list, room.Id.ToString()) is View row && Texts(row).Contains("Team") && Texts(row).Contains("morning team"), "the room's row");
+            await app.OnMain(() => Tap(Row(list, room.Id.ToString())));
+            var page = await app.WaitForPage<MDialogPage>();
+            await app.WaitUntil(() => Texts(page).Contains("morning team") && page.Conversation.Members.Count == 3, "the room dialog");
+
+            await Send(app, page, "morning");
+            await app.WaitUntil(() => bob.Got("Text", "morning") && carol.Got("Text", "morning"), "both members get it");
+
+            // "@" opens the member list; the picked member is sent as a marked-text mention.
+            var remind = page.FindByName<ListView>("RemindListView");
+            await app.OnMain(() => page.FindByName<Editor>("MessageEditor").Text = "@");
+            await app.WaitUntil(() => remind.IsVisible, "member list after @");
+            await app.OnMain(() =>
+            {
+                TapItem(remind, page.Conversation.Members.Single(m => m.Id == "carol@example.com"));
+                Assert.Equal("@Carol", page.FindByName<Editor>("MessageEditor").Text);
+                page.FindByName<Editor>("MessageEditor").Text += " see you";
+                Click(page.FindByName<Button>("messageSend"));
+            });
+            var mention = new MarkedText("at", "carol@example.com") + " see you";
+            await app.WaitUntil(() => bob.Got("Mixed", mention) && carol.Got("Mixed", mention), "the mention reaches both");
+            await app.WaitUntil(() => Texts(Row(list, room.Id.ToString())).Contains("[有人@] see you"), "the list shows the mention");
+        }
+    
+        [Fact]
+        public async Task FilesGoBothWays_UploadWithProgress_DownloadByteForByte_AndOpen()
+        {
+            await using var app = await StartAsync();
+            var main = await app.SignInAsync();
+            var bob = await Peer.ConnectAsync(app, "bob@example.com", "bob123");
+            var page = await OpenFromListAsync(app, main, bob, "files?");
+            var data = new byte[150_000];
+            new Random(5).NextBytes(data);
+
+            // Alice picks a file from her phone: it uploads, then bob gets the message and the same bytes.
+            var picked = System.IO.Path.Combine(app.Device, "plan.bin");
+            System.IO.File.WriteAllBytes(picked, data);
+            Plugin.FilePicker.CrossFilePicker.NextPickedFilePath = picked;
+            await app.OnMain(() => ((IButtonController)Descendants<ImageButton>(page).Single(b => ((FileImageSource)b.Source).File == "file.png")).SendClicked());
+            await app.WaitUntil(() => Descendants<FileUploadView>(page).Any(v => v.FindByName<ProgressBar>("FileProgressBar").Progress == 1), "upload progress complete");
+            await app.WaitUntil(() => bob.Received.Any(d => d["type"] == "File"), "bob gets the file message");
+            var content = bob.Received.Single(d => d["type"] == "File")["content"].Split(':');
+            Assert.Equal(("plan.bin", data.Length.ToString()), (content[1], content[2]));
+            var copy = new System.IO.MemoryStream();
+            var download = new IMFileDownloader(bob.Client.GetDataProvider().GetChannel<IFileChannel>(), copy, Guid.Parse(content[0]), "plan.bin", data.Length);
+            download.Start();
+            await app.WaitUntil(() => download.Status == IMFileStatus.Completed, "bob's download");
+            Assert.Equal(data, copy.ToArray());
+
+            // Bob sends one back: alice downloads it on DownloadFilePage and opens it.
+            Array.Reverse(data);
+            var upload = new IMFileUploader(bob.Client.GetDataProvider().GetChannel<IFileChannel>(), new System.IO.MemoryStream(data), "notes.zip", false);
+            upload.Start();
+            await app.WaitUntil(() => upload.Status == IMFileStatus.Completed, "bob's upload");
+            await bob.SendAsync("alice@example.com", upload.FileId + ":notes.zip:" + data.Length, "File");
+            await app.WaitUntil(() => Descendants<FileMessageView>(page).Any(), "the file on alice's page");
+            await app.OnMain(() => Tap(Descendants<GesturesContentView>(Descendants<FileMessageView>(page).Single()).First()));
+            var downloadPage = await app.WaitForPage<DownloadFilePage>();
+            await app.OnMain(() => Click(downloadPage.FindByName<Button>("Download_Button")));
+            await app.WaitUntil(() => downloadPage.FindByName<StackLayout>("OpenBtn_StackLayout").IsVisible, "downloaded");
+            var path = await app.OnMain(() => ((QUAVOVO.App.Win.Models.FileViewModel)downloadPage.FindByName<Button>("OpenBtn").BindingContext).FileReceive.Path);
+            Assert.Equal(data, System.IO.File.ReadAllBytes(path));
+            while (Android.Content.Context.StartedActivities.TryDequeue(out _)) { }
+            await app.OnMain(() => Click(downloadPage.FindByName<Button>("OpenBtn")));
+            await app.WaitUntil(() => Android.Content.Context.StartedActivities.Any(i => i.Action == Android.Content.Intent.ActionView), "the file opened in a viewer");
+        }
+    
+        [Fact]
+        public async Task ImagesGoBothWays_AndOpenInTheViewer()
+        {
+            await using var app = await StartAsync();
+            var main = await app.SignInAsync();
+            var bob = await Peer.ConnectAsync(app, "bob@example.com", "bob123");
+            var page = await OpenFromListAsync(app, main, bob, "photos?");
+            var data = Png(SkiaSharp.SKColors.Red);
+
+            // Alice takes a photo: it is uploaded as media and bob gets its hash.
+            var photo = System.IO.Path.Combine(app.Device, "shot.png");
+            System.IO.File.WriteAllBytes(photo, data);
+            Plugin.Media.CrossMedia.NextTakenPhotoPath = photo;
+            await app.OnMain(() => ((IButtonController)Descendants<ImageButton>(page).Single(b => ((FileImageSource)b.Source).File == "camera.png")).SendClicked());
+            await app.WaitUntil(() => bob.Received.Any(d => d["type"] == "Image"), "bob gets the image");
+            var hash = bob.Received.Single(d => d["type"] == "Image")["content"].Split(',');
+            Assert.Equal("image/png", hash[1]);
+            var sent = new System.IO.MemoryStream();
+            await (await bob.Client.GetDataProvider().GetChannel<IMediaChannel>().Download(hash[0])).CopyToAsync(sent);
+            Assert.Equal(data, sent.ToArray());
+
+            // Bob sends one: alice taps it and the viewer shows the downloaded file.
+            data = Png(SkiaSharp.SKColors.Blue);
+            var bobs = await bob.Client.GetDataProvider().GetChannel<IMediaChannel>().Upload(new System.IO.MemoryStream(data), "image/png");
+            await bob.SendAsync("alice@example.com", bobs + ",image/png", "Image");
+            await app.WaitUntil(() => Descendants<IMediaImageControl>(page).Any(i => i.MediaHash == bobs), "bob's image on the page");
+            await app.OnMain(() => Tap(Descendants<GesturesContentView>(page).Single(g => g.Content is IMediaImageControl i && i.MediaHash == bobs)));
+            var viewer = await app.WaitForPage<ImageViewerPage>();
+            var shown = await app.OnMain(() => ((FileImageSource)viewer.FindByName<Image>("imageViewer").Source).File);
+            Assert.Equal(data, System.IO.File.ReadAllBytes(shown));
+        }
+    }
+}
