@@ -248,7 +248,8 @@ namespace Xamarin.Forms.Platform.Android
             app.DescendantRemoved += (s, e) => Enable(e.Element, false);
         }
 
-        Page Current => _modals.LastOrDefault() ?? _root;
+        // The page shown: popups lie over it as overlays, so a page pushed beneath one still appears.
+        Page Current => _modals.LastOrDefault(m => !IsPopup(m)) ?? _root;
 
         void Enable(Element element, bool enabled)
         {
