@@ -1,5 +1,5 @@
 // Stands in for the Android platform (Mono.Android): Android.Media. The player holds the source it was given and its
-// play state; the recorder writes an (empty) output file when it starts; nothing is played or recorded.
+// play state; the recorder writes an output file holding only an MPEG-4 'ftyp' header when it starts; nothing is played or recorded.
 using System;
 using System.IO;
 using Android.Content;
@@ -48,7 +48,7 @@ namespace Android.Media
         public void SetAudioSamplingRate(int samplingRate) { }
         public void SetOutputFile(string path) => OutputFile = path;
         public void Prepare() { if (OutputFile == null) throw new Java.Lang.Exception("No output file set."); }
-        public void Start() { File.WriteAllBytes(OutputFile, Array.Empty<byte>()); IsRecording = true; }
+        public void Start() { File.WriteAllBytes(OutputFile, new byte[] { 0, 0, 0, 16, (byte)'f', (byte)'t', (byte)'y', (byte)'p', (byte)'M', (byte)'4', (byte)'A', (byte)' ', 0, 0, 0, 0 }); IsRecording = true; }
         public void Stop() { if (!IsRecording) throw new Java.Lang.RuntimeException("stop failed."); IsRecording = false; }
     }
 

@@ -334,5 +334,75 @@ namespace QUAVOVO.Tests.Jobs
             var shown = await app.OnMain(() => ((FileImageSource)viewer.FindByName<Image>("imageViewer").Source).File);
             Assert.Equal(data, System.IO.File.ReadAllBytes(shown));
         }
+
+        [Fact]
+        public async Task VoiceRecordedAndSent_AReceivedVoicePlays()
+        {
+            await using var app = await StartAsync();
+            var main = await app.SignInAsync();
+            var bob = await Peer.ConnectAsync(app, "bob@example.com", "bob123");
+            var page = await OpenFromListAsync(app, main, bob, "say it");
+
+            // The voice panel, a tap on the record button, then send.
+            await app.OnMain(() => ((IButtonController)Descendants<ImageButton>(page).Single(b => ((FileImageSource)b.Source).File == "ic_send_voice.png")).SendClicked());
+            await app.WaitUntil(() => page.FindByName<Grid>("SendVoiceLayout").IsVisible, "the voice panel");
+            await app.OnMain(() => Tap(page.FindByName<Grid>("GestureRecognizer")));
+            await app.WaitUntil(() => page.FindByName<Label>("lblSeconds").Text == "01", "a second recorded");
+            await app.OnMain(() => Tap(page.FindByName<Frame>("sendVoiceBtn")));
+            await app.WaitUntil(() => bob.Received.Any(d => d["type"] == "Voice"), "bob gets the voice message");
+            var voice = System.Text.RegularExpressions.Regex.Match(bob.Received.Single(d => d["type"] == "Voice")["content"], "^\\{\\{\\{voice=([0-9a-f]{40}),type=audio/mp3\\}\\}\\}$");
+            Assert.True(voice.Success);
+            var sent = new System.IO.MemoryStream();
+            await (await bob.Client.GetDataProvider().GetChannel<IMediaChannel>().Download(voice.Groups[1].Value)).CopyToAsync(sent);
+            Assert.NotEmpty(sent.ToArray());
+
+            // Bob's voice: a tap on it plays the downloaded file.
+            var data = new byte[3000];
+            new Random(7).NextBytes(data);
+            var hash = await bob.Client.GetDataProvider().GetChannel<IMediaChannel>().Upload(new System.IO.MemoryStream(data), "audio/mp3");
+            await bob.SendAsync("alice@example.com", "{{{voice=" + hash + ",type=audio/mp3}}}", "Voice");
+            await app.WaitUntil(() => Descendants<AudioMessageView>(page).Any(v => v.Message.Owner.Id == "bob@example.com" && v.AudioPath != null), "bob's voice downloaded");
+            await app.OnMain(() => Tap((View)Descendants<AudioMessageView>(page).Single(v => v.Message.Owner.Id == "bob@example.com").Content));
+            var player = (Android.Media.MediaPlayer)typeof(QUAVOVO.App.Xamarin.Droid.Services.AndroidMediaPlayer)
+                .GetField("_Player", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .GetValue(Evrivio.EnterpriseMobileApplication.AppServices.Current.Services.GetService(typeof(QUAVOVO.App.Xamarin.Services.IMediaPlayerService)));
+            Assert.True(player.IsPlaying);
+            var played = System.IO.Path.Combine(new[] { app.Device }.Concat(player.SourceUri.ToString().Split("/files/", 2)[1].Split('/')).ToArray());
+            Assert.Equal(data, System.IO.File.ReadAllBytes(played));
+        }
+
+        [Fact]
+        public async Task HistoryPage_ListsMessagesImagesAndFiles_IncludingThoseOnlyOnTheServer()
+        {
+            await using var app = await StartAsync();
+            var main = await app.SignInAsync();
+            var dave = await Peer.ConnectAsync(app, "dave@example.com", "dave123");
+            // Alice on another device: what it sends reaches the app only through the server's history.
+            var desk = await Peer.ConnectAsync(app, "alice@example.com", "alice123");
+            var image = await dave.Client.GetDataProvider().GetChannel<IMediaChannel>().Upload(new System.IO.MemoryStream(Png(SkiaSharp.SKColors.Green)), "image/png");
+            await dave.SendAsync("alice@example.com", image + ",image/png", "Image");
+            var upload = new IMFileUploader(desk.Client.GetDataProvider().GetChannel<IFileChannel>(), new System.IO.MemoryStream(new byte[100]), "report.pdf", false);
+            upload.Start();
+            await app.WaitUntil(() => upload.Status == IMFileStatus.Completed, "the desk upload");
+            var file = upload.FileId + ":report.pdf:100";
+            await desk.SendAsync("dave@example.com", file, "File");
+            var page = await OpenFromListAsync(app, main, dave, "see the chart");
+
+            // The settings of the chat, then "our chat history".
+            await app.OnMain(() => ((IMenuItemController)page.ToolbarItems.Single()).Activate());
+            var settings = await app.WaitForPage<ChatSettingPage>();
+            await app.OnMain(() => Tap((View)Descendants<Label>(settings).Single(l => l.Text == "我们的聊天记录").Parent));
+            await app.WaitUntil(() => settings.Navigation.NavigationStack.Last() is ConversationHistoryPage, "the history page");
+            var history = await app.OnMain(() => (ConversationHistoryPage)settings.Navigation.NavigationStack.Last());
+            await app.WaitUntil(() => Texts(history.FindByName<ContentPage>("MessagePage")).Contains("see the chart"), "the message history");
+            await StoredAsync(file);
+
+            await app.OnMain(() => history.CurrentPage = history.FindByName<ContentPage>("FilePage"));
+            var files = await app.OnMain(() => history.FindByName<QUAVOVO.App.Xamarin.Views.HistoryViews.FileHistoryList>("conversationFileHistoryList"));
+            await app.WaitUntil(() => files.FileMessages.Any(m => m.Content == file && m.Owner.Id == "alice@example.com"), "the file sent from the other device");
+            await app.OnMain(() => history.CurrentPage = history.FindByName<ContentPage>("ImagePage"));
+            var images = await app.OnMain(() => history.FindByName<QUAVOVO.App.Xamarin.Views.HistoryViews.ImageHistoryList>("imgeHistoryList"));
+            await app.WaitUntil(() => images.ImageMessages.Any(i => i.Hash == image), "dave's image");
+        }
     }
 }

@@ -56,7 +56,7 @@ namespace QUAVOVO.App.Xamarin.Views
             Message = message;
             int height = Device.RuntimePlatform == Device.iOS ? 30 : 28;
 
-            if (message.Owner.Contact.Id != IMClient.Current.ContactManager.Myself.Id)
+            if (message.Owner.Id != IMClient.Current.ContactManager.Myself.Id)
             {
                 AudioImage.Source = ImageSource.FromFile("left_AudioMessage.png");
                 AbsoluteLayout.SetLayoutBounds(AudioImage, new Rectangle(0, 0, 30, height));

@@ -150,7 +150,7 @@ namespace QUAVOVO.App.Xamarin.Droid.FileProviders
         public Stream CreateThumbnail(string userId, string hash, IMThumbnailSize size)
         {
             var path = GetThumbnailPath(userId, hash, size);
-            // The folder is not created here, so File.Open fails if it is missing.
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
             return File.Open(path, FileMode.Create, FileAccess.ReadWrite, FileShare.Read);
         }
 
