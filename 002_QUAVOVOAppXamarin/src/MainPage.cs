@@ -4,14 +4,17 @@ using Xamarin.Forms;
 namespace QUAVOVO.App.Xamarin
 {
     /// <summary>
-    /// The shell shown after login: a tab for the conversations with contacts and rooms
-    /// (MessagePage), one for the apps (TaskPage) and one for the user's own page (MyPage).
+    /// The shell shown after login: the home tab with the OA, news and notice lists (HomePage),
+    /// a tab for the conversations with contacts and rooms (MessagePage), the approval apps
+    /// (OAPage), the apps (TaskPage) and the user's own page (MyPage).
     /// </summary>
     public class MainPage : TabbedPage
     {
         public MainPage()
         {
+            Children.Add(new HomePage());
             Children.Add(new MessagePage());
+            Children.Add(new OAPage());
             Children.Add(new TaskPage());
             Children.Add(new MyPage());
         }

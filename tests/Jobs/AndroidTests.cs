@@ -154,11 +154,11 @@ namespace QUAVOVO.Tests.Jobs
 
             await app.OnMain(() =>
             {
-                main.CurrentPage = main.Children[2];
-                var signature = Descendants<Label>(main.Children[2]).First(l => l.GestureRecognizers.Any());
+                main.CurrentPage = main.Children.OfType<MyPage>().Single();
+                var signature = Descendants<Label>(main.Children.OfType<MyPage>().Single()).First(l => l.GestureRecognizers.Any());
                 for (var i = 0; i < 5; i++)
                     Tap(signature);
-                Tap(main.Children[2].FindByName<StackLayout>("debugLayout"));
+                Tap(main.Children.OfType<MyPage>().Single().FindByName<StackLayout>("debugLayout"));
             });
             var page = await app.WaitForPage<ErrorPage>();
             await app.WaitUntil(() => page.FindByName<Editor>("ErrorEditor").Text?.Contains("crashed here") == true, "the log on ErrorPage");

@@ -86,6 +86,39 @@ namespace QUAVOVO.Tests.Jobs
             Assert.Equal("6f1c1a52-0a55-4d55-9d8e-1c7b1a000101", entry.Module.Id);
         }
         [Fact]
+        public async Task HomePage_LoadsOAConfigFromServer_NonProductionServerShowsNoPermission()
+        {
+            await using var app = await AppSession.StartAsync();
+            var main = await app.SignInAsync();
+            var home = await OpenTab<HomePage>(app, main);
+            var sections = new[] { "DocumentLabalInfo", "MgeNoticeLabalInfo", "LqNewsLabalInfo", "NewsLabalInfo", "PublicationLabalInfo", "StaffLabalInfo", "IndustryDataLabalInfo" };
+            await app.WaitUntil(() => sections.All(n => home.FindByName<Label>(n) is { IsVisible: true, Text: "你没有查看权限" }), "no-permission text in every section");
+            await app.OnMain(() =>
+            {
+                Assert.Equal(new[] { "Office demo" }, home.iMApps.Select(a => a.Name));
+                Assert.Equal(app.Server.Url + "/apps/demo.html?page=documents", home.oAApps.Single().WebsiteEntryPoint);
+                Assert.False(home.FindByName<ListView>("NewsListView").IsVisible);
+            });
+        }
+
+        [Fact]
+        public async Task OAPage_ListsApprovalAppsFromServer_OpensAtEntryWithToken()
+        {
+            await using var app = await AppSession.StartAsync();
+            var oa = await OpenTab<OAPage>(app, await app.SignInAsync());
+            await app.WaitUntil(() => AppTile(oa, "Leave request") != null, "Leave request tile on OAPage");
+            await app.OnMain(() => Assert.Contains("Approval", Descendants<Label>(oa).Select(l => l.Text)));
+            await app.OnMain(() => Tap(AppTile(oa, "Leave request")));
+            var entry = await Shown<AppWebsiteEntry>(app);
+            var source = await app.OnMain(() => ((UrlWebViewSource)Descendants<AppWebsiteView>(entry).Single().Source).Url);
+            Assert.StartsWith(app.Server.Url + "/apps/demo.html?page=leave&token=", source);
+            Assert.EndsWith("&parameter=" + Uri.EscapeDataString("{\"id\":\"leave\"}"), source);
+            var token = Uri.UnescapeDataString(source.Substring(source.IndexOf("token=") + 6).Split('&')[0]);
+            lock (app.Server.Store)
+                Assert.Equal("alice@example.com/6f1c1a52-0a55-4d55-9d8e-1c7b1a000501", app.Server.Store.Tokens["App " + token]);
+        }
+
+        [Fact]
         public async Task Profile_PhoneAndSignatureSaved_AvatarCroppedAndUploaded()
         {
             await using var app = await AppSession.StartAsync();

@@ -252,7 +252,7 @@ namespace QUAVOVO.Tests.Jobs
             }
             await app.OnMain(() => Click(select.FindByName<Button>("AddContacts")));
 
-            await app.WaitUntil(() => CurrentPage is MessagePage || CurrentPage?.Parent is MessagePage, "back on the main page");
+            await app.WaitUntil(() => CurrentPage?.Parent is MainPage || CurrentPage?.Parent?.Parent is MainPage, "back on the main page");
             await app.WaitUntil(() => Contacts.Rooms.Any(r => r.Title == "Team" && r.Members.Count == 3), "room listed with its members");
             var room = ServerRoom(app, "Team");
             Assert.Equal(("alice@example.com", "the team"), (room.Owner, room.Description));

@@ -71,14 +71,14 @@ namespace QUAVOVO.Tests.Jobs
             var main = await app.SignInAsync();
 
             await app.WaitUntil(() => Online(app) && IMClient.Current.ContactManager.Myself?.Name == "Alice", "alice connected");
-            Assert.Collection(await app.OnMain(() => main.Children.ToList()), p => Assert.IsType<MessagePage>(p), p => Assert.IsType<TaskPage>(p), p => Assert.IsType<MyPage>(p));
-            var messages = (MessagePage)main.Children[0];
+            Assert.Collection(await app.OnMain(() => main.Children.ToList()), p => Assert.IsType<HomePage>(p), p => Assert.IsType<MessagePage>(p), p => Assert.IsType<OAPage>(p), p => Assert.IsType<TaskPage>(p), p => Assert.IsType<MyPage>(p));
+            var messages = main.Children.OfType<MessagePage>().Single();
             await app.OnMain(() => messages.CurrentPage = messages.Children[1]);
             await app.WaitUntil(() => Shows(messages.Children[1], "Team  (1)"), "the contacts tab with alice's group");
             await app.OnMain(() => messages.CurrentPage = messages.Children[2]);
             await app.WaitUntil(() => Shows(messages.Children[2], "我创建的群聊(1)"), "the rooms tab with alice's room");
-            await app.OnMain(() => main.CurrentPage = main.Children[2]);
-            await app.WaitUntil(() => Shows(main.Children[2], "Alice"), "MyPage with alice's name");
+            await app.OnMain(() => main.CurrentPage = main.Children.OfType<MyPage>().Single());
+            await app.WaitUntil(() => Shows(main.Children.OfType<MyPage>().Single(), "Alice"), "MyPage with alice's name");
         }
 
         [Fact]
@@ -163,7 +163,7 @@ namespace QUAVOVO.Tests.Jobs
             var main = await app.SignInAsync();
             foreach (var (status, online) in new[] { ("离线", false), ("在线", true) })
             {
-                await app.OnMain(() => { main.CurrentPage = main.Children[2]; Tap(Row(main.Children[2], "在线状态")); });
+                await app.OnMain(() => { main.CurrentPage = main.Children.OfType<MyPage>().Single(); Tap(Row(main.Children.OfType<MyPage>().Single(), "在线状态")); });
                 await app.WaitUntil(() => PopupNavigation.Instance.PopupStack.OfType<OnlineStatusPopupPage>().Any(), "OnlineStatusPopupPage");
                 await app.OnMain(() =>
                 {
@@ -180,7 +180,7 @@ namespace QUAVOVO.Tests.Jobs
             await using var app = await AppSession.StartAsync();
             var main = await app.SignInAsync();
             PopupManager.NextAnswers.Enqueue("确定");
-            await app.OnMain(() => { main.CurrentPage = main.Children[2]; Click(Descendants<Button>(main.Children[2]).Single(b => b.Text == "退出")); });
+            await app.OnMain(() => { main.CurrentPage = main.Children.OfType<MyPage>().Single(); Click(Descendants<Button>(main.Children.OfType<MyPage>().Single()).Single(b => b.Text == "退出")); });
             var login = await app.WaitForPage<LogInPage>();
             await app.WaitUntil(() => !Online(app), "alice offline");
             Assert.Equal("", await AppServices.Current.Settings.GetAsync(Alice));
