@@ -1,4 +1,4 @@
-// Stands in for the Android platform (Mono.Android): Android.Util (Log writes to the console's error stream),
+// Stands in for the Android platform (Mono.Android): Android.Util (Log writes to the console, as logcat would show it),
 // Android.Provider, Android.Database, Android.Text, Android.Hardware, Android.Manifest, Android.Resource and
 // Android.Runtime.ResourceIdManager.
 using System;
@@ -8,7 +8,7 @@ namespace Android.Util
 {
     public sealed partial class Log : Java.Lang.Object
     {
-        static int Write(string level, string tag, string msg) { Console.Error.WriteLine($"{level}/{tag}: {msg}"); return 0; }
+        static int Write(string level, string tag, string msg) { Console.WriteLine($"{level}/{tag}: {msg}"); return 0; }
         public static int Info(string tag, string msg) => Write("I", tag, msg);
         public static int Error(string tag, string msg) => Write("E", tag, msg);
     }

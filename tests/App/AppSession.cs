@@ -26,6 +26,22 @@ namespace QUAVOVO.Tests.App
     /// </summary>
     public sealed class AppSession : IAsyncDisposable
     {
+        /// <summary>
+        /// Exceptions that left the app's async void handlers on pool threads, most often when a session stops the
+        /// server under a handler's request. Such an exception ends an Android app; here it would end the test
+        /// process and every later test with it, so it is written out and kept for the timeout messages instead.
+        /// A job that breaks this way still fails on what it waits for.
+        /// </summary>
+        private static readonly System.Collections.Concurrent.ConcurrentQueue<Exception> _Unhandled = new System.Collections.Concurrent.ConcurrentQueue<Exception>();
+
+        [ModuleInitializer]
+        internal static void KeepUnhandledExceptions() => System.Runtime.ExceptionServices.ExceptionHandling.SetUnhandledExceptionHandler(ex =>
+        {
+            _Unhandled.Enqueue(ex);
+            Console.WriteLine("Unhandled exception: " + ex);
+            return true;
+        });
+
         private AppSession(ServerHost server, string device, bool ownsServer)
         {
             Server = server;
@@ -58,6 +74,7 @@ namespace QUAVOVO.Tests.App
             server ??= await ServerHost.StartAsync(Path.Combine(Sample(), "seed.json"), filesFolder ?? Path.Combine(Sample(), "files"));
             device ??= Path.Combine(Path.GetTempPath(), "app-tests-" + Guid.NewGuid().ToString("N"));
             var session = new AppSession(server, device, owns);
+            _Unhandled.Clear();
             while (PopupManager.Shown.TryDequeue(out _)) { }
             while (PopupManager.NextAnswers.TryDequeue(out _)) { }
             // The popup plugin is one per process: popups an earlier app left would cover this one's pages.
@@ -91,7 +108,8 @@ namespace QUAVOVO.Tests.App
                 if (DateTime.UtcNow > until)
                     throw new TimeoutException("Timed out waiting for: " + what + ". Alerts: " +
                         string.Join(" | ", PopupManager.Shown.Select(d => d.Title + ": " + d.Message)) +
-                        ". Main loop errors: " + string.Join(" | ", Looper.MainLooper.Errors.Select(e => e.Message)));
+                        ". Main loop errors: " + string.Join(" | ", Looper.MainLooper.Errors.Select(e => e.Message)) +
+                        ". Unhandled: " + string.Join(" | ", _Unhandled.Select(e => e.Message)));
                 await Task.Delay(50);
             }
         }

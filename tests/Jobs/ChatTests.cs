@@ -237,6 +237,7 @@ namespace QUAVOVO.Tests.Jobs
             await bob.SendAsync(room.Id.ToString(), "morning team", isRoom: true);
             var list = await app.OnMain(() => ConversationList(main));
             await app.WaitUntil(() => Row(list, room.Id.ToString()) is View row && Texts(row).Contains("Team") && Texts(row).Contains("morning team"), "the room's row");
+            await StoredAsync("morning team");
             await app.OnMain(() => Tap(Row(list, room.Id.ToString())));
             var page = await app.WaitForPage<MDialogPage>();
             await app.WaitUntil(() => Texts(page).Contains("morning team") && page.Conversation.Members.Count == 3, "the room dialog");
