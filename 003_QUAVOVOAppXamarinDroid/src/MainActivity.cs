@@ -74,6 +74,7 @@ namespace QUAVOVO.App.Xamarin.Droid
             DependencyService.Register<IIMHttpMessageHandlerFactory, AndroidHttpMessageHandlerFactory>();
             DependencyService.Register<IPickFileService, AndroidPickFileService>();
             DependencyService.Register<ICompressImages, NewImageHelpers>();
+            DependencyService.Register<IMediaService, AndroidMediaService>();
         }
 
         protected override void ConfigureServices(IServiceCollection services)
@@ -81,6 +82,7 @@ namespace QUAVOVO.App.Xamarin.Droid
             services.AddSingleton<IMediaPlayerService, AndroidMediaPlayer>();
             services.AddTransient<IAudioRecorderService, AndroidRecoderService>();
             services.AddSingleton<IApplicationService, ApplicationService>();
+            services.AddSingleton<IMultiMediaPickerService, AndroidMediaService>();
             services.AddWebsiteModule();
             services.AddSingleton<AppWebsiteFactory, H5AppWebsiteFactory>();
             // The push API is served beside the IM server, under /push.
@@ -99,6 +101,10 @@ namespace QUAVOVO.App.Xamarin.Droid
             {
                 mUploadMessage.OnReceiveValue(WebChromeClient.FileChooserParams.ParseResult((int)resultCode, data));
                 mUploadMessage = null;
+            }
+            else if (requestCode == AndroidMediaService.OpenGalleryId || requestCode == AndroidMediaService.PickPhotosId)
+            {
+                AndroidMediaService.OnImagesPicked(this, requestCode, resultCode, data);
             }
         }
 

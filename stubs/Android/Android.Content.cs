@@ -167,6 +167,7 @@ namespace Android.Content
         public const string ExtraInitialIntents = "android.intent.extra.INITIAL_INTENTS";
         public const string ExtraIntent = "android.intent.extra.INTENT";
         public const string ExtraTitle = "android.intent.extra.TITLE";
+        public const string ExtraAllowMultiple = "android.intent.extra.ALLOW_MULTIPLE";
 
         public Intent() { }
         public Intent(string action) { Action = action; }
@@ -188,6 +189,7 @@ namespace Android.Content
         /// <summary>The managed type of the target component (activity, service or receiver), if given.</summary>
         public System.Type ComponentType { get; }
         public Bundle Extras { get; } = new Bundle();
+        public ClipData ClipData { get; set; }
 
         public Intent SetAction(string action) { Action = action; return this; }
         public Intent SetData(Android.Net.Uri data) { Data = data; return this; }
@@ -230,9 +232,26 @@ namespace Android.Content
         internal bool HasAction(string action) => action != null && _actions.Contains(action);
     }
 
+    // The URIs an intent carries (several picked items).
+    public partial class ClipData : Java.Lang.Object
+    {
+        readonly List<Item> _items = new List<Item>();
+        public static ClipData NewRawUri(string label, Android.Net.Uri uri) { var clip = new ClipData(); clip.AddItem(new Item(uri)); return clip; }
+        public void AddItem(Item item) => _items.Add(item);
+        public int ItemCount => _items.Count;
+        public Item GetItemAt(int index) => _items[index];
+
+        public partial class Item : Java.Lang.Object
+        {
+            public Item(Android.Net.Uri uri) { Uri = uri; }
+            public Android.Net.Uri Uri { get; }
+        }
+    }
+
     // No content providers live here: calls find none and answer null.
     public partial class ContentResolver : Java.Lang.Object
     {
+        public Android.Database.ICursor Query(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder) => null;
         public Bundle Call(Android.Net.Uri uri, string method, string arg, Bundle extras) => null;
         public Android.Net.Uri Insert(Android.Net.Uri url, ContentValues values) => null;
     }

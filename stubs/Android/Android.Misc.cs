@@ -37,6 +37,11 @@ namespace Android.Provider
             {
                 // No gallery provider here: nothing is inserted and no URL comes back.
                 public static string InsertImage(Android.Content.ContentResolver cr, Android.Graphics.Bitmap source, string title, string description) => null;
+
+                public static partial class InterfaceConsts
+                {
+                    public const string Data = "_data";
+                }
             }
         }
     }

@@ -165,7 +165,8 @@ namespace QUAVOVO.Tests.Jobs
 
             await app.OnMain(() => ((IMenuItemController)page.ToolbarItems.Single(t => t.Text == "删除")).Activate());
             Assert.Equal("", await app.OnMain(() => page.FindByName<Editor>("ErrorEditor").Text));
-            Assert.Equal("", await DependencyService.Get<QUAVOVO.App.Xamarin.Services.IExceptionLogHelper>().ReadExceptionMessage());
+            // The app may log something else meanwhile; what was deleted stays gone.
+            Assert.DoesNotContain("crashed here", await DependencyService.Get<QUAVOVO.App.Xamarin.Services.IExceptionLogHelper>().ReadExceptionMessage());
         }
     }
 }

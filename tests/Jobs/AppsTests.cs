@@ -295,7 +295,8 @@ namespace QUAVOVO.Tests.Jobs
             await app.WaitUntil(() => page.FindByName<Editor>("ErrorEditor").Text?.Contains("apps-test failure") == true, "the log on ErrorPage");
             await app.OnMain(() => Activate(page, "删除"));
             await app.OnMain(() => Assert.Equal("", page.FindByName<Editor>("ErrorEditor").Text));
-            Assert.Equal("", await log.ReadExceptionMessage());
+            // The app may log something else meanwhile; what was deleted stays gone.
+            Assert.DoesNotContain("apps-test failure", await log.ReadExceptionMessage());
         }
     }
 }

@@ -325,6 +325,23 @@ namespace QUAVOVO.Tests.Jobs
             await (await bob.Client.GetDataProvider().GetChannel<IMediaChannel>().Download(hash[0])).CopyToAsync(sent);
             Assert.Equal(data, sent.ToArray());
 
+            // Alice picks two from the gallery: the picker answers with both and each goes to bob.
+            var picked = new[] { SkiaSharp.SKColors.Green, SkiaSharp.SKColors.Yellow }.Select((color, i) =>
+            {
+                var path = System.IO.Path.Combine(app.Device, "gallery" + i + ".png");
+                System.IO.File.WriteAllBytes(path, Png(color));
+                return path;
+            }).ToList();
+            while (Android.Content.Context.StartedActivities.TryDequeue(out _)) { }
+            await app.OnMain(() => ((IButtonController)Descendants<ImageButton>(page).Single(b => b.IsVisible && ((FileImageSource)b.Source).File == "picture.png")).SendClicked());
+            await app.WaitUntil(() => Android.Content.Context.StartedActivities.Any(i => i.Action == Android.Content.Intent.ActionChooser), "the gallery picker");
+            var answer = new Android.Content.Intent { ClipData = Android.Content.ClipData.NewRawUri("", Android.Net.Uri.Parse(new Uri(picked[0]).AbsoluteUri)) };
+            answer.ClipData.AddItem(new Android.Content.ClipData.Item(Android.Net.Uri.Parse(new Uri(picked[1]).AbsoluteUri)));
+            await app.OnMain(() => new Android.App.Instrumentation().CallActivityOnActivityResult(app.Activity, QUAVOVO.App.Xamarin.Droid.Services.AndroidMediaService.OpenGalleryId, Android.App.Result.Ok, answer));
+            await app.WaitUntil(() => bob.Received.Count(d => d["type"] == "Image") == 3, "bob gets the two picked images");
+            lock (app.Server.Store)
+                Assert.All(picked, p => Assert.Contains(app.Server.Store.Media.Values, m => m.Data.SequenceEqual(System.IO.File.ReadAllBytes(p))));
+
             // Bob sends one: alice taps it and the viewer shows the downloaded file.
             data = Png(SkiaSharp.SKColors.Blue);
             var bobs = await bob.Client.GetDataProvider().GetChannel<IMediaChannel>().Upload(new System.IO.MemoryStream(data), "image/png");
