@@ -234,14 +234,17 @@ namespace QUAVOVO.App.Xamarin
             IMClient.Current.Connected += Current_Connected;
             // The subscription and the Connected handler are added on every appearing and removed
             // on disappearing, so each visible period holds exactly one of each.
-            MessagingCenter.Subscribe<PopupViews.SendToPopupPage, bool>(this, "CloseShareContactPage", async (eventSender, arg) =>
+            Func<bool, Task> close = async arg =>
             {
                 // When arg is true a second success notice is pushed before the page is popped;
                 // either way the page closes.
                 if (arg)
                     await PopupNavigation.Instance.PushAsync(new PopupViews.ToolTipPopupPage("已分享成功"));
                 await Navigation.PopAsync();
-            });
+            };
+            // The notice comes from SendToPopupPage or from this page's own SendMessageTo.
+            MessagingCenter.Subscribe<PopupViews.SendToPopupPage, bool>(this, "CloseShareContactPage", async (eventSender, arg) => await close(arg));
+            MessagingCenter.Subscribe<SharingContactsPage, bool>(this, "CloseShareContactPage", async (eventSender, arg) => await close(arg));
         }
 
         /// <summary>
@@ -277,6 +280,7 @@ namespace QUAVOVO.App.Xamarin
         private void ContentPage_Disappearing(object sender, EventArgs e)
         {
             MessagingCenter.Unsubscribe<PopupViews.SendToPopupPage, bool>(this, "CloseShareContactPage");
+            MessagingCenter.Unsubscribe<SharingContactsPage, bool>(this, "CloseShareContactPage");
             IMClient.Current.Connected -= Current_Connected;
         }
 
@@ -346,9 +350,7 @@ namespace QUAVOVO.App.Xamarin
                             Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAllAsync(true);
                         return false;
                     });
-                    // This sends to this page's own subscription set up in ContentPage_Appearing;
-                    // the subscription is typed on SendToPopupPage, so it only receives messages
-                    // sent by that sender type.
+                    // This page's own subscription, set up in ContentPage_Appearing, closes it.
                     MessagingCenter.Send(this, "CloseShareContactPage", true);
 
                 }

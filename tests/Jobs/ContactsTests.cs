@@ -504,6 +504,7 @@ namespace QUAVOVO.Tests.Jobs
             await app.OnMain(() => Tap(Deep<Grid>(sharing).First(g => g.BindingContext is IMRoom r && r.Id == room.Id && g.GestureRecognizers.Any())));
             await app.WaitUntil(() => carol.Any(m => m["type"] == "Contact" && m["content"] == "bob@example.com" && m["isRoom"] == "true"), "card in the room");
             Assert.Contains(Alerts, a => a.Message == "转给群聊：Board");
+            await app.WaitUntil(() => CurrentPage == settings, "SharingContactsPage closed after sharing");
 
             // SendToPopupPage sends the card to each conversation given to it.
             var carolContact = (await Contacts.SeachAsync("Carol")).Single();
