@@ -214,8 +214,9 @@ namespace QUAVOVO.Tests.Jobs
                 app.Server.Store.Users["dave@example.com"].Email = "";
             }
             var main = await app.SignInAsync();
-            // The search matches names, which each contact fetches from the server after it is listed.
-            await app.WaitUntil(() => IMClient.Current.ContactManager.Groups.Any(g => g.Contacts.Count == 3 && g.Contacts.All(c => c.Name != null)), "the team's contacts and their names");
+            // The search matches names, which each contact fetches from the server after it is listed (until then
+            // its name is its id).
+            await app.WaitUntil(() => IMClient.Current.ContactManager.Groups.Any(g => g.Contacts.Count == 3 && g.Contacts.Any(c => c.Name == "Carol")), "the team's contacts and carol's name");
             IMContact Contact(string id) => IMClient.Current.ContactManager.Groups.SelectMany(g => g.Contacts).First(c => c.Id == id);
 
             // From bob's contact page: bob is the recipient, carol is picked from the contacts as blind copy.
