@@ -107,7 +107,7 @@ namespace QUAVOVO.Tests.App
             {
                 if (DateTime.UtcNow > until)
                     throw new TimeoutException("Timed out waiting for: " + what + ". Alerts: " +
-                        string.Join(" | ", PopupManager.Shown.Select(d => d.Title + ": " + d.Message)) +
+                        string.Join(" | ", PopupManager.Shown.Select(d => d.Title + ": " + d.Message + (d.Answer != null ? " => " + d.Answer : ""))) +
                         ". Main loop errors: " + string.Join(" | ", Looper.MainLooper.Errors.Select(e => e.Message)) +
                         ". Unhandled: " + string.Join(" | ", _Unhandled.Select(e => e.Message)));
                 await Task.Delay(50);
