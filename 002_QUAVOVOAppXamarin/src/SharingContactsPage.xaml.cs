@@ -234,7 +234,7 @@ namespace QUAVOVO.App.Xamarin
             IMClient.Current.Connected += Current_Connected;
             // The subscription and the Connected handler are added on every appearing and removed
             // on disappearing, so each visible period holds exactly one of each.
-            Func<bool, Task> close = async arg =>
+            Action<object, bool> close = async (eventSender, arg) =>
             {
                 // When arg is true a second success notice is pushed before the page is popped;
                 // either way the page closes.
@@ -243,8 +243,8 @@ namespace QUAVOVO.App.Xamarin
                 await Navigation.PopAsync();
             };
             // The notice comes from SendToPopupPage or from this page's own SendMessageTo.
-            MessagingCenter.Subscribe<PopupViews.SendToPopupPage, bool>(this, "CloseShareContactPage", async (eventSender, arg) => await close(arg));
-            MessagingCenter.Subscribe<SharingContactsPage, bool>(this, "CloseShareContactPage", async (eventSender, arg) => await close(arg));
+            MessagingCenter.Subscribe<PopupViews.SendToPopupPage, bool>(this, "CloseShareContactPage", close);
+            MessagingCenter.Subscribe<SharingContactsPage, bool>(this, "CloseShareContactPage", close);
         }
 
         /// <summary>
