@@ -91,8 +91,24 @@ namespace Android.Content
 
         public virtual bool BindService(Intent service, IServiceConnection conn, Bind flags)
         {
+            lock (s_bound) s_bound.Add((conn, service.Component));
             new Handler(Looper.MainLooper).Post(() => conn.OnServiceConnected(service.Component, Running(service).OnBind(service)));
             return true;
+        }
+
+        // Connections bound to the running services, told when the services end with the process.
+        static readonly List<(IServiceConnection Connection, ComponentName Name)> s_bound = new List<(IServiceConnection, ComponentName)>();
+
+        internal static void EndProcess()
+        {
+            lock (s_receivers) s_receivers.Clear();
+            lock (s_running) s_running.Clear();
+            lock (s_bound)
+            {
+                foreach (var (connection, name) in s_bound)
+                    connection.OnServiceDisconnected(name);
+                s_bound.Clear();
+            }
         }
 
         public virtual Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter)

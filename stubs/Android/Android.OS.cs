@@ -161,6 +161,15 @@ namespace Android.OS
         }
     }
 
+    /// <summary>KillProcess(MyPid()) ends the app's process: its registered receivers and running services are gone (their
+    /// bound connections are told), so an app launched after it in the same host process starts as in a new process.</summary>
+    public sealed partial class Process : Java.Lang.Object
+    {
+        public static int MyPid() => System.Environment.ProcessId;
+
+        public static void KillProcess(int pid) => Android.Content.Context.EndProcess();
+    }
+
     public partial class Handler : Java.Lang.Object
     {
         public Handler() : this(Looper.MyLooper() ?? Looper.MainLooper) { }

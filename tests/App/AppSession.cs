@@ -27,10 +27,9 @@ namespace QUAVOVO.Tests.App
     public sealed class AppSession : IAsyncDisposable
     {
         /// <summary>
-        /// Exceptions that left the app's async void handlers on pool threads, most often when a session stops the
-        /// server under a handler's request. Such an exception ends an Android app; here it would end the test
-        /// process and every later test with it, so it is written out and kept for the timeout messages instead.
-        /// A job that breaks this way still fails on what it waits for.
+        /// Exceptions that left the app's async void handlers on pool threads. On a phone such an exception ends the
+        /// app; here it would end the test process and every later test with it, so it is kept instead, and the job's
+        /// test fails on it (as on the main loop's errors) in WaitUntil or when the session ends.
         /// </summary>
         private static readonly System.Collections.Concurrent.ConcurrentQueue<Exception> _Unhandled = new System.Collections.Concurrent.ConcurrentQueue<Exception>();
 
@@ -41,6 +40,14 @@ namespace QUAVOVO.Tests.App
             Console.WriteLine("Unhandled exception: " + ex);
             return true;
         });
+
+        /// <summary>Fails the job if the app threw since it was launched: on a phone the app would have ended.</summary>
+        public static void ThrowIfTheAppThrew()
+        {
+            var thrown = _Unhandled.Concat(Looper.MainLooper.Errors).ToList();
+            if (thrown.Count > 0)
+                throw new Xunit.Sdk.XunitException("The app threw during the job: " + string.Join(" | ", thrown.Select(e => e.GetType().Name + ": " + e.Message + " " + e.StackTrace?.Split('\n').FirstOrDefault()?.Trim())));
+        }
 
         private AppSession(ServerHost server, string device, bool ownsServer)
         {
@@ -75,6 +82,7 @@ namespace QUAVOVO.Tests.App
             device ??= Path.Combine(Path.GetTempPath(), "app-tests-" + Guid.NewGuid().ToString("N"));
             var session = new AppSession(server, device, owns);
             _Unhandled.Clear();
+            Looper.MainLooper.Errors.Clear();
             while (PopupManager.Shown.TryDequeue(out _)) { }
             while (PopupManager.NextAnswers.TryDequeue(out _)) { }
             // The popup plugin is one per process: popups an earlier app left would cover this one's pages.
@@ -105,11 +113,10 @@ namespace QUAVOVO.Tests.App
             var until = DateTime.UtcNow.AddMilliseconds(timeoutMs);
             while (!await OnMain(condition))
             {
+                ThrowIfTheAppThrew();
                 if (DateTime.UtcNow > until)
                     throw new TimeoutException("Timed out waiting for: " + what + ". Alerts: " +
-                        string.Join(" | ", PopupManager.Shown.Select(d => d.Title + ": " + d.Message + (d.Answer != null ? " => " + d.Answer : ""))) +
-                        ". Main loop errors: " + string.Join(" | ", Looper.MainLooper.Errors.Select(e => e.Message)) +
-                        ". Unhandled: " + string.Join(" | ", _Unhandled.Select(e => e.Message)));
+                        string.Join(" | ", PopupManager.Shown.Select(d => d.Title + ": " + d.Message + (d.Answer != null ? " => " + d.Answer : ""))));
                 await Task.Delay(50);
             }
         }
@@ -233,13 +240,19 @@ namespace QUAVOVO.Tests.App
                 await client.DisconnectAsync();
         }
 
+        /// <summary>Fails the job if the app threw during it, then closes the app, ends its process and stops the server.</summary>
         public async ValueTask DisposeAsync()
         {
-            foreach (var peer in _Peers)
-                try { await peer.DisconnectAsync(); } catch (Exception) { }
-            try { await StopAppAsync(); } catch (Exception) { }
-            if (_OwnsServer)
-                await Server.DisposeAsync();
+            try { ThrowIfTheAppThrew(); }
+            finally
+            {
+                foreach (var peer in _Peers)
+                    try { await peer.DisconnectAsync(); } catch (Exception) { }
+                try { await StopAppAsync(); } catch (Exception) { }
+                Android.OS.Process.KillProcess(Android.OS.Process.MyPid());
+                if (_OwnsServer)
+                    await Server.DisposeAsync();
+            }
         }
     }
 }

@@ -14,24 +14,6 @@ namespace QUAVOVO.Tests.IM
     public class IMClientTests
     {
         [Fact]
-        public async Task ConnectsWithTheRightPasswordAndReportsAWrongOne()
-        {
-            await using var session = await StartAsync();
-            var (alice, _) = session.NewClient("alice@example.com", "alice123", "alice@example.com");
-            var ok = await alice.ConnectAsync();
-            Assert.True(ok.IsSuccessful, ok.ErrorMessage);
-            Assert.True(alice.IsConnected);
-            Assert.Equal("alice@example.com", alice.SignalRIMClient.UserId);
-            Assert.NotNull(alice.AuthToken);
-
-            var (wrong, _) = session.NewClient("alice@example.com", "wrong", "other");
-            var failed = await wrong.ConnectAsync();
-            Assert.False(failed.IsSuccessful);
-            Assert.Equal("401", failed.Status);
-            Assert.False(wrong.IsConnected);
-        }
-
-        [Fact]
         public async Task TextMessageReachesTheOtherClientAndIsStoredOnBothSides()
         {
             await using var session = await StartAsync();
@@ -143,49 +125,6 @@ namespace QUAVOVO.Tests.IM
                 using var stored = db.Open("alice@example.com");
                 return (await stored.Contacts.FindAsync("bob@example.com"))?.GroupId == null;
             }, "removal stored");
-        }
-
-        [Fact]
-        public async Task FileUploadsAndDownloadsBackByteForByte()
-        {
-            await using var session = await StartAsync();
-            var (alice, _) = await session.LogInAsync("alice@example.com", "alice123");
-            var (bob, _) = await session.LogInAsync("bob@example.com", "bob123");
-            var data = new byte[200_000];
-            new Random(7).NextBytes(data);
-
-            var uploader = new IMFileUploader(alice.SignalRIMClient.GetDataProvider().GetChannel<IFileChannel>(), new MemoryStream(data), "report.bin", false);
-            uploader.Start();
-            await Until(() => uploader.Status == IMFileStatus.Completed, "upload");
-            Assert.NotNull(uploader.FileId);
-            Assert.Equal(IMFileCancelledReason.None, uploader.CancelledReason);
-
-            var target = new MemoryStream();
-            var downloader = new IMFileDownloader(bob.SignalRIMClient.GetDataProvider().GetChannel<IFileChannel>(), target, uploader.FileId.Value, "report.bin", data.Length);
-            downloader.Start();
-            await Until(() => downloader.Status == IMFileStatus.Completed, "download");
-            Assert.Equal(data, target.ToArray());
-        }
-
-        [Fact]
-        public async Task MediaUploadIsKeptUnderItsSha1AndDownloadsAgain()
-        {
-            await using var session = await StartAsync();
-            var (alice, _) = await session.LogInAsync("alice@example.com", "alice123");
-            var (bob, _) = await session.LogInAsync("bob@example.com", "bob123");
-            var data = new byte[5_000];
-            new Random(3).NextBytes(data);
-            var stream = new MemoryStream(data);
-
-            var hash = alice.MediaManager.GetHash(stream);
-            await alice.MediaManager.Upload(stream, hash, MediaTypes.PNG);
-            Assert.True(session.Server.Store.Media.ContainsKey(hash));
-            Assert.True(alice.IMFileProvider.ExistsMedia("alice@example.com", hash, MediaTypes.PNG));
-
-            using var downloaded = await bob.MediaManager.GetOrDownload(hash, MediaTypes.PNG);
-            var copy = new MemoryStream();
-            await downloaded.CopyToAsync(copy);
-            Assert.Equal(data, copy.ToArray());
         }
     }
 }

@@ -185,6 +185,8 @@ namespace QUAVOVO.Tests.Jobs
             await app.WaitUntil(() => !Online(app), "alice offline");
             Assert.Equal("", await AppServices.Current.Settings.GetAsync(Alice));
             Assert.True(string.IsNullOrEmpty(await app.OnMain(() => login.FindByName<Entry>("password").Text)));
+            // The device no longer gets pushes.
+            await app.WaitUntil(() => { lock (app.Server.Store) return app.Server.Store.PushDevices.Count > 0 && app.Server.Store.PushDevices.Values.All(d => !d.Registered); }, "the device unregistered");
         }
 
         static string Files([CallerFilePath] string source = null)
