@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using QUAVOVO.App.Xamarin.Settings;
 using Xamarin.Forms;
 
@@ -32,9 +33,12 @@ namespace QUAVOVO.App.Xamarin
         }
         private async void ExitMyCardClick(object sender, EventArgs e)
         {
-            // Both header icons call this; it only works when the page was pushed onto a
-            // NavigationPage stack.
-            await Navigation.PopAsync();
+            // Both header icons call this; the page is closed the way it was opened (modally from
+            // MyPage's QR icon, onto the stack from the 我的二维码 row).
+            if (Navigation.ModalStack.Contains(this))
+                await Navigation.PopModalAsync();
+            else
+                await Navigation.PopAsync();
         }
     }
 }

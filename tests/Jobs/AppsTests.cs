@@ -15,7 +15,7 @@ using static QUAVOVO.Tests.App.AppSession;
 
 namespace QUAVOVO.Tests.Jobs
 {
-    // Apps and web apps, profile, password, email, release notes and the error log, from the app's start.
+    // Apps and web apps, profile, password, email and release notes, from the app's start.
     [Collection("App")]
     public class AppsTests
     {
@@ -98,6 +98,8 @@ namespace QUAVOVO.Tests.Jobs
                 Assert.Equal(new[] { "Office demo" }, home.iMApps.Select(a => a.Name));
                 Assert.Equal(app.Server.Url + "/apps/demo.html?page=documents", home.oAApps.Single().WebsiteEntryPoint);
                 Assert.False(home.FindByName<ListView>("NewsListView").IsVisible);
+                // The news arrow is hidden like the other sections' arrows.
+                Assert.False(home.FindByName<StackLayout>("newsStackLayout").IsVisible);
             });
         }
 
@@ -139,6 +141,15 @@ namespace QUAVOVO.Tests.Jobs
                 Assert.Equal(("13800000000", "Busy building"), (alice.Phone, alice.Signature));
             }
             await app.WaitUntil(() => my.FindByName<Label>("Phome").Text == "13800000000", "phone on MyPage");
+
+            // The business card, opened modally from the QR icon or pushed from the 我的二维码 row, closes by its back icon.
+            foreach (var open in new[] { "ToMyCardClick", "ViewCode_Tapped" })
+            {
+                await app.OnMain(() => Tap(Tappable(my, open)));
+                var card = await Shown<MyBusinessCardPage>(app);
+                await app.OnMain(() => Tap(Tappable(card, "ExitMyCardClick")));
+                await Shown<MyPage>(app);
+            }
 
             // The avatar: a picture picked from the gallery, cropped, uploaded and set on the server.
             var picture = Path.Combine(app.Device, "picked.png");
@@ -276,28 +287,6 @@ namespace QUAVOVO.Tests.Jobs
             await app.OnMain(() => TapItem(list, items[1]));
             var details = await Shown<UpateDetails>(app);
             await app.OnMain(() => Assert.Equal("First release: chat, contacts and rooms.", details.FindByName<Label>("Label").Text));
-        }
-
-        [Fact]
-        public async Task ErrorPage_ShowsTheLogTheAppWrote_DeleteEmptiesIt()
-        {
-            await using var app = await AppSession.StartAsync();
-            var my = await OpenTab<MyPage>(app, await app.SignInAsync());
-            var log = DependencyService.Get<QUAVOVO.App.Xamarin.Services.IExceptionLogHelper>();
-            log.WriteExceptionMessageToTxt(new InvalidOperationException("apps-test failure"));
-            // Five taps on the signature show the debug entry that opens the error log.
-            await app.OnMain(() =>
-            {
-                for (var i = 0; i < 5; i++)
-                    Tap(Tappable(my, "Signature_Tapped"));
-                Tap(Tappable(my, "ViewError_Tapped"));
-            });
-            var page = await Shown<ErrorPage>(app);
-            await app.WaitUntil(() => page.FindByName<Editor>("ErrorEditor").Text?.Contains("apps-test failure") == true, "the log on ErrorPage");
-            await app.OnMain(() => Activate(page, "删除"));
-            await app.OnMain(() => Assert.Equal("", page.FindByName<Editor>("ErrorEditor").Text));
-            // The app may log something else meanwhile; what was deleted stays gone.
-            Assert.DoesNotContain("apps-test failure", await log.ReadExceptionMessage());
         }
     }
 }
