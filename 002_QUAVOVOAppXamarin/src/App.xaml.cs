@@ -16,6 +16,8 @@ namespace QUAVOVO.App.Xamarin
         public static double ScreenHeight;
         //服务器URL
         public static string ServerUrl { get; set; } = SeverConfigSetting.ProductionEnvironmentUrl;
+        //推送服务器(QPNS)地址, 未设置时推送不连接
+        public static System.Net.DnsEndPoint PushServer { get; set; }
         //是否联网
         public static bool InCommunication { get; set; } = true;
 

@@ -85,12 +85,14 @@ namespace QUAVOVO.App.Xamarin.Droid
             services.AddSingleton<IMultiMediaPickerService, AndroidMediaService>();
             services.AddWebsiteModule();
             services.AddSingleton<AppWebsiteFactory, H5AppWebsiteFactory>();
-            // The push API is served beside the IM server, under /push.
+            // The push API is served beside the IM server, under /push; QPushService connects to App.PushServer.
             services.AddQPNSPushing(options =>
             {
                 options.AppId = PushAppId;
                 options.ClientKey = PushClientKey;
                 options.ApiGateway = App.ServerUrl + "/push/";
+                options.ServerHost = App.PushServer?.Host;
+                options.ServerPort = App.PushServer?.Port ?? 0;
             });
         }
 

@@ -4,6 +4,7 @@
 // the main Looper, where Device.BeginInvokeOnMainThread work runs too.
 using System;
 using System.IO;
+using System.Net;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
@@ -15,24 +16,24 @@ namespace AndroidHost
     public static class Launcher
     {
         /// <summary>
-        /// Launches the app against the IM server at serverUrl, with the device's storage in filesFolder
-        /// (a new temp folder when null). Returns the running MainActivity; Xamarin.Forms.Application.Current
-        /// is the app.
+        /// Launches the app against the IM server at serverUrl and the push server at pushServer ("host:port", none
+        /// when null), with the device's storage in filesFolder (a new temp folder when null). Returns the running
+        /// MainActivity; Xamarin.Forms.Application.Current is the app.
         /// </summary>
-        public static MainActivity Launch(string serverUrl, string filesFolder = null)
+        public static MainActivity Launch(string serverUrl, string filesFolder = null, string pushServer = null)
         {
             if (Looper.MainLooper.IsCurrentThread)
-                return LaunchOnMainThread(serverUrl, filesFolder);
+                return LaunchOnMainThread(serverUrl, filesFolder, pushServer);
             var launched = new TaskCompletionSource<MainActivity>(TaskCreationOptions.RunContinuationsAsynchronously);
             new Handler(Looper.MainLooper).Post(() =>
             {
-                try { launched.SetResult(LaunchOnMainThread(serverUrl, filesFolder)); }
+                try { launched.SetResult(LaunchOnMainThread(serverUrl, filesFolder, pushServer)); }
                 catch (Exception ex) { launched.SetException(ex); }
             });
             return launched.Task.GetAwaiter().GetResult();
         }
 
-        static MainActivity LaunchOnMainThread(string serverUrl, string filesFolder)
+        static MainActivity LaunchOnMainThread(string serverUrl, string filesFolder, string pushServer)
         {
             Context.StorageRoot = filesFolder ?? Path.Combine(Path.GetTempPath(), "android-device-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Context.StorageRoot);
@@ -45,6 +46,9 @@ namespace AndroidHost
             Directory.CreateDirectory(Path.Combine(home, "Documents"));
             // Points the app at this machine's IM server; App reads it when it is created.
             QUAVOVO.App.Xamarin.App.ServerUrl = serverUrl.TrimEnd('/');
+            // And at its push server; MainActivity hands it to QPNS (QPushService connects there).
+            var push = pushServer?.Split(':');
+            QUAVOVO.App.Xamarin.App.PushServer = push == null ? null : new DnsEndPoint(push[0], int.Parse(push[1]));
 
             var instrumentation = new Instrumentation();
             while (Context.StartedActivities.TryDequeue(out _)) { }

@@ -1,6 +1,6 @@
-// Stands in for the Android host: starts the app against the IM server at the given URL and keeps the main
-// Looper running (Device.BeginInvokeOnMainThread work) until Ctrl+C.
-//   dotnet run --project stubs/AndroidHost -- <IM server URL> [device storage folder]
+// Stands in for the Android host: starts the app against the IM server at the given URL (and its push server) and
+// keeps the main Looper running (Device.BeginInvokeOnMainThread work) until Ctrl+C.
+//   dotnet run --project stubs/AndroidHost -- <IM server URL> [push server host:port] [device storage folder]
 using System;
 using Android.OS;
 
@@ -12,7 +12,7 @@ namespace AndroidHost
         {
             if (args.Length < 1)
             {
-                Console.Error.WriteLine("usage: AndroidHost <IM server URL> [device storage folder]");
+                Console.Error.WriteLine("usage: AndroidHost <IM server URL> [push server host:port] [device storage folder]");
                 return 2;
             }
             Looper.PrepareMainLooper();
@@ -21,8 +21,8 @@ namespace AndroidHost
                 e.Cancel = true;
                 Looper.MainLooper.Quit();
             };
-            Launcher.Launch(args[0], args.Length > 1 ? args[1] : null);
-            Console.WriteLine("App started against " + args[0] + " (device storage: " + Android.Content.Context.StorageRoot + "). Ctrl+C stops it.");
+            Launcher.Launch(args[0], args.Length > 2 ? args[2] : null, args.Length > 1 ? args[1] : null);
+            Console.WriteLine("App started against " + args[0] + (args.Length > 1 ? " and push server " + args[1] : "") + " (device storage: " + Android.Content.Context.StorageRoot + "). Ctrl+C stops it.");
             Looper.Loop();
             return 0;
         }

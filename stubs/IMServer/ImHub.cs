@@ -1,4 +1,5 @@
-// Stands in for the app's IM server: the SignalR hub at /im (UserId, Config push, message routing, online state).
+// Stands in for the app's IM server: the SignalR hub at /im (UserId, Config push, message routing with its push
+// notifications, online state).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,8 +13,9 @@ namespace IMServer
     public sealed class ImHub : Hub
     {
         private readonly Store _Store;
+        private readonly PushServer _PushServer;
 
-        public ImHub(Store store) { _Store = store; }
+        public ImHub(Store store, PushServer pushServer) { _Store = store; _PushServer = pushServer; }
 
         /// <summary>Sends "SendAsync"(type, data) to every connection of the given users.</summary>
         public static Task Push(IHubClients<IClientProxy> clients, IEnumerable<string> userIds, string type, Dictionary<string, string> data)
@@ -79,7 +81,7 @@ namespace IMServer
 
         public string UserId() => Context.UserIdentifier;
 
-        /// <summary>A chat message: stamped with the server's date, kept in the history and passed to the other party or every room member.</summary>
+        /// <summary>A chat message: stamped with the server's date, kept in the history and passed to the other party or every room member, and pushed to their devices.</summary>
         public async Task<DateTime> SendAsync(string type, Dictionary<string, string> data)
         {
             if (type != "Message")
@@ -112,6 +114,7 @@ namespace IMServer
                 _Store.Messages.Add(message);
             }
             await Push(Clients, receivers.Where(r => !Store.Same(r, userId)), "Message", MessageData(message));
+            _PushServer.Send(message, receivers);
             return message.Date;
         }
     }

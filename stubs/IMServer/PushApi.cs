@@ -27,20 +27,29 @@ namespace IMServer
             }
         }
 
-        /// <summary>Checks "Authorization: QPushClient base64(AppId):base64(PushKey)" and QPush-DeviceId, then changes that device's record.</summary>
-        private static async Task Handle(HttpContext ctx, Store store, string field, Action<PushDevice, string[]> change)
+        /// <summary>AppId and key from "QPushClient base64(AppId):base64(PushKey)" (the push server's first line starts so too).</summary>
+        public static bool TryCredentials(string auth, out Guid appId, out string key)
         {
-            var auth = ctx.Request.Headers.Authorization.ToString();
-            var deviceId = ctx.Request.Headers["QPush-DeviceId"].ToString();
-            Guid appId;
-            string key;
+            appId = Guid.Empty;
+            key = null;
             try
             {
                 var parts = auth.StartsWith("QPushClient ") ? auth.Substring(12).Split(':') : new string[0];
                 appId = Guid.Parse(Encoding.UTF8.GetString(Convert.FromBase64String(parts[0])));
                 key = Encoding.UTF8.GetString(Convert.FromBase64String(parts[1]));
+                return true;
             }
             catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>Checks "Authorization: QPushClient base64(AppId):base64(PushKey)" and QPush-DeviceId, then changes that device's record.</summary>
+        private static async Task Handle(HttpContext ctx, Store store, string field, Action<PushDevice, string[]> change)
+        {
+            var deviceId = ctx.Request.Headers["QPush-DeviceId"].ToString();
+            if (!TryCredentials(ctx.Request.Headers.Authorization.ToString(), out var appId, out var key))
             {
                 ctx.Response.StatusCode = 401;
                 return;

@@ -1,5 +1,5 @@
 // Stands in for the app's IM server: the host (Kestrel on 127.0.0.1), authorization, the data channel endpoint,
-// the plain files and the push API routes; Program starts it from the command line.
+// the plain files, the push API routes and the push server (PushServer.cs); Program starts it from the command line.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -34,9 +34,13 @@ namespace IMServer
 
         public Store Store { get; private set; }
 
-        public static async Task<ServerHost> StartAsync(string seedFile, string filesFolder, string url = "http://127.0.0.1:0")
+        /// <summary>The push server QPushClient connects to, on 127.0.0.1 (pushPort 0: a free port).</summary>
+        public PushServer Push { get; private set; }
+
+        public static async Task<ServerHost> StartAsync(string seedFile, string filesFolder, string url = "http://127.0.0.1:0", int pushPort = 0)
         {
             var host = new ServerHost { _Files = Path.GetFullPath(filesFolder).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar, Store = Store.Load(seedFile) };
+            host.Push = new PushServer(host.Store, pushPort);
             var builder = WebApplication.CreateBuilder(new WebApplicationOptions { ContentRootPath = AppContext.BaseDirectory });
             builder.Logging.SetMinimumLevel(LogLevel.Warning);
             builder.WebHost.ConfigureKestrel(k =>
@@ -47,6 +51,7 @@ namespace IMServer
             builder.Services.Configure<FormOptions>(o => o.MultipartBodyLengthLimit = long.MaxValue);
             builder.Services.AddSignalR(o => o.MaximumReceiveMessageSize = 1024 * 1024);
             builder.Services.AddSingleton(host.Store);
+            builder.Services.AddSingleton(host.Push);
             var app = host._App = builder.Build();
             var store = host.Store;
             app.Use(async (ctx, next) =>
@@ -78,6 +83,7 @@ namespace IMServer
         {
             await _App.StopAsync();
             await _App.DisposeAsync();
+            Push.Dispose();
         }
 
         private static readonly Dictionary<string, Type> _Channels = typeof(IUserChannel).Assembly.GetTypes()
@@ -190,16 +196,16 @@ namespace IMServer
 
     internal static class Program
     {
-        /// <summary>IMServer &lt;seed.json&gt; &lt;filesFolder&gt; [url], e.g. http://127.0.0.1:5000; runs until Ctrl+C.</summary>
+        /// <summary>IMServer &lt;seed.json&gt; &lt;filesFolder&gt; [url [push port]], e.g. http://127.0.0.1:5000 5001; runs until Ctrl+C.</summary>
         private static async Task<int> Main(string[] args)
         {
             if (args.Length < 2)
             {
-                Console.Error.WriteLine("usage: IMServer <seed.json> <filesFolder> [http://127.0.0.1:5000]");
+                Console.Error.WriteLine("usage: IMServer <seed.json> <filesFolder> [http://127.0.0.1:5000 [push port, 5001]]");
                 return 2;
             }
-            await using var host = await ServerHost.StartAsync(args[0], args[1], args.Length > 2 ? args[2] : "http://127.0.0.1:5000");
-            Console.WriteLine("IM server on " + host.Url + " (hub " + host.Url + "/im); Ctrl+C stops it.");
+            await using var host = await ServerHost.StartAsync(args[0], args[1], args.Length > 2 ? args[2] : "http://127.0.0.1:5000", args.Length > 3 ? int.Parse(args[3]) : 5001);
+            Console.WriteLine("IM server on " + host.Url + " (hub " + host.Url + "/im), push server on " + host.Push.EndPoint + "; Ctrl+C stops it.");
             // The host's console lifetime turns Ctrl+C and SIGTERM into ApplicationStopping.
             var stop = new TaskCompletionSource();
             host._App.Lifetime.ApplicationStopping.Register(() => stop.TrySetResult());

@@ -88,7 +88,7 @@ namespace QUAVOVO.Tests.App
             // The popup plugin is one per process: popups an earlier app left would cover this one's pages.
             foreach (var stale in Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.ToList())
                 await Rg.Plugins.Popup.Services.PopupNavigation.Instance.RemovePageAsync(stale, false);
-            session.Activity = await Task.Run(() => AndroidHost.Launcher.Launch(server.Url, device));
+            session.Activity = await Task.Run(() => AndroidHost.Launcher.Launch(server.Url, device, server.Push.EndPoint));
             return session;
         }
 

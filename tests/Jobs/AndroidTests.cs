@@ -44,32 +44,36 @@ namespace QUAVOVO.Tests.Jobs
         }
 
         [Fact]
-        public async Task Push_SignInRegistersTheDevice_AndATappedNotificationOpensItsConversation()
+        public async Task Push_AMessageInTheBackgroundIsNotifiedThroughQPushService_AndTappingItOpensItsConversation()
         {
             await using var app = await AppSession.StartAsync();
             BefriendBob(app);
             await app.SignInAsync();
-            await app.WaitUntil(() => { lock (app.Server.Store) return app.Server.Store.Users[Alice].PushDeviceToken == QPush.GetToken() && QPush.GetToken() != null; }, "the token sent with UpdatePushService");
-            lock (app.Server.Store)
-                Assert.True(app.Server.Store.PushDevices[QPush.GetToken()].Registered);
+            await app.WaitUntil(() => { lock (app.Server.Store) return QPush.GetToken() != null && app.Server.Store.Users[Alice].PushDeviceToken == QPush.GetToken(); }, "the token sent with UpdatePushService");
+            await app.WaitUntil(() => app.Server.Push.IsConnected(QPush.GetToken()), "QPushService connected to the push server");
+            var activity = app.Activity;
+            var instrumentation = new Instrumentation();
+            await app.OnMain(() => { instrumentation.CallActivityOnPause(activity); instrumentation.CallActivityOnStop(activity); });
 
+            var bob = await app.ConnectPeerAsync(Bob, "bob123");
+            await bob.SendAsync("Message", new Dictionary<string, string>
+            {
+                ["from"] = Bob, ["to"] = Alice, ["isRoom"] = "false", ["type"] = "Text", ["content"] = "are you there?", ["id"] = Guid.NewGuid().ToString()
+            });
             var notifications = NotificationManager.FromContext(Android.App.Application.Context);
-            notifications.Notify(99, new Notification.Builder(Android.App.Application.Context, "old").Build());
-            var data = Newtonsoft.Json.JsonConvert.SerializeObject(new Dictionary<string, string> { ["Type"] = "message", ["Conversation"] = Bob });
-            var pushing = new NotificationBase { Id = "7", Title = "Bob", Content = "hello", Data = data };
-            Android.App.Application.Context.SendBroadcast(new Intent("evrivio.qpns.notification.receive")
-                .SetPackage(Android.App.Application.Context.PackageName).PutExtra("data", System.Text.Json.JsonSerializer.Serialize(pushing)));
-            await app.WaitUntil(() => notifications.Shown.ContainsKey(7), "the notification shown");
-            Assert.False(notifications.Shown.ContainsKey(99));
+            Notification shown = null;
+            await app.WaitUntil(() => (shown = notifications.Shown.Values.FirstOrDefault(n => n.ContentText == "are you there?")) != null, "the notification shown");
+            Assert.Equal("Bob", shown.ContentTitle);
 
             Android.OS.Build.Brand = "samsung";
             try
             {
                 while (Context.StartedActivities.TryDequeue(out _)) { }
-                notifications.Shown[7].ContentIntent.Send();
+                shown.ContentIntent.Send();
+                await WaitForStarted(app, i => i.ComponentType == typeof(Droid.MainActivity), "MainActivity brought forward");
+                await app.OnMain(() => { instrumentation.CallActivityOnRestart(activity); instrumentation.CallActivityOnStart(activity); instrumentation.CallActivityOnResume(activity); });
                 await app.WaitUntil(() => CurrentPage is MDialogPage dialog && dialog.Conversation?.Contact?.Id == Bob, "the conversation with bob");
                 Assert.Contains(Context.SentBroadcasts, i => i.Action == "android.intent.action.BADGE_COUNT_UPDATE" && i.Extras.GetInt("badge_count") == 0);
-                await WaitForStarted(app, i => i.ComponentType == typeof(Droid.MainActivity), "MainActivity brought forward");
             }
             finally { Android.OS.Build.Brand = "generic"; }
         }
