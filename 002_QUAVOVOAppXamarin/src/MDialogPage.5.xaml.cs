@@ -92,6 +92,9 @@ namespace QUAVOVO.App.Xamarin
                         if (e.Message.Date.Subtract(oldBlockViewContainer.Message.Date).TotalMinutes > 5)
                             isAddMore = true;
                     _messagesControl.AddMessageBlock(e.Message, false, isAddMore);
+                    // A message shown on the open page is read.
+                    if (IsInCurrentPage)
+                        await Conversation.ReadAsync();
                     // Waits half a second before scrolling, so the scroll runs after the new block
                     // has been added.
                     await Task.Delay(500);

@@ -99,9 +99,14 @@ namespace QUAVOVO.IM
                 conversation.OnUndoMessage(message);
                 return;
             }
-            if (!isMine)
-                conversation.OnReceiveMessage(message);
-            conversation.OnAddMessage(message);
+            // Two messages can come here on two threads at once: one at a time, each counts as
+            // unread and the newer stays the last message.
+            lock (conversation)
+            {
+                if (!isMine)
+                    conversation.OnReceiveMessage(message);
+                conversation.OnAddMessage(message);
+            }
             AddConversation(conversation);
             _Client.MessageManager.ReceiveMessage(message);
         }

@@ -126,6 +126,8 @@ namespace QUAVOVO.Tests.Jobs
             await using var app = await AppSession.StartAsync();
             var main = await app.SignInAsync();
             var my = await OpenTab<MyPage>(app, main);
+            // The sign-in's refresh of alice's own details ends first; a later one would bring back the old phone.
+            await app.WaitUntil(() => IMClient.Current.ContactManager.Myself?.Name == "Alice", "alice's details refreshed");
             await app.OnMain(() => Tap(Tappable(my, "OpenMyInfoClicked")));
             var edit = await Shown<MyInfoEditPage>(app);
             await app.OnMain(() =>

@@ -140,9 +140,10 @@ namespace QUAVOVO.Tests.Jobs
         public async Task TextChat_ReachesTheOtherSide_ListShowsLastMessageAndUnreadUntilRead()
         {
             await using var app = await StartAsync();
-            var main = await app.SignInAsync();
             var bob = await Peer.ConnectAsync(app, "bob@example.com", "bob123");
+            var main = await app.SignInAsync();
 
+            // Two quick messages right after signing in: the newer stays on the row.
             await bob.SendAsync("alice@example.com", "hi alice");
             await bob.SendAsync("alice@example.com", "are you there?");
             var list = await app.OnMain(() => ConversationList(main));
@@ -179,6 +180,13 @@ namespace QUAVOVO.Tests.Jobs
             Assert.Equal(2, bob.Received.Count);
             lock (app.Server.Store)
                 Assert.Equal(4, app.Server.Store.Messages.Count(m => m.From == "alice@example.com" || m.To == "alice@example.com"));
+
+            // A message shown on the open page is read: back on the list, bob's row has no unread.
+            await bob.SendAsync("alice@example.com", "bye");
+            await app.WaitUntil(() => Texts(page).Contains("bye"), "bob's message on the open page");
+            await app.OnMain(() => page.Navigation.PopAsync());
+            await app.WaitUntil(() => Texts(Row(list, "bob@example.com")).Contains("bye")
+                && page.Conversation.Unread == 0 && !Row(list, "bob@example.com").FindByName<Frame>("UnreadFrame").IsVisible, "no unread after going back");
         }
     
         [Fact]
