@@ -113,8 +113,9 @@ namespace IMServer
                     throw new HubException("Unknown user " + to + ".");
                 _Store.Messages.Add(message);
             }
-            await Push(Clients, receivers.Where(r => !Store.Same(r, userId)), "Message", MessageData(message));
-            _PushServer.Send(message, receivers);
+            var others = receivers.Where(r => !Store.Same(r, userId)).ToList();
+            await Push(Clients, others, "Message", MessageData(message));
+            _PushServer.Send(message, others);
             return message.Date;
         }
     }

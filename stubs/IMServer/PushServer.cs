@@ -69,14 +69,14 @@ namespace IMServer
             }
         }
 
-        /// <summary>A routed message, to the devices registered for each recipient's account but the sender's.</summary>
+        /// <summary>A routed message, to the devices registered for each of its recipients' accounts (the sender not among them).</summary>
         public void Send(ChatMessage m, IEnumerable<string> receivers)
         {
             string line;
             HashSet<string> devices;
             lock (_Store)
             {
-                var accounts = receivers.Where(r => !Store.Same(r, m.From) && _Store.Users.ContainsKey(r)).Select(r => _Store.Users[r]).ToList();
+                var accounts = receivers.Where(_Store.Users.ContainsKey).Select(r => _Store.Users[r]).ToList();
                 devices = _Store.PushDevices.Values.Where(d => d.Registered && accounts.Any(a => a.PushDeviceToken == d.DeviceId || d.Accounts.Contains(a.Id)))
                     .Select(d => d.DeviceId).ToHashSet();
                 var data = JsonSerializer.Serialize(new Dictionary<string, string> { ["Type"] = "message", ["Conversation"] = m.IsRoom ? m.To : m.From });

@@ -55,11 +55,8 @@ namespace QUAVOVO.Tests.Jobs
             var instrumentation = new Instrumentation();
             await app.OnMain(() => { instrumentation.CallActivityOnPause(activity); instrumentation.CallActivityOnStop(activity); });
 
-            var bob = await app.ConnectPeerAsync(Bob, "bob123");
-            await bob.SendAsync("Message", new Dictionary<string, string>
-            {
-                ["from"] = Bob, ["to"] = Alice, ["isRoom"] = "false", ["type"] = "Text", ["content"] = "are you there?", ["id"] = Guid.NewGuid().ToString()
-            });
+            var bob = await ChatTests.Peer.ConnectAsync(app, Bob, "bob123");
+            await bob.SendAsync(Alice, "are you there?");
             var notifications = NotificationManager.FromContext(Android.App.Application.Context);
             Notification shown = null;
             await app.WaitUntil(() => (shown = notifications.Shown.Values.FirstOrDefault(n => n.ContentText == "are you there?")) != null, "the notification shown");
@@ -130,11 +127,8 @@ namespace QUAVOVO.Tests.Jobs
             await using var app = await AppSession.StartAsync();
             BefriendBob(app);
             await app.SignInAsync();
-            var bob = await app.ConnectPeerAsync(Bob, "bob123");
-            await bob.SendAsync("Message", new Dictionary<string, string>
-            {
-                ["from"] = Bob, ["to"] = Alice, ["isRoom"] = "false", ["type"] = "Text", ["content"] = "kept on the phone", ["id"] = Guid.NewGuid().ToString()
-            });
+            var bob = await ChatTests.Peer.ConnectAsync(app, Bob, "bob123");
+            await bob.SendAsync(Alice, "kept on the phone");
 
             var file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Data", Alice, "data.db");
             Assert.StartsWith(app.Device, file);

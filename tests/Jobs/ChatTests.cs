@@ -21,7 +21,7 @@ namespace QUAVOVO.Tests.Jobs
     public class ChatTests
     {
         /// <summary>The other account; keeps what the server sends it.</summary>
-        sealed class Peer
+        internal sealed class Peer
         {
             public SignalRIMClient Client;
             public readonly ConcurrentQueue<IDictionary<string, string>> Received = new ConcurrentQueue<IDictionary<string, string>>();
