@@ -42,12 +42,19 @@ namespace QUAVOVO.App.Xamarin
 				// changes run on the main thread.
 				MainThread.BeginInvokeOnMainThread(async () =>
 				{
-					string path = await IMClient.Current.MediaManager.GetPathWithDownload(arg, "image/png");
-					PreviweAvatar.Source = ImageSource.FromFile(path);
-					// Once a real avatar replaces the placeholder, the preview shrinks from 180 to
-					// 130.
-					PreviweAvatar.HeightRequest = 130;
-					PreviweAvatar.WidthRequest = 130;
+					try
+					{
+						string path = await IMClient.Current.MediaManager.GetPathWithDownload(arg, "image/png");
+						PreviweAvatar.Source = ImageSource.FromFile(path);
+						// Once a real avatar replaces the placeholder, the preview shrinks from 180 to
+						// 130.
+						PreviweAvatar.HeightRequest = 130;
+						PreviweAvatar.WidthRequest = 130;
+					}
+					catch (Exception ex)
+					{
+						DependencyService.Get<IExceptionLogHelper>().WriteExceptionMessageToTxt(ex, null);
+					}
 				});
 			});
 		}
