@@ -6,6 +6,7 @@ using QUAVOVO.IM;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -142,10 +143,9 @@ namespace QUAVOVO.App.Xamarin
                     bool result = await IMClientConnectionHelper.EnsureConnected(IMClient.Current);
                     if (result)
                     {
-                        // Awaiting ContinueWith only waits until the continuation has started and
-                        // reached its first await, because the async lambda makes the result a
-                        // Task<Task>. So the navigation below can run before the room is loaded
-                        // and the "group created" message is sent.
+                        // The async lambda makes ContinueWith return a Task<Task>, so it is
+                        // unwrapped and run on the UI context. The navigation below waits until the
+                        // room is loaded and the "group created" message is sent.
                         await IMClient.Current.ContactManager.AddRoomWithAvatarAsync(AddEditRoomModel.Title, AddEditRoomModel.Description, members, AddEditRoomModel.Avatar).ContinueWith(async task =>
                         {
                             if (task.IsFaulted)
@@ -174,7 +174,7 @@ namespace QUAVOVO.App.Xamarin
                                 // room.
                                 IMClient.Current.MessageManager.SendMessage(message);
                             }
-                        });
+                        }, TaskScheduler.FromCurrentSynchronizationContext()).Unwrap();
                         // Removes AddRoomPage from the stack, so the PopAsync below lands on the
                         // page that opened the create flow instead of returning to the title and
                         // avatar form.
@@ -283,9 +283,10 @@ namespace QUAVOVO.App.Xamarin
                 if (searchUsers.Count > 0)
                 {
                     // Search results are rebuilt on every keystroke. Intersecting them with
-                    // Contacts restores the tick on people chosen earlier. For example, if results
-                    // hold ids {a,b,c} and Contacts holds {b,x}, then only b shows as checked.
-                    var intersects = searchUsers.Select(t => t.Id).Intersect(Contacts).ToList();
+                    // Contacts and the selector's selected items restores the tick on people chosen
+                    // earlier. For example, if results hold ids {a,b,c} and the chosen ids are
+                    // {b,x}, then only b shows as checked.
+                    var intersects = searchUsers.Select(t => t.Id).Intersect(Contacts.Concat(CollectionName.SelectItems.Cast<IMContact>().Select(t => t.Id))).ToList();
                     var items = new List<SearchSelectItemModel>();
                     foreach (var item in searchUsers)
                     {
