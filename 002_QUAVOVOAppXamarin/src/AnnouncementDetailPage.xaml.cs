@@ -68,7 +68,7 @@ namespace QUAVOVO.App.Xamarin
                 {
                     if(Announcement.Room.Owner == null)
                     {
-                        await Announcement.Room.Owner.LoadAsync();
+                        await Announcement.Room.LoadAsync();
                     }
                     // Owner is compared by reference with Myself, so only the same contact
                     // instance passes; a different instance for the same user is refused.
