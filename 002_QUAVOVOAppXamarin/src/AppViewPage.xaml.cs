@@ -127,7 +127,7 @@ namespace QUAVOVO.App.Xamarin
                     }
                     break;
                 case "HistoryGoBack":
-                    GoBack();
+                    Device.BeginInvokeOnMainThread(() => GoBack());
                     break;
                 case "HistoryRemoveAt":
                     if (int.Parse(parameters.Count().ToString()) == 1)
@@ -211,7 +211,7 @@ namespace QUAVOVO.App.Xamarin
             dialogTitle.Text = title;
             dialogText.Text = content;
             if (cancelCallback != null)
-                dialog.Resources.Add("action", cancelCallback);            
+                dialog.Resources["action"] = cancelCallback;            
             // Buttons from any earlier dialog are removed before this dialog's buttons are added.
             dialogButtons.Children.Clear();
             foreach (var tuple in buttons)
@@ -337,7 +337,7 @@ namespace QUAVOVO.App.Xamarin
         /// </summary>
         bool GoBack()
         {
-            menu.IsVisible = false;
+            menuFrame.IsVisible = false;
             menu.Children.Clear();
             if (ToolbarItems.Count != 0)
                 ToolbarItems.Remove(menuIcon);
