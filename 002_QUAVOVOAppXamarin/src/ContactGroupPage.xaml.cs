@@ -81,8 +81,15 @@ namespace QUAVOVO.App.Xamarin
                         {
                             // Runs on the main thread, presumably because adding a group changes
                             // the Groups collection the list is showing; exceptions thrown in here
-                            // are not caught by the surrounding try.
-                            await QUAVOVO.IM.IMClient.Current.ContactManager.AddGroupAsync(groupAdd);
+                            // are caught and logged by the inner try.
+                            try
+                            {
+                                await QUAVOVO.IM.IMClient.Current.ContactManager.AddGroupAsync(groupAdd);
+                            }
+                            catch (Exception innerEx)
+                            {
+                                DependencyService.Get<IExceptionLogHelper>().WriteExceptionMessageToTxt(innerEx);
+                            }
                             IsBusy = false;
                         });
                     }
