@@ -68,8 +68,14 @@ namespace QUAVOVO.App.Xamarin
             // With no contact set, tapping to send a message does nothing and shows no alert.
             if (this.Contact != null)
             {
-                var conversation = await IM.IMClient.Current.ConversationManager.GetConversationAsync(this.Contact);
-                await ConversationManager.OpenDialogPage(conversation, this);
+                try
+                {
+                    var conversation = await IM.IMClient.Current.ConversationManager.GetConversationAsync(this.Contact);
+                    await ConversationManager.OpenDialogPage(conversation, this);
+                }
+                catch // Other error has occurred.
+                {
+                }
             }
         }
 
