@@ -57,6 +57,7 @@ namespace QUAVOVO.App.Xamarin.Controls
             try
             {
                 string filePath = string.Empty;
+                string hash = MediaHash;
                 // Both properties must be set. Each one triggers a load, so setting the first
                 // while the other is still null does nothing, and the second one loads.
                 if (MediaHash != null && MediaType != null)
@@ -100,8 +101,8 @@ namespace QUAVOVO.App.Xamarin.Controls
                         if (IMClient.Current.IsConnected)
                         {
                             // This matches the local lookup: large thumbnail for chat images, full
-                            // file for avatars. An exception is logged and filePath keeps its
-                            // previous value.
+                            // file for avatars. An exception is logged and filePath is cleared,
+                            // so it counts as a failure.
                             try
                             {
                                 if (!IsAvatar)
@@ -115,9 +116,13 @@ namespace QUAVOVO.App.Xamarin.Controls
                             catch(Exception ex)
                             {
                                 DependencyService.Get<IExceptionLogHelper>().WriteExceptionMessageToTxt(ex);
+                                filePath = null;
                             }
                         }
                         else return;
+                        // A newer MediaHash was set while this download was pending.
+                        if (hash != MediaHash)
+                            return;
                         // When offline the method has already returned with flags untouched. A
                         // null path from the download counts as a failure.
                         if (filePath == null)
