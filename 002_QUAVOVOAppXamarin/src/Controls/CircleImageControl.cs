@@ -17,6 +17,7 @@ namespace QUAVOVO.App.Xamarin.Controls
     public class CircleImageControl : CircleImage
     {
         Image _Image;
+        int _LoadVersion;
         /// <summary>
         /// 是否是头像
         /// </summary>
@@ -57,6 +58,7 @@ namespace QUAVOVO.App.Xamarin.Controls
             try
             {
                 string filePath = string.Empty;
+                int version = Interlocked.Increment(ref _LoadVersion);
                 // Both properties must be set. Each one triggers a load, so setting the first
                 // while the other is still null does nothing, and the second one loads.
                 if (MediaHash != null && MediaType != null)
@@ -100,8 +102,8 @@ namespace QUAVOVO.App.Xamarin.Controls
                         if (IMClient.Current.IsConnected)
                         {
                             // This matches the local lookup: large thumbnail for chat images, full
-                            // file for avatars. An exception is logged and filePath keeps its
-                            // previous value.
+                            // file for avatars. An exception is logged and filePath is cleared so
+                            // the load counts as a failure.
                             try
                             {
                                 if (!IsAvatar)
@@ -115,9 +117,12 @@ namespace QUAVOVO.App.Xamarin.Controls
                             catch(Exception ex)
                             {
                                 DependencyService.Get<IExceptionLogHelper>().WriteExceptionMessageToTxt(ex);
+                                filePath = null;
                             }
                         }
                         else return;
+                        if (version != _LoadVersion)
+                            return;
                         // When offline the method has already returned with flags untouched. A
                         // null path from the download counts as a failure.
                         if (filePath == null)
@@ -132,6 +137,8 @@ namespace QUAVOVO.App.Xamarin.Controls
                             // the flags below are set before the image is actually shown.
                             Device.BeginInvokeOnMainThread(() =>
                             {
+                                if (version != _LoadVersion)
+                                    return;
                                 _Image.Source = filePath;
                                 Source = filePath;
                             });
