@@ -40,6 +40,7 @@ namespace QUAVOVO.App.Xamarin.Controls
             try
             {
                 var path = string.Empty;
+                string hash = MediaHash;
                 if (MediaHash != null && MediaType != null)
                 {
                     // Cache paths are per signed-in user, so nothing loads until the current
@@ -85,10 +86,14 @@ namespace QUAVOVO.App.Xamarin.Controls
                                 }
                                 catch (Exception ex)
                                 {
+                                    path = null;
                                     DependencyService.Get<IExceptionLogHelper>().WriteExceptionMessageToTxt(ex);
                                 }
                             }
                             else
+                                return;
+                            // A newer MediaHash was set while this download was pending.
+                            if (hash != MediaHash)
                                 return;
                             // A null path from the download marks the image failed and posts
                             // nothing to the main thread.
