@@ -53,6 +53,7 @@ namespace QUAVOVO.App.Xamarin.Controls
             try
             {
                 string path = string.Empty;
+                string hash = MediaHash;
                 if (MediaHash != null && MediaType != null)
                 {
                     // Cache paths are keyed by the signed-in user's Id, so nothing loads before
@@ -97,12 +98,16 @@ namespace QUAVOVO.App.Xamarin.Controls
                                 catch (Exception e)
                                 {
                                     DependencyService.Get<IExceptionLogHelper>().WriteExceptionMessageToTxt(e);
+                                    path = null;
                                 }
                             }
                             else
                                 return;
-                            // A download that threw leaves path at its earlier value, which is not
-                            // null, so that failure takes this success branch.
+                            // A newer MediaHash was set while this download was pending.
+                            if (hash != MediaHash)
+                                return;
+                            // A download that threw leaves path null, so that failure takes the
+                            // failed branch.
                             if (path != null)
                             {
                                 try
