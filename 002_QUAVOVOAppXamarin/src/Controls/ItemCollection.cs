@@ -192,8 +192,8 @@ namespace QUAVOVO.App.Xamarin.Controls
                         break;
                 }
             }
-            // Count is not updated here, so after adds or removes from the source Count can differ
-            // from the item count.
+            // Count is refreshed from the mirrored list so it follows adds and removes in the source.
+            Count = _SourceList.Count;
             CollectionChanged?.Invoke(this, e);
         }
 
