@@ -3,6 +3,7 @@ using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System;
+using System.Linq;
 
 namespace QUAVOVO.App.Xamarin.Controls
 {
@@ -28,7 +29,24 @@ namespace QUAVOVO.App.Xamarin.Controls
         {
             var lifecycle = new ViewLifecycleEffect();
             lifecycle.Unloaded += Lifecycle_Unloaded;
+            lifecycle.Loaded += Lifecycle_Loaded;
             Effects.Add(lifecycle);
+        }
+
+        private void Lifecycle_Loaded(object sender, EventArgs e)
+        {
+            if (ItemsControl != null && ItemsSource != null)
+            {
+                ItemsControl.Items.CollectionChanged -= NotifyCollection_CollectionChanged;
+                ItemsControl.Items.CollectionChanged += NotifyCollection_CollectionChanged;
+                // Changes made while unloaded were not seen. If the views no longer match the
+                // items, they are rebuilt with a Reset and an Add, as a source swap does.
+                if (_PanelItems.Count != ItemsControl.Items.Count || ItemsControl.Items.Cast<object>().Any(t => !_Items.ContainsKey(t)))
+                {
+                    NotifyCollection_CollectionChanged(ItemsControl.Items, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
+                    NotifyCollection_CollectionChanged(ItemsControl.Items, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, ItemsControl.Items.Cast<object>().ToList(), 0));
+                }
+            }
         }
 
         /// <summary>
@@ -117,14 +135,13 @@ namespace QUAVOVO.App.Xamarin.Controls
                             }
                             break;
                         case NotifyCollectionChangedAction.Move:
-                            // Only the first moved item is handled. The views of the old and new
-                            // items are looked up and the first is moved to the second's position.
-                            if(e.OldItems[0] != e.NewItems[0])
+                            // Only the first moved item is handled. Its view is looked up and
+                            // moved to the new index.
+                            if(e.OldStartingIndex != e.NewStartingIndex)
                             {
                                 var init = _Items[e.OldItems[0]];
-                                var target = _Items[e.NewItems[0]];
                                 var initIndex = _PanelItems.IndexOf(init);
-                                var targetIndex = _PanelItems.IndexOf(target);
+                                var targetIndex = e.NewStartingIndex;
                                 _PanelItems.Move(initIndex, targetIndex);
                             }
                             break;
@@ -202,13 +219,9 @@ namespace QUAVOVO.App.Xamarin.Controls
             container.MeasureInvalidated -= Container_MeasureInvalidated;
             if (!ItemsControl.IsItemItsOwnContainer(item))
                 ItemsControl.ClearContainerForItemOverride(container, item);
-            // The view leaves the panel and the map only on a later main-thread pass. Until then
-            // the view stays in the map with its container already cleared.
-            Device.BeginInvokeOnMainThread(() =>
-            {
-                _PanelItems.Remove(container);
-                _Items.Remove(item);
-            });
+            // The view leaves the panel and the map right away.
+            _PanelItems.Remove(container);
+            _Items.Remove(item);
         }
 
         /// <summary>
