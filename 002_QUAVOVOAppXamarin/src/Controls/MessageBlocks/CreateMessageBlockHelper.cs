@@ -572,7 +572,7 @@ namespace QUAVOVO.App.Xamarin.Controls.MessageBlocks
                             var model = (IMediaImageControl)sender;
                             UserDialogs.Instance.ShowLoading("正在加载图片，请稍后");
                             await Task.Delay(1000);
-                            IMClient.Current.MediaManager.GetPathWithDownload(model.MediaHash, model.MediaType).ContinueWith(task =>
+                            await IMClient.Current.MediaManager.GetPathWithDownload(model.MediaHash, model.MediaType).ContinueWith(task =>
                             {
                                 var path = task.Result;
                                 Acr.UserDialogs.UserDialogs.Instance.HideLoading();
@@ -594,6 +594,7 @@ namespace QUAVOVO.App.Xamarin.Controls.MessageBlocks
                 }
                 catch (Exception ex)
                 {
+                    Acr.UserDialogs.UserDialogs.Instance.HideLoading();
                     DependencyService.Get<IExceptionLogHelper>().WriteExceptionMessageToTxt(ex);
                 }
             }
@@ -671,6 +672,7 @@ namespace QUAVOVO.App.Xamarin.Controls.MessageBlocks
                     contentView = CreateLeftMessageFram(message);
                     control = new SharingContactView();
                 }
+                control.Message = message;
                 string contactId = message.Content;
                 //控件数据加载
                 Task.Run(() => IMClient.Current.ContactManager.GetLocalContact(contactId).ContinueWith(task =>
@@ -744,7 +746,7 @@ namespace QUAVOVO.App.Xamarin.Controls.MessageBlocks
                     message.Conversation.LoadAsync();
                 // Vibrates only for unread shakes from someone else. A contact with no entry in
                 // the notify settings vibrates by default, and an entry set to false stays silent.
-                if (message.Date > message.Conversation.Conversation.LastReadDate && contactId != IMClient.Current.ContactManager.Myself.Id)
+                if (message.Date > message.Conversation.Conversation?.LastReadDate && contactId != IMClient.Current.ContactManager.Myself.Id)
                 {
                     if (MessageNotitySetting.Current.Items.ContainsKey(contactId))
                     {
