@@ -92,7 +92,7 @@ namespace QUAVOVO.App.Xamarin.Controls
 
                         if (message.Conversation.Conversation.LastReadDate < message.Date)
                         {
-                            if (IMClient.Current.ContactManager.Myself.Id != message.Conversation.Room.Owner.Id)
+                            if (message.Conversation.Room?.Owner != null && IMClient.Current.ContactManager.Myself.Id != message.Conversation.Room.Owner.Id)
                             {
                                 MessagingCenter.Send(_View, "ShowAnnounmentMessage", model);
                             }
@@ -299,9 +299,18 @@ namespace QUAVOVO.App.Xamarin.Controls
                     var contactId = message.Content;
                     IMClient.Current.ContactManager.GetLocalContact(contactId).ContinueWith(async task =>
                     {
+                        if (task.Exception != null || task.IsCanceled || task.Result == null)
+                            return;
                         var contact = task.Result;
-                        await contact.RefreshAsync();
-                        control.Contact = contact;
+                        try
+                        {
+                            await contact.RefreshAsync();
+                        }
+                        catch (Exception ex)
+                        {
+                            DependencyService.Get<Services.IExceptionLogHelper>().WriteExceptionMessageToTxt(ex);
+                        }
+                        Device.BeginInvokeOnMainThread(() => control.Contact = contact);
                     });
                     _View.Content = control;
                     break;
