@@ -337,7 +337,7 @@ namespace QUAVOVO.App.Xamarin
 
                     // Up to 7 older messages are read from the local database first. The server is
                     // asked only when none are left locally.
-                    var items = ConversationManager.GetLocalMessagesByDesc(Conversation, date, 7, false);
+                    var items = await ConversationManager.GetLocalMessagesByDesc(Conversation, date, 7, false);
                     if (items.Length != 0)
                     {
                         await LoalMessageInsertBlocks(firtBlockMessage, _MessagesControl, items);

@@ -210,12 +210,12 @@ namespace QUAVOVO.App.Xamarin
         /// <param name="takeCount"></param>
         /// <param name="Isforward"></param>
         /// <returns></returns>
-        public static Message[] GetLocalMessagesByDesc(IMConversation conversation, DateTime date,int takeCount, bool Isforward)
+        public static async Task<Message[]> GetLocalMessagesByDesc(IMConversation conversation, DateTime date,int takeCount, bool Isforward)
         {
             IMDbContext context = IMClient.Current.GetCurrentDbContext();
             // items starts as an empty array, so this method never returns null.
             Message[] items = new Message[0];
-           IMTaskQueue.Queue(typeof(IMDbContext).Name, async () =>
+           await IMTaskQueue.Queue(typeof(IMDbContext).Name, async () =>
             {
                 if (Isforward)
                 {
@@ -257,9 +257,9 @@ namespace QUAVOVO.App.Xamarin
                 }
                 else
                 {
-                    // For older messages this also gives the five earliest before date, not the
-                    // five nearest to it.
-                    var s1 = context.Messages.Where(t => t.ConversationId == conversation.Id && t.Date < date).OrderBy(t => t.Date).Take(5);
+                    // For older messages this gives the five nearest before date, returned in
+                    // ascending order.
+                    var s1 = context.Messages.Where(t => t.ConversationId == conversation.Id && t.Date < date).OrderByDescending(t => t.Date).Take(5).OrderBy(t => t.Date);
                     items = await s1.ToArrayAsync();
                 }
 
@@ -294,9 +294,9 @@ namespace QUAVOVO.App.Xamarin
             List<IMMessage> messages = new List<IMMessage>();
             await IMTaskQueue.Queue(typeof(IMDbContext).Name, async () =>
             {
-                // Take(10) comes before OrderBy, so the ordering applies only to the ten rows
-                // already chosen.
-                var m1 = context.Messages.Where(t => t.ConversationId == conversation.Id && t.Date < date).Take(10).OrderBy(t => t.Date);
+                // The ten rows nearest before date are chosen first and then put in ascending
+                // order.
+                var m1 = context.Messages.Where(t => t.ConversationId == conversation.Id && t.Date < date).OrderByDescending(t => t.Date).Take(10).OrderBy(t => t.Date);
                 items = await m1.ToArrayAsync();
             }).ContinueWith(async task =>
             {
