@@ -670,12 +670,14 @@ namespace QUAVOVO.App.Xamarin
             {
                 if (MultipleMessages.Count > 0)
                 {
-                    // Each selected message is removed from the conversation. MultipleMessages
-                    // itself is not cleared here.
-                    for (int i = 0; i < MultipleMessages.Count; i++)
+                    // Each selected message is removed from the conversation, then
+                    // MultipleMessages is cleared and the checkboxes are unchecked.
+                    foreach (var message in MultipleMessages.ToArray())
                     {
-                        Conversation.OnRemoveMessage(MultipleMessages[i]);
+                        Conversation.OnRemoveMessage(message);
                     }
+                    MultipleMessages.Clear();
+                    CancelCheckBox();
                 }
                 ShowCheckBox = false;
             }
@@ -827,7 +829,7 @@ namespace QUAVOVO.App.Xamarin
                     count++;
                     if (count >= 30)
                     {
-                        _AudioRecorderService.StartRecord();
+                        _AudioRecorderService.StopRecord();
                         lblMinutes.Text = count.ToString();
                         return false;
                     }
