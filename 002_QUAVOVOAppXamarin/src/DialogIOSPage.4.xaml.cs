@@ -215,7 +215,7 @@ namespace QUAVOVO.App.Xamarin
 			roomTools.Children.Add(roomVoice);
 			roomTools.Children.Add(CreateToolIcon(0, 8, 20, 20, "camera.png", TakePhoto_Clicked));
 			roomTools.Children.Add(CreateToolIcon(1, 8, 20, 20, "picture.png", PickImage_Clicked));
-			roomTools.Children.Add(CreateToolIcon(2, 8, 3, 20, "expression.png", SelectEmoji_Clicked));
+			roomTools.Children.Add(CreateToolIcon(2, 8, 20, 20, "expression.png", SelectEmoji_Clicked));
 			imageGrid.Children.Add(roomTools);
 			gridSendArea.Children.Add(imageGrid);
 
