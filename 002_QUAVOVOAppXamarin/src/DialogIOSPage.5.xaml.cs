@@ -124,18 +124,18 @@ namespace QUAVOVO.App.Xamarin
                             // by hand after the emoji, the editor loses its last characters while
                             // addressEmojiTemp loses emoji characters, and the two no longer
                             // match.
-                            MessageEditor.Text = MessageEditor.Text.Substring(0, MessageEditor.Text.Length - 2);
+                            MessageEditor.Text = MessageEditor.Text.Substring(0, Math.Max(0, MessageEditor.Text.Length - 2));
                             addressEmojiTemp.RemoveRange(addressEmojiTemp.Count - 2, 2);
                         }
                         else
                         {
-                            MessageEditor.Text = MessageEditor.Text.Substring(0, MessageEditor.Text.Length - 1);
+                            MessageEditor.Text = MessageEditor.Text.Substring(0, Math.Max(0, MessageEditor.Text.Length - 1));
                             addressEmojiTemp.RemoveAt(addressEmojiTemp.Count - 1);
                         }
                     }
                     else
                     {
-                        MessageEditor.Text = MessageEditor.Text.Substring(0, MessageEditor.Text.Length - 1);
+                        MessageEditor.Text = MessageEditor.Text.Substring(0, Math.Max(0, MessageEditor.Text.Length - 1));
                         addressEmojiTemp.RemoveAt(addressEmojiTemp.Count - 1);
                     }
                     // The cursor and selection go to the end so that the next emoji is appended
@@ -627,7 +627,7 @@ namespace QUAVOVO.App.Xamarin
         }
         private void Timer()
         {
-            new Action(async () =>
+            var counting = new Func<Task>(async () =>
             {
                 pressTips.Text = "正在录音...";
                 // The field i counts whole seconds recorded, and the loop ends when it reaches 60
@@ -681,10 +681,11 @@ namespace QUAVOVO.App.Xamarin
                     i = i + 1;
                 }
             })();
-            // This check runs at once, while the counting loop above is still waiting, so i is 60
-            // here only if it was 60 before the loop began.
-            new Action(() =>
+            // This check runs after the counting loop above has ended, so i is 60 here when the
+            // time limit was reached.
+            new Action(async () =>
             {
+                await counting;
                 if (i == 60)
                 {
                     RecordFinish();
