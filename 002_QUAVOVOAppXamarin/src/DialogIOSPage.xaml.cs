@@ -167,7 +167,7 @@ namespace QUAVOVO.App.Xamarin
                 }
                 else//如果是群聊会话
                 {
-                    if (conversation.Room == null)
+                    if (conversation.Room != null)
                         await conversation.Room.LoadAsync();
 
                     var page = new RoomChatSettingPage(conversation);
@@ -240,14 +240,15 @@ namespace QUAVOVO.App.Xamarin
                 // page of history is loaded.
                 var messages = await Conversation.LoadMessage(firstMsg != null ? firstMsg.Date : DateTime.Now, false);
                 Device.BeginInvokeOnMainThread(() => {
+                    int insertAt = 0;
                     foreach (IMMessage message in messages)
                     {
                         //防止 重复消息进入界面 
                         if (!Messages.Any(t => t.Id == message.Id))
                         {
-                            // Loaded messages are appended to the end of the collection in the
+                            // Loaded messages are inserted at the start of the collection in the
                             // order returned.
-                            Messages.Add(message);
+                            Messages.Insert(insertAt++, message);
                         }
                     }
                 });
