@@ -433,11 +433,14 @@ namespace QUAVOVO.App.Xamarin
                     }
                     if (IMClient.Current.IsConnected)
                     {
-                        // SendMessage runs in the continuation after Upload completes. The stream
+                        // SendMessage runs in the continuation only when Upload completes successfully. The stream
                         // is disposed only there, so it stays open for the whole upload.
                         await IMClient.Current.MediaManager.Upload(stream, hash, mimeType).ContinueWith(task =>
                         {
-                            IMClient.Current.MessageManager.SendMessage(message);
+                            if (task.Status == TaskStatus.RanToCompletion)
+                                IMClient.Current.MessageManager.SendMessage(message);
+                            else
+                                message.Status = IMMessageStatus.Error;
                             stream.Dispose();
                             return Task.CompletedTask;
                         });
@@ -696,19 +699,27 @@ namespace QUAVOVO.App.Xamarin
                             FileStream fs = null;
                             for (int i = 0; i < images.Count; i++)
                             {
-                                // Each path is read synchronously into memory and the file is
-                                // closed before the send is queued on a background task.
-                                fs = new FileStream(images[i], FileMode.Open, FileAccess.Read, FileShare.Read);
-                                byte[] data = new byte[fs.Length];
-                                fs.Read(data, 0, data.Length);
-                                fs.Close();
-                                Stream ms = new MemoryStream(data);
-                                string name = fs.Name;
-                                Task.Run(async () =>
+                                try
                                 {
+                                    // Each path is read synchronously into memory and the file is
+                                    // closed before the send is queued on a background task.
+                                    fs = new FileStream(images[i], FileMode.Open, FileAccess.Read, FileShare.Read);
+                                    byte[] data = new byte[fs.Length];
+                                    fs.Read(data, 0, data.Length);
+                                    fs.Close();
+                                    Stream ms = new MemoryStream(data);
+                                    string name = fs.Name;
+                                    Task.Run(async () =>
+                                    {
 
-                                    await MediaFileMessage(ms, name, "Image");
-                                });
+                                        await MediaFileMessage(ms, name, "Image");
+                                    });
+                                }
+                                catch (Exception ex)
+                                {
+                                    fs?.Dispose();
+                                    DependencyService.Get<IExceptionLogHelper>().WriteExceptionMessageToTxt(ex);
+                                }
                             }
                         }
                     }
