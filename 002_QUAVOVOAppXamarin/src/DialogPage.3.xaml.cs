@@ -119,15 +119,19 @@ namespace QUAVOVO.App.Xamarin
                     {
                         if (Conversation.IsRoom)
                         {
-                            if (Conversation.Room == null)
+                            if (Conversation.Room != null)
+                            {
                                 await Conversation.Room.LoadAsync();
-                            await Conversation.Room.RefreshAsync();
+                                await Conversation.Room.RefreshAsync();
+                            }
                         }
                         else
                         {
-                            if (Conversation.Contact == null)
+                            if (Conversation.Contact != null)
+                            {
                                 await Conversation.Contact.LoadAsync();
-                            await Conversation.Contact.RefreshAsync();
+                                await Conversation.Contact.RefreshAsync();
+                            }
                         }
                     }
                 }
@@ -340,9 +344,9 @@ namespace QUAVOVO.App.Xamarin
                     var index = Messages.IndexOf(msg);
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        // The replacement message's Date is reset to default(DateTime) before it
-                        // enters the list.
-                        e.Message.Date = default;
+                        // The replacement message takes the Date of the message it replaces before
+                        // it enters the list.
+                        e.Message.Date = msg.Date;
                         Messages.Insert(index, e.Message);
                         Messages.Remove(msg);
                     });
