@@ -316,8 +316,8 @@ namespace QUAVOVO.App.Xamarin
 
 
         /// <summary>
-        /// Each selected message is removed from the conversation. MultipleMessages itself is not
-        /// cleared here.
+        /// Each selected message is removed from the conversation, then MultipleMessages is
+        /// cleared and the checkboxes are unchecked.
         /// </summary>
         private void deleteMessage_Tapped(object sender, EventArgs e)
         {
@@ -326,11 +326,13 @@ namespace QUAVOVO.App.Xamarin
             {
                 if (MultipleMessages.Count > 0)
                 {
-                    for (int i = 0; i < MultipleMessages.Count; i++)
+                    foreach (var message in MultipleMessages.ToArray())
                     {
-                        Conversation.OnRemoveMessage(MultipleMessages[i]);
+                        Conversation.OnRemoveMessage(message);
                     }
 
+                    MultipleMessages.Clear();
+                    CancelCheckBox();
                 }
                 ShowCheckBox = false;
             }
