@@ -49,7 +49,7 @@ namespace QUAVOVO.App.Xamarin
             audioRecorderService = new AudioRecorderService
             {
                 StopRecordingOnSilence = false, //enable/disable auto stop on silence
-                StopRecordingAfterTimeout = true,  //得同时将下面的TotalAudioTimeout赋值才有效,stop recording after a max timeout (before silence)
+                StopRecordingAfterTimeout = false,  //得同时将下面的TotalAudioTimeout赋值才有效,stop recording after a max timeout (before silence)
                 SilenceThreshold = 0.2f,       //音量阈值, 大于该阈值视为不是寂静,above this value app consider that there's some noise
                 TotalAudioTimeout = new TimeSpan(0, 0, 0, 0, 1000),
             };
@@ -200,7 +200,7 @@ namespace QUAVOVO.App.Xamarin
         private void MessageEditor_TextChanged(object sender, TextChangedEventArgs e)
         {
             string newValue = e.NewTextValue;
-            if (newValue == "\n")
+            if (newValue != null && newValue.EndsWith("\n"))
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
@@ -280,8 +280,8 @@ namespace QUAVOVO.App.Xamarin
         {
             Device.BeginInvokeOnMainThread(() => MessageEditor.Focus());
 
-            ExpressionImage exp = EmojiCollectionView.SelectedItem as ExpressionImage;
-            this.MessageEditor.Text += "[" + exp.Description + "]";
+            JObject exp = e.Item as JObject;
+            this.MessageEditor.Text += "[" + exp["Description"] + "]";
         }
 
         #region 发送图片consumerImage,拍摄function,shootsnap,carema
@@ -769,11 +769,11 @@ namespace QUAVOVO.App.Xamarin
             {
                 Dispatcher.BeginInvokeOnMainThread(() =>
                 {
-                    if (this.MessageEditor.Text == "\n")
+                    if (e.NewTextValue != null && e.NewTextValue.EndsWith("\n"))
                     {
                         if (ImBootstrap.Instance.MessageClient.LinkState == ClientLinkState.Authenticated)
                         {
-                            var text = ((BaseViewModel)this.BindingContext).TextEditMessage;
+                            var text = e.NewTextValue;
                             var count = text.Where(s => s != '\n' && s != 0 && (((s >= '!' && s <= '?') || s == '，' || s == '。' || s == '？' || (s >= 'a' && s <= 'z')))).ToList().Count;
                             var str = text.Remove(text.Length - 1, 1);
                             if (count <= 0)
