@@ -262,7 +262,8 @@ namespace QUAVOVO.App.Xamarin
                             {
                                 Path = "Progress",
                                 Converter = new DownloadProgressConverter { ConvertType = "Download" },
-                                Source = FileProgressBar
+                                ConverterParameter = FileProgressBar,
+                                Source = FileViewModel.IMFileDownloader
                             };
                             FileProgressBar.SetBinding(ProgressBar.ProgressProperty, binding);
                         });
@@ -386,6 +387,8 @@ namespace QUAVOVO.App.Xamarin
 
                 Device.BeginInvokeOnMainThread(async () =>
                 {
+                    try
+                    {
                     OpenBtn_StackLayout.IsVisible = false;
                     Download_Button_StackLayout.IsVisible = true;
                     // Cancel runs before Dispose so the transfer is stopped through the view model
@@ -410,6 +413,11 @@ namespace QUAVOVO.App.Xamarin
                     }
                     // Setting progress to 1 fires the XAML trigger that hides the progress row.
                     FileProgressBar.Progress = 1;
+                    }
+                    catch (Exception ex)
+                    {
+                        DependencyService.Get<IExceptionLogHelper>().WriteExceptionMessageToTxt(ex);
+                    }
                 });
             }
             catch (Exception ex)
