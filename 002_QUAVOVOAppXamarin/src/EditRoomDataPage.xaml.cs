@@ -180,11 +180,13 @@ namespace QUAVOVO.App.Xamarin
                     // The conversation is fetched before the edit, so the continuation can attach
                     // the rename notice to it.
                     var mConversation = cov;
-                    // The continuation runs whether the edit succeeds or fails. It posts a notice
-                    // only when the edit did not fault and the title actually changed. An
-                    // unchanged title sends nothing.
+                    // A failed edit is rethrown to the catch below, which alerts and keeps the
+                    // page open. The continuation posts a notice only when the edit did not fault
+                    // and the title actually changed. An unchanged title sends nothing.
                     await IMClient.Current.ContactManager.EditRoomAsync(Room.Id, title, description).ContinueWith(task =>
                     {
+                        if (task.IsFaulted)
+                            throw task.Exception.GetBaseException();
                         if (!task.IsFaulted)
                         {
                             if (title != olTitle)
@@ -232,6 +234,8 @@ namespace QUAVOVO.App.Xamarin
             catch (Exception ex)
             {
                 DependencyService.Get<IExceptionLogHelper>().WriteExceptionMessageToTxt(ex);
+                activityIndicator.IsRunning = false;
+                await DisplayAlert("提示", "发生了一个异常", "取消");
             }
         }
 
@@ -250,8 +254,16 @@ namespace QUAVOVO.App.Xamarin
                 // thread. It is skipped if the connection dropped again or Room is null.
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    if (IMClient.Current.IsConnected && Room != null)
-                        await Room.RefreshAsync();
+                    try
+                    {
+                        if (IMClient.Current.IsConnected && Room != null)
+                            await Room.RefreshAsync();
+                    }
+                    catch (Exception refreshEx)
+                    {
+                        DependencyService.Get<IExceptionLogHelper>().WriteExceptionMessageToTxt(refreshEx);
+                        await DisplayAlert("提示", "发生了一个异常", "取消");
+                    }
                 });
             }
             catch (Exception ex)
