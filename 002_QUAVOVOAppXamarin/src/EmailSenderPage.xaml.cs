@@ -108,6 +108,7 @@ namespace QUAVOVO.App.Xamarin
             if (!string.IsNullOrWhiteSpace(BlindCarbonCopyTo.Text))
                 blindCarbonCopyTos = BlindCarbonCopyTo.Text.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).ToList();
             List<EmailAttachment> attachments = new List<EmailAttachment>();
+            bool composed = false;
             try
             {
                 var message = new EmailMessage
@@ -128,20 +129,24 @@ namespace QUAVOVO.App.Xamarin
                 if (attachments.Count > 0)
                     message.Attachments = attachments;
                 await Email.ComposeAsync(message);
+                composed = true;
             }
             catch (FeatureNotSupportedException fbsEx)
             {
                 // Email is not supported on this device
+                await DisplayAlert("错误", "此设备不支持发送邮件", "确定");
             }
             catch (Exception ex)
             {
                 // Some other exception occurred
+                await DisplayAlert("错误", "抱歉发生一个错误", "确定");
             }
             finally
             {
-                // Runs after any outcome, including failures that were swallowed, so the page
-                // always closes once validation has passed.
-                await Navigation.PopAsync();
+                // The page closes only when composing succeeded, so a failure keeps the
+                // user's input on screen.
+                if (composed)
+                    await Navigation.PopAsync();
             }
         }
         private bool CheckEmailFormat(string email)
