@@ -98,8 +98,15 @@ namespace QUAVOVO.App.Xamarin.Extensions
                         var title = ((JObject)obj)["title"].ToString();
                         var Date_Time = DateTime.Parse(((JObject)obj)["Date"].ToString());
                         var content1 = ((JObject)obj)["content"].ToString();
-                        if (message.Conversation.Room == null)
-                            message.Conversation.LoadAsync();
+                        if (message.Conversation.Room?.Owner == null)
+                        {
+                            message.Conversation.LoadAsync().ContinueWith(t => Device.BeginInvokeOnMainThread(() =>
+                            {
+                                if (message.Conversation.Room?.Owner != null && _View.Message == message)
+                                    SetViewContent(message, _View);
+                            }));
+                            break;
+                        }
 
                         var AnnounceModel = new AnnouncementMessageModel(id, title, content1, message.Owner.Name, Date_Time, message.Conversation.Room);
                         var AnnounceView = new AnnouncementView() { Model = AnnounceModel };
@@ -322,15 +329,22 @@ namespace QUAVOVO.App.Xamarin.Extensions
                     _View.Content = image;
                     break;
                 case "Contact":
-                    // Content is the contact id. The contact is assigned only after RefreshAsync
-                    // completes, off the UI thread.
+                    // Content is the contact id. The contact is assigned on the UI thread after
+                    // RefreshAsync ends; a failed refresh is logged and the local contact is shown.
                     var contactId1 = message.Content;
                     var control = new SharingContactView();
                     IMClient.Current.ContactManager.GetLocalContact(contactId1).ContinueWith(async (task) =>
                     {
                         var contact = task.Result;
-                        await contact.RefreshAsync();
-                        control.Contact = contact;
+                        try
+                        {
+                            await contact.RefreshAsync();
+                        }
+                        catch (Exception ex)
+                        {
+                            DependencyService.Get<Services.IExceptionLogHelper>().WriteExceptionMessageToTxt(ex);
+                        }
+                        Device.BeginInvokeOnMainThread(() => control.Contact = contact);
                     });
                     _View.Content = control;
                     break;
