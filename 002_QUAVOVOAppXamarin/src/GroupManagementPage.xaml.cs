@@ -28,10 +28,10 @@ namespace QUAVOVO.App.Xamarin
                 var answer = await DisplayPromptAsync("", "添加分组", "确定", "取消", "新分组", maxLength: 10);
                 if (answer != null && !string.IsNullOrWhiteSpace(answer))
                 {
-                    // The server call is queued on the main thread and not awaited, so exceptions
-                    // from EnsureConnected or AddGroupAsync escape this try/catch and no alert or
-                    // log is produced for them.
-                    MainThread.BeginInvokeOnMainThread(async () =>
+                    // The server call runs on the main thread and is awaited, so exceptions
+                    // from EnsureConnected or AddGroupAsync reach this try/catch and are
+                    // reported and logged.
+                    await MainThread.InvokeOnMainThreadAsync(async () =>
                     {
                         bool connetResult = await IMClientConnectionHelper.EnsureConnected(IMClient.Current);
                         if (!connetResult) return;
@@ -110,11 +110,20 @@ namespace QUAVOVO.App.Xamarin
                     bool connetResult = await IMClientConnectionHelper.EnsureConnected(IMClient.Current);
                     if (!connetResult) return;
                     // Renames the bound group before sending it, so the list shows the new name
-                    // even if EditGroupAsync later fails.
-                    MainThread.BeginInvokeOnMainThread(async () =>
+                    // at once; the old name is restored if EditGroupAsync fails.
+                    await MainThread.InvokeOnMainThreadAsync(async () =>
                     {
+                        var oldName = group.Name;
                         group.Name = answer;
-                        await IMClient.Current.ContactManager.EditGroupAsync(group);
+                        try
+                        {
+                            await IMClient.Current.ContactManager.EditGroupAsync(group);
+                        }
+                        catch
+                        {
+                            group.Name = oldName;
+                            throw;
+                        }
                     });
                 }
             }

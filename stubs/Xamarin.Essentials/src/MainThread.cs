@@ -1,6 +1,7 @@
 // Stand-in for Xamarin.Essentials.MainThread (the served package's net10.0 build throws for it):
 // the main thread is the one Xamarin.Forms' platform services dispatch to.
 using System;
+using System.Threading.Tasks;
 using Xamarin.Forms;
 
 namespace Xamarin.Essentials
@@ -15,6 +16,26 @@ namespace Xamarin.Essentials
                 action();
             else
                 Device.BeginInvokeOnMainThread(action);
+        }
+
+        public static Task InvokeOnMainThreadAsync(Func<Task> funcTask)
+        {
+            if (IsMainThread)
+                return funcTask();
+            var done = new TaskCompletionSource<bool>();
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                try
+                {
+                    await funcTask();
+                    done.SetResult(true);
+                }
+                catch (Exception ex)
+                {
+                    done.SetException(ex);
+                }
+            });
+            return done.Task;
         }
     }
 }
