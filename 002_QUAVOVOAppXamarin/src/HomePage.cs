@@ -209,6 +209,8 @@ namespace QUAVOVO.App.Xamarin
                         {
                             // The collection is cleared before refilling, so a repeat visit
                             // replaces the entries rather than appending to them.
+                            DocumentListView.IsVisible = true;
+                            DocumentLabalInfo.IsVisible = false;
                             DocumentModels.Clear();
                             foreach (var item in documentModels)
                             {
@@ -259,6 +261,8 @@ namespace QUAVOVO.App.Xamarin
                             // Clearing happens only when new items arrived, so an empty response
                             // leaves the previous notices in the collection while the list itself
                             // is hidden.
+                            MgeNoticeListView.IsVisible = true;
+                            MgeNoticeLabalInfo.IsVisible = false;
                             MgeNoticeModels.Clear();
                             foreach (var item in mgeNoticeModels)
                             {
@@ -296,6 +300,8 @@ namespace QUAVOVO.App.Xamarin
                         }
                         else
                         {
+                            LqNewsListView.IsVisible = true;
+                            LqNewsLabalInfo.IsVisible = false;
                             LqNewsModels.Clear();
                             foreach (var item in lqNewsModels)
                             {
@@ -335,6 +341,8 @@ namespace QUAVOVO.App.Xamarin
                         }
                         else
                         {
+                            NewsListView.IsVisible = true;
+                            NewsLabalInfo.IsVisible = false;
                             NewsModels.Clear();
                             foreach (var item in newsModels)
                             {
@@ -371,6 +379,8 @@ namespace QUAVOVO.App.Xamarin
                         }
                         else
                         {
+                            PublicationListView.IsVisible = true;
+                            PublicationLabalInfo.IsVisible = false;
                             PublicationModels.Clear();
                             foreach (var item in publicationModels)
                             {
@@ -407,6 +417,8 @@ namespace QUAVOVO.App.Xamarin
                         }
                         else
                         {
+                            StaffListView.IsVisible = true;
+                            StaffLabalInfo.IsVisible = false;
                             StaffModels.Clear();
                             foreach (var item in staffModels)
                             {
@@ -443,6 +455,8 @@ namespace QUAVOVO.App.Xamarin
                         }
                         else
                         {
+                            IndustryDataListView.IsVisible = true;
+                            IndustryDataLabalInfo.IsVisible = false;
                             IndustryDataModels.Clear();
                             foreach (var item in industryDataModels)
                             {
