@@ -177,7 +177,7 @@ namespace QUAVOVO.App.Xamarin
 				var app = context.TargetApp;
 				if (app == null)
 					return;
-				var parameter = "{\"id\":\"" + app.Parameter + "\"}";
+				var parameter = app.Parameter;
 				if (Navigation.NavigationStack.Any(t => t is AppViewPage && ((AppViewPage)t).IMApp.Id == app.Id))
 					return;
 
@@ -220,11 +220,11 @@ namespace QUAVOVO.App.Xamarin
 					// these characters shifts the index.
 					var str = app.Parameter.Split(new char[] { '{', ',', '}', '\"', '\"', ':' }, StringSplitOptions.RemoveEmptyEntries);
 					// ReadDoc is async void and not awaited, so the page opens without waiting for
-					// the read log and its failures never reach the catch below.
+					// the read log; ReadDoc logs its own failures.
 					ReadDoc(str[3]); 
 				}
-				// This handler passes the model's parameter unwrapped, unlike the others, which
-				// wrap app.Parameter as the value of "id".
+				// The model's parameter is already a JSON object and is passed unwrapped, as in
+				// OpenNewOrToDoOA; the app handlers wrap app.Parameter as the value of "id".
 				var parameter = context.Parameter;
 				//链接调用方法
 				var connctResult = await IMClientConnectionHelper.EnsureConnected(IMClient.Current);
@@ -280,6 +280,8 @@ namespace QUAVOVO.App.Xamarin
 
 		private async void ReadDoc(string aid)
         {
+			try
+			{
 			var imclient = IMClient.Current.SignalRIMClient;
 			var token = await imclient.GetDataProvider().GetChannel<IAppChannel>().GetAuthToken(Guid.Parse("bf155be5-673a-427f-89ed-cfa39510a176"));
 			var dic=new	Dictionary<string, string>();
@@ -295,6 +297,11 @@ namespace QUAVOVO.App.Xamarin
 			var httpclient = new HttpClient(handler);
 			var responseMessage = await httpclient.PostAsync("https://docs.corp.example:8088/wxapi/wxclientmenu/YOUR_MENU_ID?" + url, new StringContent(""));
 			string result = await responseMessage.Content.ReadAsStringAsync();
+			}
+			catch (Exception ex)
+			{
+				DependencyService.Get<IExceptionLogHelper>().WriteExceptionMessageToTxt(ex);
+			}
 		}
 		private async void NewsMoreClicked_Tapped(object sender, EventArgs e)
 		{
