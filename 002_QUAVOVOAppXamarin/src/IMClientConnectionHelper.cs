@@ -21,18 +21,19 @@ namespace QUAVOVO.App.Xamarin
                 await _ConnectSlim.WaitAsync();
                 if(_connectTask == null)
                   _connectTask = client.ConnectAsync();
+                var connectTask = _connectTask;
                 _ConnectSlim.Release();
-                await _connectTask;
-                if (_connectTask != null && _connectTask.Result.IsSuccessful)
+                var result = await connectTask;
+                if (result.IsSuccessful)
                 {
                     await IMClientConnectionHelper.ReconnetSetToken(client, "LastAccount", client.AuthToken);
                 }
-                else if(_connectTask != null && _connectTask.Result.Status == "401")
+                else if(result.Status == "401")
                 {
                     throw new UnauthorizedAccessException("登录已过期，token失效");
                 }
                
-                return _connectTask.Result.IsSuccessful;
+                return result.IsSuccessful;
             }
             finally
             {
