@@ -390,6 +390,9 @@ namespace QUAVOVO.App.Xamarin
             catch (Exception ex)
             {
                 IsLogin = false;
+                App.IsConnecting = false;
+                if (PopupNavigation.Instance.PopupStack.Any(t => t is LoadingLogining) == true)
+                    await PopupNavigation.Instance.PopAsync(false);
                 //错误日志
                 DependencyService.Get<IExceptionLogHelper>().WriteExceptionMessageToTxt(ex);
             }
