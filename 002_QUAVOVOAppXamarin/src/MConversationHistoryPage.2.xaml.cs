@@ -134,9 +134,9 @@ namespace QUAVOVO.App.Xamarin
                  {
                      var channel = IMClient.Current.SignalRIMClient.GetDataProvider().GetChannel<IAnnouncementChannel>();
                      var restult = await channel.Get(arg.Id);
-                     // The channel returns an empty Id when the announcement no longer exists, so
+                     // The channel returns null or an empty Id when the announcement no longer exists, so
                      // that case is treated as deleted.
-                     if (restult.Id != System.Guid.Empty)
+                     if (restult != null && restult.Id != System.Guid.Empty)
                      {
                          await Navigation.PushAsync(new AnnouncementDetailPage(arg));
                      }
@@ -165,9 +165,9 @@ namespace QUAVOVO.App.Xamarin
                 }
                 else
                 {
-                    // Only a ChatSettingPage for a different contact blocks the push. One for the
-                    // same contact does not block it.
-                    if (Navigation.NavigationStack.Any(t => t is ChatSettingPage chatSettingPage && chatSettingPage.Contact.Id != arg.Id))
+                    // Only a ChatSettingPage for the same contact blocks the push. One for a
+                    // different contact does not block it.
+                    if (Navigation.NavigationStack.Any(t => t is ChatSettingPage chatSettingPage && chatSettingPage.Contact.Id == arg.Id))
                         return;
                     await Navigation.PushAsync(new ChatSettingPage(arg));
                 }
@@ -201,7 +201,7 @@ namespace QUAVOVO.App.Xamarin
                  }
                  else
                  {
-                     if (Navigation.NavigationStack.Any(t => t is ChatSettingPage chatSettingPage && chatSettingPage.Contact.Id != arg.Id))
+                     if (Navigation.NavigationStack.Any(t => t is ChatSettingPage chatSettingPage && chatSettingPage.Contact.Id == arg.Id))
                          return;
                      await Navigation.PushAsync(new ChatSettingPage(arg));
                  }
@@ -262,12 +262,12 @@ namespace QUAVOVO.App.Xamarin
                 activityIndicator.IsRunning = true;
                 bool _hasLoadcalHistory = false;//是否已读取到本地的记录
                 var content = IMClient.Current.GetCurrentDbContext();
-                // When messages exist, the window starts at the exact timestamp of the first shown
-                // message, not at midnight. Without messages it starts at today's midnight.
+                // When messages exist, the window covers the day just before the exact timestamp of
+                // the first shown message, not at midnight. Without messages it starts at today's midnight.
                 var dateTime = new DateTime();
                 if (Messages.Count > 0)
                 {
-                    dateTime = Messages[0].Date;   //显示的第一条纪录时间
+                    dateTime = Messages[0].Date.AddDays(-1);   //显示的第一条纪录时间
                 }
                 else
                 {
@@ -348,6 +348,10 @@ namespace QUAVOVO.App.Xamarin
             catch (Exception ex)
             {
                 DependencyService.Get<IExceptionLogHelper>().WriteExceptionMessageToTxt(ex, null);
+            }
+            finally
+            {
+                activityIndicator.IsRunning = false;
             }
 
         }
