@@ -477,6 +477,8 @@ namespace QUAVOVO.App.Xamarin
                 Device.BeginInvokeOnMainThread(async () =>
                 {
                     ToastConfig.IndicatorStartRunning();
+                    try
+                    {
                     if (messages.Count > 0)
                     {
                         foreach (var m in messages)
@@ -497,7 +499,15 @@ namespace QUAVOVO.App.Xamarin
                             FileMessages.Insert(0, vm);
                         }
                     }
-                    ToastConfig.IndicatorStopRunning();
+                    }
+                    catch (Exception ex)
+                    {
+                        DependencyService.Get<IExceptionLogHelper>().WriteExceptionMessageToTxt(ex);
+                    }
+                    finally
+                    {
+                        ToastConfig.IndicatorStopRunning();
+                    }
                 });
 
             }
