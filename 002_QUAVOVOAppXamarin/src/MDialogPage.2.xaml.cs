@@ -49,8 +49,8 @@ namespace QUAVOVO.App.Xamarin
             {
                 if (Conversation.IsRoom)
                 {
-                    // A room conversation tries to load its room before the settings page opens.
-                    if (Conversation.Room == null) await Conversation.Room.LoadAsync();
+                    // A room conversation loads its room before the settings page opens.
+                    if (Conversation.Room != null) await Conversation.Room.LoadAsync();
                     Page page = new RoomChatSettingPage(Conversation); 
                     await this.Navigation.PushAsync(page);
 
@@ -789,12 +789,15 @@ namespace QUAVOVO.App.Xamarin
 
                     if (IMClient.Current.IsConnected)
                     {
-                        // The message is sent, and the stream disposed, in the continuation after
-                        // the upload task ends. Callers must not use the stream after passing it
-                        // in.
+                        // The message is sent only after a completed upload (else marked Error),
+                        // and the stream disposed, in the continuation after the upload task ends.
+                        // Callers must not use the stream after passing it in.
                         await IMClient.Current.MediaManager.Upload(stream, hash, mimeType).ContinueWith((task) =>
                         {
-                            IMClient.Current.MessageManager.SendMessage(message);
+                            if (task.Status == TaskStatus.RanToCompletion)
+                                IMClient.Current.MessageManager.SendMessage(message);
+                            else
+                                message.Status = IMMessageStatus.Error;
                             stream.Dispose();
                             return Task.CompletedTask;
                         });
