@@ -213,6 +213,8 @@ namespace QUAVOVO.App.Xamarin
                 MessagingCenter.Unsubscribe<App, List<string>>((App)Application.Current, "ImagesSelectedAndroid");
                 MessagingCenter.Subscribe<App, List<string>>((App)Application.Current, "ImagesSelectedAndroid", async (s, images) =>
                 {
+                    try
+                    {
                     // The connection is checked once per batch, before any file is read.
                     var connectResult = await IMClientConnectionHelper.EnsureConnected(IMClient.Current);
 
@@ -255,6 +257,11 @@ namespace QUAVOVO.App.Xamarin
                     else
                     {
                         await DisplayAlert("提示", "你已离线,无法发送图片", "确定");
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        DependencyService.Get<IExceptionLogHelper>().WriteExceptionMessageToTxt(ex);
                     }
                 });
 
@@ -303,11 +310,12 @@ namespace QUAVOVO.App.Xamarin
 
                     if (IMClient.Current.IsConnected)
                     {
-                        // ContinueWith runs however the upload ends, so SendMessage and the stream
-                        // disposal also follow a failed upload.
+                        // ContinueWith runs however the upload ends. The message is sent only after
+                        // a completed upload, and the stream is disposed in every case.
                         await IMClient.Current.MediaManager.Upload(stream, hash, mimeType).ContinueWith(task =>
                         {
-                            IMClient.Current.MessageManager.SendMessage(im);
+                            if (task.Status == TaskStatus.RanToCompletion)
+                                IMClient.Current.MessageManager.SendMessage(im);
                             stream.Dispose();
 
                             return Task.CompletedTask;
