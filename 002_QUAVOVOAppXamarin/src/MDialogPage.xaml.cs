@@ -221,6 +221,8 @@ namespace QUAVOVO.App.Xamarin
                         // own screen.
                         if (PushAnnouncementMessage.Owner.Id != IMClient.Current.ContactManager.Myself.Id)
                         {
+                            if (PushAnnouncementMessage.Conversation.Room == null)
+                                await PushAnnouncementMessage.Conversation.LoadAsync();
                             var model = GetAnnouncementModel(PushAnnouncementMessage);
                             // When the client is connected, a null lookup means the announcement
                             // no longer exists, and the popup is skipped. When offline, the popup
@@ -231,6 +233,7 @@ namespace QUAVOVO.App.Xamarin
                                 var restult = await channel.Get(Guid.Parse(model.Id));
                                 if (restult == null)
                                 {
+                                    SubscribeMessagingCenter();
                                     return;
                                 }
                             }
@@ -309,8 +312,8 @@ namespace QUAVOVO.App.Xamarin
                 {
                     var channel = IMClient.Current.SignalRIMClient.GetDataProvider().GetChannel<IAnnouncementChannel>();
                     var restult = await  channel.Get(arg.Id);
-                    // A deleted announcement is detected by an empty Id on the result.
-                    if (restult.Id!= Guid.Empty)
+                    // A deleted announcement is detected by a null result or an empty Id on the result.
+                    if (restult != null && restult.Id!= Guid.Empty)
                     {
                         await this.Navigation.PushAsync(new AnnouncementDetailPage(arg));
                     }
@@ -497,9 +500,11 @@ namespace QUAVOVO.App.Xamarin
 
         void UnsubscribeMessagignCenter()
         {
-            // The contact-tapped subscriptions are not removed here. Subscribe is called again on
-            // each appearing.
+            // All subscriptions, including the contact-tapped ones, are removed here. Subscribe is
+            // called again on each appearing.
             MessagingCenter.Unsubscribe<FileMessageView, FileViewModel>(this, "OpenFile");
+            MessagingCenter.Unsubscribe<LeftMessageView, IMContact>(this, "LeftContactTapped");
+            MessagingCenter.Unsubscribe<RightMessageView, IMContact>(this, "RightContactTapped");
             MessagingCenter.Unsubscribe<AnnouncementView, IMAnnouncement>(this, "ViewCheckAnnouncement");
             MessagingCenter.Unsubscribe<FileUploadView, FileViewModel>(this, "OpenFile");
             MessagingCenter.Unsubscribe<MessageWithdrawPopupPage, bool>(this, "MultiSelect");
