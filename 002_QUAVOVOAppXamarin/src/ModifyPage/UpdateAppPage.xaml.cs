@@ -36,9 +36,9 @@ namespace QUAVOVO.App.Xamarin.ModifyPage
 
         private async void ContentPage_Disappearing(object sender, EventArgs e)
         {
-            // PopAsync runs only while an UpdateAppPage is still on the stack, so the page removes
-            // itself when it closes; with none left, nothing is popped.
-            if (this.Navigation.NavigationStack.Any(t => t as UpdateAppPage != null))
+            // PopAsync runs only while this page is still on top of the stack, so the page removes
+            // itself when it closes; otherwise nothing is popped.
+            if (this.Navigation.NavigationStack.LastOrDefault() == this)
                 await Navigation.PopAsync();
 
         }
