@@ -46,18 +46,20 @@ namespace QUAVOVO.App.Xamarin
         public IMMessage Message { get; private set; }
 
         /// <summary>
-        /// Forwards the message attached to the file; MultipleMessages stays null with this
-        /// constructor.
+        /// Forwards the message attached to the file; MultipleMessages holds only that message with
+        /// this constructor.
         /// </summary>
         public MultipleMessageSharePage(FileViewModel file) : this()
         {
             this.File = file;
             this.Message = File.Message;
+            MultipleMessages = new List<IMMessage> { Message };
         }
 
         public MultipleMessageSharePage(IMMessage message) : this()
         {
             this.Message = message;
+            MultipleMessages = new List<IMMessage> { Message };
         }
 
         /// <summary>
@@ -485,9 +487,9 @@ namespace QUAVOVO.App.Xamarin
                 searchUsers = searchUsers.Distinct().ToList();
                 if (searchUsers.Count > 0)
                 {
-                    // intersects is the same list as searchUsers, so every model gets IsCheck =
-                    // true.
-                    var intersects = searchUsers;
+                    // intersects is the current selection, so only already selected contacts get
+                    // IsCheck = true.
+                    var intersects = SelectItems;
                     List<SearchSelectItemModel> items = new List<SearchSelectItemModel>();
                     foreach (var item in searchUsers)
                     {
