@@ -221,14 +221,14 @@ namespace QUAVOVO.App.Xamarin
             {
                 HttpClient client = new HttpClient();
                 client.DefaultRequestHeaders.Add("Cache-Control", "no-cache");
-                var response = client.GetAsync(App.ServerUrl + "/version.txt");
-                string versionTxt = await response.Result.Content.ReadAsStringAsync();
+                var response = await client.GetAsync(App.ServerUrl + "/version.txt");
+                string versionTxt = await response.Content.ReadAsStringAsync();
                 // The server's version.txt must be a string System.Version can parse, such as
                 // "1.2.3". Anything else throws and is only logged.
                 Version version = new Version(versionTxt);
                 Version currentVersion = new Version(VersionTracking.CurrentVersion);
-                var response1 = client.GetAsync(App.ServerUrl + "/VersionConfig.json");
-                string jsonData = await response1.Result.Content.ReadAsStringAsync();
+                var response1 = await client.GetAsync(App.ServerUrl + "/VersionConfig.json");
+                string jsonData = await response1.Content.ReadAsStringAsync();
 
                 var items = JsonConvert.DeserializeObject<VersionConfig>(jsonData);
                 if (items != null)
