@@ -252,6 +252,8 @@ namespace QUAVOVO.App.Xamarin
                     {
                         Device.BeginInvokeOnMainThread(async () =>
                         {
+                            try
+                            {
                             foreach (var blocks in Organization.Children.OfType<IMContact>())
                             {
                                 // A contact whose Name equals its Id has not had its details
@@ -270,6 +272,11 @@ namespace QUAVOVO.App.Xamarin
                                         if (res)   await blocks.RefreshAsync();
                                     }
                                 }
+                            }
+                            }
+                            catch (Exception ex)
+                            {
+                                DependencyService.Get<Services.IExceptionLogHelper>().WriteExceptionMessageToTxt(ex);  //将异常消息写到TXT
                             }
                         });
                     }
