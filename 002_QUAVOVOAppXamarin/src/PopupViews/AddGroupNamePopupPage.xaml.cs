@@ -36,9 +36,9 @@ namespace QUAVOVO.App.Xamarin.PopupViews
             {
                 if (IM.IMClient.Current.IsConnected)
                 {
-                    // The empty-name check and the add run inside this callback, so an exception
-                    // thrown there does not reach the catch below.
-                    MainThread.BeginInvokeOnMainThread(async () =>
+                    // The empty-name check and the add run inside this callback, which is awaited
+                    // so an exception thrown there reaches the catch below.
+                    await MainThread.InvokeOnMainThreadAsync(async () =>
                     {
                         if (!string.IsNullOrWhiteSpace(GroupName.Text))
                         {
