@@ -225,6 +225,7 @@ namespace QUAVOVO.App.Xamarin.PopupViews
 
                     await IMClient.Current.SignalRIMClient.GetDataProvider().GetChannel<IHistoryChannel>().Undo(message.Id).ContinueWith(_ =>
                     {
+                        _.GetAwaiter().GetResult();
                         CloseAllPopup();
                     });
                 }
