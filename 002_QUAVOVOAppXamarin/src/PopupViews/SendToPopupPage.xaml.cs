@@ -124,7 +124,7 @@ namespace QUAVOVO.App.Xamarin.PopupViews
                         if (!connetResutlt)
                         {
                             await DisplayAlert("提示", "您已离线，分享失败", "确定");
-                            break;
+                            return;
                         }
                         
                         // The message is sent, then added to the local conversation so it appears
