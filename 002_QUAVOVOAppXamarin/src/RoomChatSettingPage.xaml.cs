@@ -244,8 +244,16 @@ namespace QUAVOVO.App.Xamarin
                 // on another thread, and Room's bound values feed the XAML.
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    if (Room != null && IMClient.Current.IsConnected)
-                        await Room.RefreshAsync();
+                    try
+                    {
+                        if (Room != null && IMClient.Current.IsConnected)
+                            await Room.RefreshAsync();
+                    }
+                    catch (Exception refreshEx)
+                    {
+                        DependencyService.Get<IExceptionLogHelper>().WriteExceptionMessageToTxt(refreshEx, null);
+                        await DisplayAlert("提示", "发生了一个异常，请重试", "取消");
+                    }
                 });
             }
             catch (Exception ex)
