@@ -87,9 +87,9 @@ namespace QUAVOVO.App.Xamarin.Services
                 var pushingSevice = AppServices.Current.Services.GetService<IAppPushingService>();
                 pushingSevice.Clear();
                 var currentPage = MessagePage.Current;
-                // MessagePage.Current is dereferenced here, so it must be set whenever the app is
-                // in the foreground.
-                var currentDialogPage = currentPage.Navigation.NavigationStack.LastOrDefault();
+                // MessagePage.Current may not be set yet while in the foreground; then no dialog
+                // page is on top.
+                var currentDialogPage = currentPage?.Navigation.NavigationStack.LastOrDefault();
                 if (currentDialogPage == null)
                 {
                     flag = true;
