@@ -17,6 +17,8 @@ namespace QUAVOVO.App.Xamarin.TaskPages
     {
         string BelogTo;
 
+        bool categoriesLoaded;
+
         public static BindableProperty AppsProperty = BindableProperty.Create("Apps", typeof(System.Collections.ObjectModel.ObservableCollection<IMApp>), typeof(AppCollectionPage), null, BindingMode.OneWay, null, null);
         /// <summary>
         /// 我的应用
@@ -77,7 +79,11 @@ namespace QUAVOVO.App.Xamarin.TaskPages
                     MyAppList.IsVisible = false;
                 }
 
-                InitApps();
+                if (!categoriesLoaded)
+                {
+                    categoriesLoaded = true;
+                    InitApps();
+                }
             }
             catch (Exception ex)
             {
