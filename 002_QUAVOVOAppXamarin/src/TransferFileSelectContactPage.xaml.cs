@@ -346,7 +346,7 @@ namespace QUAVOVO.App.Xamarin
                 searchUsers = searchUsers.Distinct().ToList();
                 if (searchUsers.Count > 0)
                 {
-                    List<IMContact> intersects = searchUsers;
+                    List<IMContact> intersects = searchUsers.Intersect(SelectItems.OfType<IMContact>()).ToList();
                     List<SearchSelectItemModel> items = new List<SearchSelectItemModel>();
                     foreach (var item in searchUsers)
                     {
