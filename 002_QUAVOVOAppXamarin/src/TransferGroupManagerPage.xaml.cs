@@ -176,11 +176,17 @@ namespace QUAVOVO.App.Xamarin
 
             try
             {
-                // When the user is offline, the lists stay hidden after the alert, because this
-                // return comes before anything is made visible again.
+                // When the user is offline, the default lists are made visible again before this
+                // return.
                 bool connetResutlt = await IMClientConnectionHelper.EnsureConnected(IMClient.Current);
                 if (!connetResutlt)
                 {
+                    Owner.IsVisible = true;
+                    OwnerList.IsVisible = true;
+                    RoomMember.IsVisible = true;
+                    RoomMemberList.IsVisible = true;
+                    SearchContactList.IsVisible = false;
+                    Contact_Label.IsVisible = false;
                     await DisplayAlert("提示", "您已离线!", "确定");
                     return;
                 }
