@@ -69,9 +69,9 @@ namespace QUAVOVO.App.Xamarin.Views
 
 
         /// <summary>
-        /// Runs only when the box is ticked; unticking leaves IsSelected as it was. Each rejected
+        /// Ticking checks the message; unticking sets IsSelected false. Each rejected
         /// case sets IsSelected false and unticks the box, which raises this handler again with
-        /// e.Value false, so that second call does nothing.
+        /// e.Value false, so that second call just keeps IsSelected false.
         /// </summary>
         private async void Multiple_CheckedChanged(object sender, CheckedChangedEventArgs e)
         {
@@ -115,6 +115,8 @@ namespace QUAVOVO.App.Xamarin.Views
                         IsSelected = true;
                         break;
                 }
+            else
+                IsSelected = false;
         }
 
 
