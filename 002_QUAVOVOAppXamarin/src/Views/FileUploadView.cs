@@ -57,8 +57,9 @@ namespace QUAVOVO.App.Xamarin.Views
                     return;
 
                 // Lower-casing makes ".PDF" and ".pdf" use the same key. An extension missing from
-                // FileMIMETypes makes the indexer throw.
-                string MIMEType = FileExtensionConsts.FileMIMETypes[strExt];
+                // FileMIMETypes leaves the file unopened.
+                if (!FileExtensionConsts.FileMIMETypes.TryGetValue(strExt, out string MIMEType))
+                    return;
 
                 await global::Xamarin.Forms.DependencyService.Get<IFileOpenService>().OpenLocalFile(Path, MIMEType);
             }
