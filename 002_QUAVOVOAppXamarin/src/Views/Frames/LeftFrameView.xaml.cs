@@ -15,11 +15,18 @@ namespace QUAVOVO.App.Xamarin.Views.Frames
     public partial class LeftFrameView : ContentView
     {
         /// <summary>
-        /// Holds the most recently constructed instance; the static gesture handlers read
-        /// IsHistotyView and Navigation from it, so with several frames alive they see the last one
-        /// created, not the sender's frame.
+        /// Holds the most recently constructed instance; the static gesture handlers fall back to
+        /// it only when the sender's own frame cannot be found among its parents.
         /// </summary>
         public static LeftFrameView _This;
+
+        private static LeftFrameView FindFrame(object sender)
+        {
+            var element = sender as Element;
+            while (element != null && !(element is LeftFrameView))
+                element = element.Parent;
+            return (element as LeftFrameView) ?? _This;
+        }
 
         public LeftFrameView()
         {
@@ -55,12 +62,12 @@ namespace QUAVOVO.App.Xamarin.Views.Frames
                 // message actions.
                 if (sharingContact.Contact == null)
                     return;
-                MessagingCenter.Send(_This, "ShareContactAction", sharingContact.Contact);
+                MessagingCenter.Send(sharingContact, "ShareContactAction", sharingContact.Contact);
                 return;
             }
             if (e.GestureType == GestureType.LongPress)
             {
-                MessageOperationManager.OwnerLongProcessMessage(sharingContact.Message, _This.IsHistotyView);
+                MessageOperationManager.OwnerLongProcessMessage(sharingContact.Message, FindFrame(sender).IsHistotyView);
                 return;
             }
         }
@@ -88,7 +95,7 @@ namespace QUAVOVO.App.Xamarin.Views.Frames
                 return;
             if (sender is TextMessageView textMessage)
             {
-                MessageOperationManager.OwnerLongProcessMessage(textMessage.Message, _This.IsHistotyView);
+                MessageOperationManager.OwnerLongProcessMessage(textMessage.Message, FindFrame(sender).IsHistotyView);
                 return;
             }
         }
@@ -108,7 +115,7 @@ namespace QUAVOVO.App.Xamarin.Views.Frames
                         // Checked on the main thread after the download finishes, so a second tap
                         // made while the first download is pending does not push a second viewer
                         // if the first already arrived.
-                        if (_This.Navigation.NavigationStack.Any(t => t is ImageViewerPage))
+                        if (FindFrame(model).Navigation.NavigationStack.Any(t => t is ImageViewerPage))
                             return;
                         await ((NavigableElement)model).Navigation.PushAsync(new ImageViewerPage(path));
                     });
@@ -118,7 +125,7 @@ namespace QUAVOVO.App.Xamarin.Views.Frames
             if (e.GestureType == GestureType.LongPress)
             {
                 var model = (IMediaImageControl)sender;
-                MessageOperationManager.OwnerLongProcessMessage(model.Message, _This.IsHistotyView);
+                MessageOperationManager.OwnerLongProcessMessage(model.Message, FindFrame(sender).IsHistotyView);
                 return;
             }
         }
