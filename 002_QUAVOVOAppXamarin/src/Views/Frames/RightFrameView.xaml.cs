@@ -16,6 +16,15 @@ namespace QUAVOVO.App.Xamarin.Views.Frames
     public partial class RightFrameView : ContentView, IMessageFrame
     {
         public static RightFrameView _This;
+
+        private static RightFrameView FindFrame(object sender)
+        {
+            var element = sender as Element;
+            while (element != null && !(element is RightFrameView))
+                element = element.Parent;
+            return (element as RightFrameView) ?? _This;
+        }
+
         public static BindableProperty IsHistotyViewProperty = BindableProperty.Create(nameof(IsHistotyView), typeof(bool), typeof(RightFrameView), false, BindingMode.TwoWay);
         public bool IsHistotyView { get => (bool)GetValue(IsHistotyViewProperty); set => SetValue(IsHistotyViewProperty, value); }
 
@@ -30,11 +39,11 @@ namespace QUAVOVO.App.Xamarin.Views.Frames
                 // A shared card without a contact ignores taps but still answers long presses.
                 if (view.Contact == null)
                     return;
-                MessagingCenter.Send(_This, "ShareContactAction", view.Contact);
+                MessagingCenter.Send(view, "ShareContactAction", view.Contact);
             }
             else if (e.GestureType == Controls.GestureType.LongPress)
             {
-                MessageOperationManager.OwnerLongProcessMessage(view.Message, new object[] { _This.IsHistotyView});
+                MessageOperationManager.OwnerLongProcessMessage(view.Message, new object[] { FindFrame(sender).IsHistotyView});
             }
         }
 
@@ -62,7 +71,7 @@ namespace QUAVOVO.App.Xamarin.Views.Frames
                 if (model != null)
                 {
                     var msg = model.Message;
-                    MessageOperationManager.OwnerLongProcessMessage(msg, new object[] { _This.IsHistotyView });
+                    MessageOperationManager.OwnerLongProcessMessage(msg, new object[] { FindFrame(sender).IsHistotyView });
                 }
             }
         }
@@ -82,14 +91,14 @@ namespace QUAVOVO.App.Xamarin.Views.Frames
                         // Checked on the main thread after the download await; a second tap while
                         // the viewer is already on the stack does nothing, but two taps that both
                         // finish downloading before either push can still open two viewers.
-                        if (_This.Navigation.NavigationStack.Any(t => t is ImageViewerPage))
+                        if (FindFrame(model).Navigation.NavigationStack.Any(t => t is ImageViewerPage))
                             return;
                         await model.Navigation.PushAsync(new ImageViewerPage(path));
                     });
                     break;
                 case GestureType.LongPress:
                     var ImageModel = (IMediaImageControl)sender;
-                    MessageOperationManager.OwnerLongProcessMessage(ImageModel.Message, new object[] { _This.IsHistotyView });
+                    MessageOperationManager.OwnerLongProcessMessage(ImageModel.Message, new object[] { FindFrame(sender).IsHistotyView });
                     break;
                 default:
                     break;
@@ -111,9 +120,8 @@ namespace QUAVOVO.App.Xamarin.Views.Frames
         public RightFrameView()
         {
             InitializeComponent();
-            // The most recently constructed view overwrites this, so the static gesture handlers
-            // below act on the IsHistotyView and Navigation of whichever instance was created
-            // last, not necessarily the one that raised the gesture.
+            // The most recently constructed view overwrites this; the static gesture handlers
+            // below fall back to it only when the sender's own frame cannot be found.
             _This = this;
             // The XAML binds through BindingContext.Message, so the view must be its own binding
             // context for the name, room check and avatar to resolve.
