@@ -214,9 +214,9 @@ namespace QUAVOVO.App.Xamarin.Views.HistoryViews
                         {
                             IAnnouncementChannel channel = IMClient.Current.SignalRIMClient.GetDataProvider().GetChannel<IAnnouncementChannel>();
                             AnnouncementInfo restult = await channel.Get(arg.Id);
-                            // The channel returns an announcement whose Id is Guid.Empty when the
-                            // announcement no longer exists, which is treated as deleted.
-                            if (restult.Id != Guid.Empty)
+                            // The channel returns null, or an announcement whose Id is Guid.Empty, when
+                            // the announcement no longer exists, which is treated as deleted.
+                            if (restult != null && restult.Id != Guid.Empty)
                             {
                                 await CurrentPage.Navigation.PushAsync(new AnnouncementDetailPage(arg));
                             }
@@ -250,9 +250,9 @@ namespace QUAVOVO.App.Xamarin.Views.HistoryViews
                     }
                     else
                     {
-                        // Skips the push when any ChatSettingPage on the stack belongs to a
-                        // different contact; a page for the same contact does not block a new one.
-                        if (Navigation.NavigationStack.Any(t => { var send = t as ChatSettingPage; return (t is ChatSettingPage && send.Contact.Id != arg.Id); }))
+                        // Skips the push when a ChatSettingPage for the same contact is already
+                        // on the stack; pages for other contacts do not block a new one.
+                        if (Navigation.NavigationStack.Any(t => { var send = t as ChatSettingPage; return (t is ChatSettingPage && send.Contact.Id == arg.Id); }))
                             return;
                         await CurrentPage.Navigation.PushAsync(new ChatSettingPage(arg));
                     }
