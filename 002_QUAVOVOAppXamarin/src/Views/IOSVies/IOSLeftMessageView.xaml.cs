@@ -164,6 +164,8 @@ namespace QUAVOVO.App.Xamarin.Views.IOSVies {
                     // continuation task to finish, but the page push inside it is only queued for
                     // the main thread.
                     await IMClient.Current.MediaManager.GetPathWithDownload(currentImage.MediaHash, currentImage.MediaType).ContinueWith((task) => {
+                        if (task.IsFaulted || task.IsCanceled)
+                            return;
                         string path = task.Result;
                         Device.BeginInvokeOnMainThread(async () => {
                             await Navigation.PushAsync(new ImageViewerPage(path));
