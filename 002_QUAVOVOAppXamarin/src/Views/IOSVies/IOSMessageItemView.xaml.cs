@@ -26,10 +26,18 @@ namespace QUAVOVO.App.Xamarin.Views.IOSVies
     public partial class IOSMessageItemView : ContentView
     {
         /// <summary>
-        /// Handlers are static and read this field for navigation, messaging and IsHistotyView, so
-        /// they act on the instance built most recently, not necessarily the one that was touched.
+        /// Holds the most recently constructed instance; the static handlers fall back to it only
+        /// when the view that was touched cannot be found among the sender's parents.
         /// </summary>
         public static IOSMessageItemView _This;
+
+        private static IOSMessageItemView GetOwnerView(object sender)
+        {
+            var element = sender as Element;
+            while (element != null && !(element is IOSMessageItemView))
+                element = element.Parent;
+            return element as IOSMessageItemView ?? _This;
+        }
         public static BindableProperty IsHistotyViewProperty = BindableProperty.Create(nameof(IsHistotyView), typeof(bool), typeof(IOSMessageItemView), false);
         public bool IsHistotyView
         {
@@ -292,6 +300,11 @@ namespace QUAVOVO.App.Xamarin.Views.IOSVies
                                     }
                                     string type = t.Substring(index, lastIndex - index);
                                     int endIndex = t.IndexOf("}}}", lastIndex);
+                                    if (endIndex == -1)
+                                    {
+                                        listView.Add(new SelectableLabel { Text = t.Substring(index - 3), TextColor = message.Owner.Id == IMClient.Current.ContactManager.Myself.Id ? Color.White : Color.Black });
+                                        break;
+                                    }
                                     switch (type)
                                     {
                                         case "img":
@@ -351,7 +364,8 @@ namespace QUAVOVO.App.Xamarin.Views.IOSVies
                                             var tap2OpenBrowser = new TapGestureRecognizer();
                                             tap2OpenBrowser.Tapped += async (sender, EventArgs) =>
                                             {
-                                                var uri = new Uri(((SelectableLabel)sender).Text);
+                                                if (!Uri.TryCreate(((SelectableLabel)sender).Text, UriKind.Absolute, out var uri))
+                                                    return;
                                                 await Browser.OpenAsync(uri, BrowserLaunchMode.SystemPreferred);
                                             };
                                             urlLabel.GestureRecognizers.Add(tap2OpenBrowser);
@@ -761,11 +775,11 @@ namespace QUAVOVO.App.Xamarin.Views.IOSVies
                 if (view.Navigation.NavigationStack.Any(t => t is ChatSettingPage))
                     return;
 
-                MessagingCenter.Send(_This, "ShareContactAction", view.Contact);
+                MessagingCenter.Send(GetOwnerView(sender), "ShareContactAction", view.Contact);
             }
             else if (e.GestureType == GestureType.LongPress)
             {
-                MessageOperationManager.OwnerLongProcessMessage(view.Message, _This.IsHistotyView);
+                MessageOperationManager.OwnerLongProcessMessage(view.Message, GetOwnerView(sender).IsHistotyView);
             }
         }
 
@@ -783,24 +797,25 @@ namespace QUAVOVO.App.Xamarin.Views.IOSVies
                     case GestureType.DoubleTap:
                     case GestureType.SingleTap:
                         var model = (IMediaImageControl)sender;
+                        var owner = GetOwnerView(sender);
                         IMClient.Current.MediaManager.GetPathWithDownload(model.MediaHash, model.MediaType).ContinueWith(task =>
                         {
                             var path = task.Result;
                             Device.BeginInvokeOnMainThread(() =>
                             {
-                                if (_This.Navigation.NavigationStack.Any(t =>
+                                if (owner.Navigation.NavigationStack.Any(t =>
                                 {
                                     ImageViewerPage iamgeView = t as ImageViewerPage;
                                     return iamgeView != null;
                                 })) return;
 
-                                MessagingCenter.Send<IOSMessageItemView, string>(_This, "IosTabImage", path);
+                                MessagingCenter.Send<IOSMessageItemView, string>(owner, "IosTabImage", path);
                             });
                         });
                         break;
                     case GestureType.LongPress:
                         var model_2 = (IMediaImageControl)sender;
-                        MessageOperationManager.OwnerLongProcessMessage(model_2.Message, _This.IsHistotyView);
+                        MessageOperationManager.OwnerLongProcessMessage(model_2.Message, GetOwnerView(sender).IsHistotyView);
                         break;
                 }
             }
@@ -823,7 +838,7 @@ namespace QUAVOVO.App.Xamarin.Views.IOSVies
                 if (messageItemView != null)
                 {
                     var message = messageItemView.Message;
-                    MessageOperationManager.OwnerLongProcessMessage(message, _This.IsHistotyView);
+                    MessageOperationManager.OwnerLongProcessMessage(message, GetOwnerView(sender).IsHistotyView);
                 }
             }
         }
