@@ -26,8 +26,8 @@ namespace QUAVOVO.App.Xamarin.Views
     public partial class LeftMessageView : ContentView
     {
         /// <summary>
-        /// Holds the most recently constructed instance. The static gesture handlers below read
-        /// IsHistotyView and Navigation from it, not from the view that raised the gesture.
+        /// Holds the most recently constructed instance. The static gesture handlers below fall
+        /// back to it when the view that raised the gesture cannot be found.
         /// </summary>
         public static LeftMessageView _This;
         /// <summary>
@@ -264,6 +264,12 @@ namespace QUAVOVO.App.Xamarin.Views
                                     // The closing "}}}" is searched from the "=", and the value
                                     // lengths below are measured up to it.
                                     int endIndex = t.IndexOf("}}}", reqIndex);
+                                    if (endIndex == -1)
+                                    {
+                                        var subLabel = new SelectableLabel() { Text = t.Substring(index) };
+                                        listView.Add(subLabel);
+                                        break;
+                                    }
                                     switch (reqType)
                                     {
                                         case "img":
@@ -303,7 +309,8 @@ namespace QUAVOVO.App.Xamarin.Views
                                             TapGestureRecognizer tapGestureRecognizer = new TapGestureRecognizer();
                                             tapGestureRecognizer.Tapped += async delegate (object sender, EventArgs EventArgs)
                                             {
-                                                var uri = new Uri(((SelectableLabel)sender).Text);
+                                                if (!Uri.TryCreate(((SelectableLabel)sender).Text, UriKind.Absolute, out var uri))
+                                                    return;
                                                 await Browser.OpenAsync(uri, BrowserLaunchMode.SystemPreferred);
                                             };
                                             (linkLabel as View).GestureRecognizers.Add(tapGestureRecognizer);
@@ -532,20 +539,29 @@ namespace QUAVOVO.App.Xamarin.Views
         private static void Contact_GestureRecognized(object sender, GestureResult e)
         {
             var view = (SharingContactView)sender;
+            var owner = GetOwnerView(sender);
             // Single and double taps both open the shared contact through MessagingCenter. The
-            // message is sent with _This as the sender.
+            // message is sent with the owning view as the sender.
             if (e.GestureType == GestureType.DoubleTap || e.GestureType == GestureType.SingleTap)
             {
                 if (view.Contact == null)
                     return;
-                MessagingCenter.Send<LeftMessageView, IMContact>(_This, "ShareContactAction", view.Contact);
+                MessagingCenter.Send<LeftMessageView, IMContact>(owner, "ShareContactAction", view.Contact);
             }
             else if (e.GestureType == GestureType.LongPress)
             {
                 // Long press hands over the Message of the SharingContactView that raised the
                 // gesture.
-                MessageOperationManager.OwnerLongProcessMessage(view.Message, _This.IsHistotyView);
+                MessageOperationManager.OwnerLongProcessMessage(view.Message, owner.IsHistotyView);
             }
+        }
+
+        private static LeftMessageView GetOwnerView(object sender)
+        {
+            var element = sender as Element;
+            while (element != null && !(element is LeftMessageView))
+                element = element.Parent;
+            return element as LeftMessageView ?? _This;
         }
 
         /// <summary>
@@ -581,7 +597,7 @@ namespace QUAVOVO.App.Xamarin.Views
                 if (sender is TextMessageView view)
                 {
                     var temp = view.Message;
-                    MessageOperationManager.OwnerLongProcessMessage(temp, _This.IsHistotyView);
+                    MessageOperationManager.OwnerLongProcessMessage(temp, GetOwnerView(sender).IsHistotyView);
                 }
             }
         }
@@ -598,6 +614,7 @@ namespace QUAVOVO.App.Xamarin.Views
                 case GestureType.SingleTap:
                 case GestureType.DoubleTap:
                     var model = (IMediaImageControl)sender;
+                    var owner = GetOwnerView(sender);
                     IMClient.Current.MediaManager.GetPathWithDownload(model.MediaHash, model.MediaType).ContinueWith(task =>
                     {
                         var path = task.Result;
@@ -605,7 +622,7 @@ namespace QUAVOVO.App.Xamarin.Views
                         {
                             // If an ImageViewerPage is already on the stack, no second viewer is
                             // pushed, for example after a double tap following a single tap.
-                            if (_This.Navigation.NavigationStack.Any(t => t is ImageViewerPage))
+                            if (owner.Navigation.NavigationStack.Any(t => t is ImageViewerPage))
                                 return;
                             // The path comes from GetPathWithDownload, so the viewer opens only
                             // after the media is available locally.
@@ -616,7 +633,7 @@ namespace QUAVOVO.App.Xamarin.Views
                 case GestureType.LongPress:
                     {
                         var temp = ((IMediaImageControl)sender).Message;
-                        MessageOperationManager.OwnerLongProcessMessage(temp, _This.IsHistotyView);
+                        MessageOperationManager.OwnerLongProcessMessage(temp, GetOwnerView(sender).IsHistotyView);
                     }
                     break;
             }
