@@ -53,7 +53,7 @@ namespace QUAVOVO.App.Xamarin.Views
                 // Pinned goes to the page at the current tab's index, unpinned to the next one,
                 // e.g. tab index 2 gives entry 2 or 3.
                 var index = conversation.Conversation.IsPinned ? 0 : 1;
-                page = ((ContentPage)BindingContext).Navigation.NavigationStack[tabbedPage.Children.IndexOf((ContentPage)BindingContext) + index];
+                page = tabbedPage.Children[tabbedPage.Children.IndexOf(tabbedPage.CurrentPage) + index];
                 await Task.Delay(100);
                 tabbedPage.CurrentPage = (ContentPage)page;
             }
