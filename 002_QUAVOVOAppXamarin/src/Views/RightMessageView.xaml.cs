@@ -30,9 +30,18 @@ namespace QUAVOVO.App.Xamarin.Views
         const string at = "at";
         const string url = "url";
         public static RightMessageView _This;
+
+        private static RightMessageView GetOwnerView(object sender)
+        {
+            var element = sender as Element;
+            while (element != null && !(element is RightMessageView))
+                element = element.Parent;
+            return element as RightMessageView ?? _This;
+        }
+
         /// <summary>
-        /// When true, long-press actions are opened in history mode. The handlers read it through
-        /// _This.
+        /// When true, long-press actions are opened in history mode. The handlers read it from the
+        /// view that raised the gesture.
         /// </summary>
         public static BindableProperty IsHistotyViewProperty = BindableProperty.Create("IsHistotyView", typeof(bool), typeof(RightMessageView), false, BindingMode.OneWay);
         public bool IsHistotyView
@@ -583,6 +592,11 @@ namespace QUAVOVO.App.Xamarin.Views
                 // end is searched from the '=' onward, so a '}' inside the key cannot end the
                 // token. The value offsets below assume the closing braces are present.
                 int end = t.IndexOf("}}}", equal);
+                if (end == -1)
+                {
+                    listView.Add(new SelectableLabel { Text = t.Substring(begin) });
+                    break;
+                }
                 // Keys other than img, at and url add no view, but the scan still skips past their
                 // closing braces, so the token's text is dropped from the bubble.
                 switch (key)
@@ -637,12 +651,13 @@ namespace QUAVOVO.App.Xamarin.Views
                         {
                             // "{{{url=" is 7 characters long. The label text is the raw address,
                             // and the tap handler builds a Uri from it again, so text that is not
-                            // a valid absolute URI throws when tapped.
+                            // a valid absolute URI is ignored when tapped.
                             var label = new SelectableLabel { Text = t.Substring(begin + 7, end - begin - 7) };
                             var tapGesture = new TapGestureRecognizer();
                             tapGesture.Tapped += async (sender, e) =>
                             {
-                                var uri = new Uri(((SelectableLabel)sender).Text);
+                                if (!Uri.TryCreate(((SelectableLabel)sender).Text, UriKind.Absolute, out var uri))
+                                    return;
                                 await Browser.OpenAsync(uri, BrowserLaunchMode.SystemPreferred);
                             };
                             label.GestureRecognizers.Add(tapGesture);
@@ -658,8 +673,7 @@ namespace QUAVOVO.App.Xamarin.Views
 
         /// <summary>
         /// Tapping a shared contact publishes it for whoever subscribes to "ShareContactAction",
-        /// and a long press opens the message actions. Both use _This, the most recently
-        /// constructed view.
+        /// and a long press opens the message actions. Both use the view that holds the card.
         /// </summary>
         private static void Contact_GestureRecognized(object sender, GestureResult e)
         {
@@ -668,11 +682,11 @@ namespace QUAVOVO.App.Xamarin.Views
             {
 
                 if (control.Contact == null) return;
-                MessagingCenter.Send(_This, "ShareContactAction", control.Contact);
+                MessagingCenter.Send(GetOwnerView(sender), "ShareContactAction", control.Contact);
             }
             else if (e.GestureType == GestureType.LongPress)
             {
-                MessageOperationManager.OwnerLongProcessMessage(control.Message, _This.IsHistotyView);
+                MessageOperationManager.OwnerLongProcessMessage(control.Message, GetOwnerView(sender).IsHistotyView);
             }
         }
 
@@ -708,13 +722,14 @@ namespace QUAVOVO.App.Xamarin.Views
                 {
                     IMMessage message = textMessageView.Message;
     
-                    MessageOperationManager.OwnerLongProcessMessage(message, _This.IsHistotyView);
+                    MessageOperationManager.OwnerLongProcessMessage(message, GetOwnerView(sender).IsHistotyView);
                 }
             }
         }
         /// <summary>
         /// A tap downloads the media if needed and opens the viewer, unless a viewer page is
-        /// already on _This's stack. This stops a double tap from opening two viewers.
+        /// already on the stack of the view that holds the image. This stops a double tap from
+        /// opening two viewers.
         /// </summary>
         private static async void ImageMessageGest_GestureRecognized(object sender, GestureResult e)
         {
@@ -731,7 +746,7 @@ namespace QUAVOVO.App.Xamarin.Views
 
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        if (_This.Navigation.NavigationStack.Any(t => t is ImageViewerPage)) return;
+                        if (GetOwnerView(model).Navigation.NavigationStack.Any(t => t is ImageViewerPage)) return;
                         await model.Navigation.PushAsync(new ImageViewerPage(path));
                     });
 
@@ -740,7 +755,7 @@ namespace QUAVOVO.App.Xamarin.Views
                 case GestureType.LongPress:
                     var imageModel = (IMediaImageControl)sender;
 
-                    MessageOperationManager.OwnerLongProcessMessage(imageModel.Message, _This.IsHistotyView);
+                    MessageOperationManager.OwnerLongProcessMessage(imageModel.Message, GetOwnerView(sender).IsHistotyView);
                     break;
 
 
@@ -758,9 +773,9 @@ namespace QUAVOVO.App.Xamarin.Views
 
 
         /// <summary>
-        /// _This is overwritten by every new instance, and the static gesture handlers read
-        /// IsHistotyView and Navigation from it. BindingContext is the view itself, so the XAML
-        /// bindings read Message through it.
+        /// _This is overwritten by every new instance; the static gesture handlers fall back to it
+        /// only when the view that raised the gesture cannot be found. BindingContext is the view
+        /// itself, so the XAML bindings read Message through it.
         /// </summary>
         public RightMessageView()
         {
