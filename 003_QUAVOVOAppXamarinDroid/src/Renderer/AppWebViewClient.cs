@@ -50,7 +50,8 @@ namespace QUAVOVO.App.Xamarin.Droid.Renderer
                         parameters = JSON.stringify(parameters);
                     var value = emaBridge.invokeAndReturn(method, parameters);
                     if(value == null || value == ''){
-                        return null;
+                        resolve(null);
+                        return;
                     }
                     var JSONObj = JSON.parse(value);
                     resolve(JSONObj);
