@@ -51,7 +51,7 @@ namespace QUAVOVO.App.Xamarin.Droid.Services
             {
                 AudioManager audioManager = MainActivity.Instance.BAudioManager;
                 //启动、通话状态 强制关闭扬声器
-                this._Player?.Stop();
+                StopPlay();
 
                 // 优先Url在线地址,因为该项目默认下载到本地后不需要设定Url
                 if (String.IsNullOrWhiteSpace(path))
@@ -105,6 +105,7 @@ namespace QUAVOVO.App.Xamarin.Droid.Services
                     {
                         return;
                     }
+                    this._Player.Completion += _Player_Completion;
                     if (App.InCommunication)//强制使用扬声器=恢复播放=解除强制【解除通话=Normal通道】
                     {
                         audioManager.Mode = Mode.InCommunication;
