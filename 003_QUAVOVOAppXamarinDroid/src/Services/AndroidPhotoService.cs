@@ -27,13 +27,13 @@ namespace QUAVOVO.App.Xamarin.Droid.Services
             MainActivity.Instance.StartActivityForResult(
                 Intent.CreateChooser(imageIntent, "Select Photo"),
                 MainActivity.PickImageId);
-            // Returns null, not a task, so awaiting this call throws NullReferenceException.
-            return null;
+            // Returns a completed task with no data; the picked image is not returned through it.
+            return Task.FromResult<FileDataModel>(null);
         }
 
         public Task<List<FileDataModel>> SelectImage()
         {
-            return null;
+            return Task.FromResult<List<FileDataModel>>(null);
         }
     }
 }
