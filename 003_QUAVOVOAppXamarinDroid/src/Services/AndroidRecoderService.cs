@@ -32,8 +32,8 @@ namespace QUAVOVO.App.Xamarin.Droid.Services
         private string rootPath = MainActivity.Instance.GetExternalFilesDir(null).AbsolutePath;
 
         /// <summary>
-        /// This flag stops Stop from being called twice on the same recorder. Only Dispose clears
-        /// it.
+        /// This flag stops Stop from being called twice on the same recorder. Dispose and
+        /// PreInitSettings clear it.
         /// </summary>
         private bool IsStop = false;
 
@@ -51,6 +51,7 @@ namespace QUAVOVO.App.Xamarin.Droid.Services
             // A new recorder and file name are created on each call, but a previous recorder is
             // not released here.
             Recorder = new MediaRecorder();
+            IsStop = false;
             UserId = userId;
             string basePath = Path.Combine(rootPath, "QUAVOVO.App");
             basePath = Path.Combine(basePath, UserId);
