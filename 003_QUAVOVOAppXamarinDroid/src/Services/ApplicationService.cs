@@ -46,11 +46,13 @@ namespace QUAVOVO.App.Xamarin.Droid.Services
                 Bitmap bitmap = BitmapFactory.DecodeByteArray(imgBytes, 0, imgBytes.Length);
                 string fileName = System.Guid.NewGuid().ToString() + ".jpg";
 
-                var fileStream = System.IO.File.Open(Android.OS.Environment.ExternalStorageDirectory.Path + "/DCIM/Camera/" + fileName, FileMode.Create, FileAccess.ReadWrite, FileShare.Read);
-                // The raw stream is written first, and the compressed JPEG is then appended to the
-                // same file, so the file holds both.
-                await stream.CopyToAsync(fileStream);
-                bitmap.Compress(Bitmap.CompressFormat.Jpeg, 80, fileStream);
+                using (var fileStream = System.IO.File.Open(Android.OS.Environment.ExternalStorageDirectory.Path + "/DCIM/Camera/" + fileName, FileMode.Create, FileAccess.ReadWrite, FileShare.Read))
+                {
+                    // The raw stream is written first, and the compressed JPEG is then appended
+                    // to the same file, so the file holds both.
+                    await stream.CopyToAsync(fileStream);
+                    bitmap.Compress(Bitmap.CompressFormat.Jpeg, 80, fileStream);
+                }
                 // InsertImage also adds its own copy to the gallery. The path passed here is used
                 // only as the title.
                 MediaStore.Images.Media.InsertImage(MainActivity.Instance.ContentResolver, bitmap, Android.OS.Environment.ExternalStorageDirectory.Path + "/DCIM/Camera/" + fileName, null);
@@ -94,7 +96,7 @@ namespace QUAVOVO.App.Xamarin.Droid.Services
                     // Forces the font scale to 1 so the system font-size setting does not change
                     // the layout.
                     configuration.FontScale = (float)1;//1 设置正常字体大小的倍数
-                    global::Android.Util.DisplayMetrics metrics = new global::Android.Util.DisplayMetrics();
+                    global::Android.Util.DisplayMetrics metrics = res.DisplayMetrics;
                     res.UpdateConfiguration(configuration, metrics);
                 }
             }
