@@ -180,6 +180,7 @@ namespace Android.Content
         public const string ActionMediaScannerScanFile = "android.intent.action.MEDIA_SCANNER_SCAN_FILE";
         public const string ActionCameraButton = "android.intent.action.CAMERA_BUTTON";
         public const string CategoryOpenable = "android.intent.category.OPENABLE";
+        public const string CategoryDefault = "android.intent.category.DEFAULT";
         public const string ExtraInitialIntents = "android.intent.extra.INITIAL_INTENTS";
         public const string ExtraIntent = "android.intent.extra.INTENT";
         public const string ExtraTitle = "android.intent.extra.TITLE";

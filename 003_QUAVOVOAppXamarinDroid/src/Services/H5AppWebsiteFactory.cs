@@ -138,7 +138,7 @@ namespace QUAVOVO.App.Xamarin.Droid.Services
                 intentList.Add(captureIntent);
                 // The category is set after the intent is added to the list, so the list sees the
                 // same intent object with this category on it.
-                captureIntent.AddCategory(Intent.ActionCameraButton);
+                captureIntent.AddCategory(Intent.CategoryDefault);
                 i.PutExtra(Intent.ExtraInitialIntents, intentList.ToArray());
                 // Request code 1 must match the code MainActivity checks when it forwards the
                 // result to the stored callback.
