@@ -106,6 +106,11 @@ namespace Android
         {
             public const int Home = 16908332;
         }
+
+        public sealed partial class Drawable
+        {
+            public const int IcMediaPlay = 17301540;
+        }
     }
 }
 

@@ -28,6 +28,7 @@ namespace QUAVOVO.App.Xamarin.Droid.Services
                 NotificationChannel channel = new NotificationChannel(Id.ToString(), "QUAVOVO.App", NotificationImportance.High);
                 notificationManager.CreateNotificationChannel(channel);
                 Notification.Builder builder = new Notification.Builder(this, channel.Id);
+                builder.SetSmallIcon(global::Android.Resource.Drawable.IcMediaPlay);
                 var notification = builder.Build();
                 StartForeground(MusiplayService.Id, notification); //定义通知在前台
             }
