@@ -149,7 +149,7 @@ namespace QUAVOVO.IM
             if (equalIndex == -1)
                 throw new FormatException("解析失败，标记没有值。");
             var tag = text.Substring(3, equalIndex - 3);
-            // Finds the first comma that is not preceded by the escape character.
+            // Finds the first comma not escaped by an odd number of escape characters.
             int pauseIndex = FetchPause(text, 3);
             // A comma before the first '=' means the tag has no value.
             if (pauseIndex != -1 && pauseIndex < equalIndex)
@@ -205,7 +205,9 @@ namespace QUAVOVO.IM
                 int pauseIndex = text.IndexOf(',', startIndex);
                 if (pauseIndex == -1) break;
                 // An escaped comma belongs to the value, so the search continues after it.
-                if (text[pauseIndex - 1] == _EscapeChar)
+                int escapes = 0;
+                while (text[pauseIndex - 1 - escapes] == _EscapeChar) escapes++;
+                if (escapes % 2 == 1)
                 {
                     startIndex = pauseIndex + 1;
                     continue;
@@ -267,7 +269,7 @@ namespace QUAVOVO.IM
         public override string ToString()
         {
             // Parameters follow the value in dictionary enumeration order.
-            string result = "{{{" + Tag + "=" + Encode(Value);
+            string result = "{{{" + Tag + "=" + Encode(Value ?? string.Empty);
             foreach (var param in _Parameters)
                 result += "," + param.Key + "=" + Encode(param.Value);
             result += "}}}";
