@@ -448,15 +448,21 @@ namespace QUAVOVO.IM
                 }
                 else
                 {
-                    if (!Directory.Exists("C:\\Temp"))
-                        Directory.CreateDirectory("C:\\Temp");
-                    StreamWriter writer;
-                    // The file name has one-second resolution, so two unknown disconnects within
-                    // the same second map to the same file name.
-                    writer = File.CreateText("C:\\Temp\\lqapp_network_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".log");
-                    WriteException(writer, e.Exception);
-                    writer.Flush();
-                    writer.Close();
+                    try
+                    {
+                        if (!Directory.Exists("C:\\Temp"))
+                            Directory.CreateDirectory("C:\\Temp");
+                        StreamWriter writer;
+                        // The file name has one-second resolution, so two unknown disconnects within
+                        // the same second map to the same file name.
+                        writer = File.CreateText("C:\\Temp\\lqapp_network_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".log");
+                        WriteException(writer, e.Exception);
+                        writer.Flush();
+                        writer.Close();
+                    }
+                    catch
+                    {
+                    }
                     DisconnectReason = DisconnectReason.UnknownException;
                 }
             }
@@ -489,9 +495,12 @@ namespace QUAVOVO.IM
         public async Task DisconnectAsync()
         {
             DisconnectReason = DisconnectReason.UserOperation;
-            // Throws if no connection was ever made, or if the Closed handler has already cleared
-            // SignalRIMClient.
-            await SignalRIMClient.DisconnectAsync();
+            // Does nothing if no connection was ever made, or if the Closed handler has already
+            // cleared SignalRIMClient.
+            var client = SignalRIMClient;
+            if (client == null)
+                return;
+            await client.DisconnectAsync();
         }
 
         #endregion
