@@ -927,7 +927,7 @@ namespace QUAVOVO.IM
                 {
                     var contact = await bulk.context.Contacts.FindAsync(cid);
                     if (contact == null)
-                        return;
+                        continue;
                     contact.GroupId = null;
                     bulk.context.Contacts.Update(contact);
                 }
@@ -938,7 +938,7 @@ namespace QUAVOVO.IM
                 {
                     var contact = await bulk.context.Contacts.FindAsync(item.UserId);
                     if (contact == null)
-                        return;
+                        continue;
                     contact.GroupId = item.GroupId;
                     bulk.context.Contacts.Update(contact);
                 }
@@ -948,7 +948,7 @@ namespace QUAVOVO.IM
                 {
                     var group = await bulk.context.Groups.FindAsync(gid);
                     if (group == null)
-                        return;
+                        continue;
                     bulk.context.Groups.Remove(group);
                 }
                 //添加分组
@@ -958,7 +958,7 @@ namespace QUAVOVO.IM
                 {
                     var group = await bulk.context.Groups.FindAsync(groupInfo.Id);
                     if (group == null)
-                        return;
+                        continue;
                     group.Name = groupInfo.Name;
                     group.Order = groupInfo.Order;
                     bulk.context.Groups.Update(group);
@@ -1046,7 +1046,7 @@ namespace QUAVOVO.IM
                 {
                     var room = await bulk.context.Rooms.FindAsync(rid);
                     if (room == null)
-                        return;
+                        continue;
                     room.IsEnabled = false;
                     bulk.context.Rooms.Update(room);
                 }
@@ -1054,7 +1054,7 @@ namespace QUAVOVO.IM
                 {
                     var room = await bulk.context.Rooms.FindAsync(roomInfo.Id);
                     if (room == null)
-                        return;
+                        continue;
                     room.Title = roomInfo.Name;
                     bulk.context.Rooms.Update(room);
                 }
