@@ -22,9 +22,9 @@ namespace QUAVOVO.IM
             int sortedIndex = 0;
             while (sortedIndex < sortedList.Count)
             {
-                // IndexOf uses equality, so with duplicate equal items it finds the first one; an
-                // item already at its sorted index is skipped without raising a change.
-                if (collection.IndexOf(sortedList[sortedIndex]) == sortedIndex)
+                // The search starts at sortedIndex, so equal items already placed in the prefix are
+                // not found again; an item already at its sorted index is skipped without raising a change.
+                if (IndexOfFrom(collection, sortedList[sortedIndex], sortedIndex) == sortedIndex)
                 {
                     sortedIndex++;
                     continue;
@@ -33,7 +33,7 @@ namespace QUAVOVO.IM
                 // After each step, positions 0..sortedIndex hold the sorted prefix, so a later
                 // Move never disturbs an earlier slot. Example: [3,1,2] becomes [1,3,2] and then
                 // [1,2,3].
-                collection.Move(collection.IndexOf(sortedList[sortedIndex]), sortedIndex);
+                collection.Move(IndexOfFrom(collection, sortedList[sortedIndex], sortedIndex), sortedIndex);
                 sortedIndex++;
             }
         }
@@ -48,15 +48,28 @@ namespace QUAVOVO.IM
             int sortedIndex = 0;
             while (sortedIndex < sortedList.Count)
             {
-                if (collection.IndexOf(sortedList[sortedIndex]) == sortedIndex)
+                if (IndexOfFrom(collection, sortedList[sortedIndex], sortedIndex) == sortedIndex)
                 {
                     sortedIndex++;
                     continue;
                 }
 
-                collection.Move(collection.IndexOf(sortedList[sortedIndex]), sortedIndex);
+                collection.Move(IndexOfFrom(collection, sortedList[sortedIndex], sortedIndex), sortedIndex);
                 sortedIndex++;
             }
+        }
+
+        private static int IndexOfFrom<T>(ObservableCollection<T> collection, T item, int start)
+        {
+            EqualityComparer<T> comparer = EqualityComparer<T>.Default;
+            for (int i = start; i < collection.Count; i++)
+            {
+                if (comparer.Equals(collection[i], item))
+                {
+                    return i;
+                }
+            }
+            return -1;
         }
     }
 }
