@@ -173,7 +173,7 @@ namespace QUAVOVO.IM
                         // Any other failure counts as a dropped connection and starts an automatic
                         // resume. It is skipped when the user has already paused or canceled,
                         // because Pause cancels the read on purpose.
-                        if (Status != IMFileStatus.Canceled && Status != IMFileStatus.Paused)
+                        if (Status != IMFileStatus.Canceled && Status != IMFileStatus.Paused && !(_CancellationTokenSource?.IsCancellationRequested ?? false))
                         {
                             Status = IMFileStatus.Paused;
                             Continue();
@@ -217,8 +217,8 @@ namespace QUAVOVO.IM
                     throw new NotSupportedException();
                 // Cancels the current transfer; the task exits at its next loop check or when the
                 // write is canceled.
-                _CancellationTokenSource.Cancel();
                 Status = IMFileStatus.Paused;
+                _CancellationTokenSource.Cancel();
             }
         }
 
@@ -308,7 +308,12 @@ namespace QUAVOVO.IM
             {
                 if (Status == IMFileStatus.Canceled || Status == IMFileStatus.Completed)
                     throw new NotSupportedException();
-                _CancellationTokenSource.Cancel();
+                _CancellationTokenSource?.Cancel();
+                if (_Task == null)
+                {
+                    Status = IMFileStatus.Canceled;
+                    return;
+                }
                 // Canceled is set only after the running task ends, so a late Paused or Completed
                 // from the task cannot overwrite it.
                 _Task.ContinueWith(task =>
