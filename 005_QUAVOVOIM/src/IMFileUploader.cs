@@ -126,7 +126,9 @@ namespace QUAVOVO.IM
                     throw new NotSupportedException();
                 _DataChannel.Executing += _DataChannel_Executing;
                 _DataChannel.Progressing += _DataChannel_Progressing;
+                _CancellationTokenSource = new System.Threading.CancellationTokenSource();
                 _ProcessTask = Task.Run(ProcessAsync);
+                _ProcessTask.ContinueWith(OnProcessFaulted, TaskContinuationOptions.OnlyOnFaulted);
             }
         }
 
@@ -153,7 +155,6 @@ namespace QUAVOVO.IM
         {
             if (e.Channel == "File" && e.Method == "Upload" && e.Parameters.ContainsKey("prepareId") && e.Parameters["prepareId"].Equals(_PrepareId))
             {
-                _CancellationTokenSource = new System.Threading.CancellationTokenSource();
                 e.CancellationToken = _CancellationTokenSource.Token;
                 _DataChannel.Executing -= _DataChannel_Executing;
             }
@@ -216,6 +217,7 @@ namespace QUAVOVO.IM
                 _DataChannel.Progressing += _DataChannel_Progressing;
                 // Asks the server how many bytes it already holds and seeks the stream to that
                 // point, so a resume sends only the remainder.
+                _CancellationTokenSource = new System.Threading.CancellationTokenSource();
                 _FileChannel.GetUploadPosition(_PrepareId).ContinueWith(async task =>
                 {
                     FileStream.Position = task.Result;
@@ -250,8 +252,17 @@ namespace QUAVOVO.IM
 
                     FileId = await _FileChannel.Map(FileHash, _IsPersistent);
                     Status = IMFileStatus.Completed;
-                });
+                }).Unwrap().ContinueWith(OnProcessFaulted, TaskContinuationOptions.OnlyOnFaulted);
             }
+        }
+
+        private void OnProcessFaulted(Task task)
+        {
+            Debug.WriteLine(task.Exception);
+            Speed = 0;
+            _Watch.Reset();
+            _DataChannel.Progressing -= _DataChannel_Progressing;
+            Status = IMFileStatus.Canceled;
         }
 
         private async Task ProcessAsync()
@@ -272,11 +283,15 @@ namespace QUAVOVO.IM
                 CancelledReason = IMFileCancelledReason.Unauthorized;
                 return;
             }
+            if (Status == IMFileStatus.Canceled)
+                return;
             if (!exists)
             {
                 // Prepare returns the id that ties together Upload, GetUploadPosition, Cancel and
                 // Complete.
                 _PrepareId = await _FileChannel.Prepare(Filename, FileStream.Length);
+                if (Status == IMFileStatus.Canceled)
+                    return;
                 try
                 {
                     Status = IMFileStatus.Processing;
