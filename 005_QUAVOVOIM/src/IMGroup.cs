@@ -72,7 +72,10 @@ namespace QUAVOVO.IM
         /// </summary>
         public void UpdateContacts(IEnumerable<IMContact> contacts)
         {
+            foreach (var old in _Contacts)
+                old.Group = null;
             _Contacts.Clear();
+            Count = 0;
             foreach (var contact in contacts)
                 AddContact(contact);
         }
@@ -136,7 +139,7 @@ namespace QUAVOVO.IM
                     // Contacts that are not available locally are skipped.
                     var contact = await Client.ContactManager.GetLocalContact(item.Id);
                     if (contact != null)
-                        _Contacts.Add(contact);
+                        AddContact(contact);
                 }
             }
         }
