@@ -76,6 +76,8 @@ namespace QUAVOVO.IM
                 if (_Client.SignalRIMClient == null) return null;
                 if (!_Client.IMFileProvider.ExistsMedia(_Client.SignalRIMClient.UserId, hash, mimeType))
                 {
+                    if (!_Client.IsConnected)
+                        return null;
                     if (!await Download(hash, mimeType))
                         return null;
                 }
@@ -103,13 +105,13 @@ namespace QUAVOVO.IM
                 {
                     // size may drop to Small below. originSize keeps the size that was asked for.
                     var originSize = size;
-                    var success = await Download(hash, size);
+                    var success = _Client.IsConnected && await Download(hash, size);
                     if (!success && size == IMThumbnailSize.Large)
                     {
                         size = IMThumbnailSize.Small;
                         bool b = _Client.IMFileProvider.ExistsThumbnail(_Client.SignalRIMClient.UserId, hash, size);
                         if (!b)
-                            b = await Download(hash, size);
+                            b = _Client.IsConnected && await Download(hash, size);
                         success = b;
                     }
                     // This block is also reached when a Large request fell back to Small and that
@@ -118,7 +120,7 @@ namespace QUAVOVO.IM
                     {
                         bool b = _Client.IMFileProvider.ExistsMedia(_Client.SignalRIMClient.UserId, hash, mimeType);
                         if (!b)
-                            b = await Download(hash, mimeType);
+                            b = _Client.IsConnected && await Download(hash, mimeType);
                         if (b)
                         {
                             var path = _Client.IMFileProvider.GetMediaPath(_Client.SignalRIMClient.UserId, hash, mimeType);
