@@ -88,6 +88,7 @@ namespace Evrivio.PushNotificationService
         public override void OnDestroy()
         {
             Android.Util.Log.Info("QPNS", "Service destory.");
+            Stop();
             base.OnDestroy();
 
             {
@@ -112,9 +113,9 @@ namespace Evrivio.PushNotificationService
             var deviceId = Preferences.Get("qpns_deviceId", null);
             var appId = Preferences.Get("qpns_appId", null);
             var appClientKey = Preferences.Get("qpns_appClientKey", null);
-            // Only deviceId is checked here; a null appId reaching the Guid constructor throws
-            // instead of returning.
-            if (deviceId == null)
+            // deviceId and appId are checked here, because a null value reaching the Guid
+            // constructor throws instead of returning.
+            if (deviceId == null || appId == null)
             {
                 Android.Util.Log.Info("QPNS", "Configuration missing DeviceId.");
                 return;
