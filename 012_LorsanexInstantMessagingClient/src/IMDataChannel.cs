@@ -108,6 +108,7 @@ namespace Lorsanex.InstantMessaging.Client
             {
                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
+                    response.Dispose();
                     return;
                 }
                 else if (response.StatusCode == System.Net.HttpStatusCode.Forbidden)
@@ -156,9 +157,9 @@ namespace Lorsanex.InstantMessaging.Client
                 }
                 else if (type.IsArray && (type.GetElementType().IsValueType || type.GetElementType() == typeof(string)))
                 {
-                    // Casting an array of a value type to IEnumerable<object> throws at runtime;
-                    // only reference-element arrays such as string[] get through this cast.
-                    foreach (var subItem in (IEnumerable<object>)item.Value)
+                    // Arrays are enumerated through the non-generic interface, so value-type
+                    // elements are boxed and string elements pass through as they are.
+                    foreach (var subItem in (System.Collections.IEnumerable)item.Value)
                     {
                         multipartFormContent.Add(new StringContent(subItem.ToString()), item.Key);
                     }
