@@ -69,6 +69,7 @@ namespace Lorsanex.InstantMessaging.Client
                 }
                 catch
                 {
+                    throw;
                 }
             });
         }
