@@ -35,10 +35,18 @@ namespace QUAVOVO.App.Xamarin.PopupViews
                         await this.DisplayAlert("提示", "编辑组名称为空，无法编辑！", "确定");
                         return;
                     }
-                    // Group.Name is changed before the save, so if EditGroupAsync throws, the
-                    // object keeps the new name even though the alert says the save failed.
+                    // Group.Name is changed before the save and restored if EditGroupAsync throws.
+                    var oldName = Group.Name;
                     Group.Name = GroupName.Text;
-                    await IMClient.Current.ContactManager.EditGroupAsync(Group);
+                    try
+                    {
+                        await IMClient.Current.ContactManager.EditGroupAsync(Group);
+                    }
+                    catch
+                    {
+                        Group.Name = oldName;
+                        throw;
+                    }
                     await this.Navigation.PopAllPopupAsync();
                 }
                 else
