@@ -120,6 +120,7 @@ namespace Com.Tencent.Smtt.Export.External.Interfaces {
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
+				global::System.GC.KeepAlive (p1);
 			}
 		}
 
