@@ -59,6 +59,7 @@ namespace Com.Tencent.Smtt.Export.External.Interfaces {
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::System.GC.KeepAlive (p1);
 			}
 		}
 	}
