@@ -230,9 +230,9 @@ namespace QUAVOVO.App.Xamarin
                     {
                         var channel = IMClient.Current.SignalRIMClient.GetDataProvider().GetChannel<IAnnouncementChannel>();
                         var restult = await channel.Get(arg.Id);
-                        // An empty id returned by the server means the announcement no longer
-                        // exists, so the user gets an alert instead of the detail page.
-                        if (restult.Id != Guid.Empty)
+                        // A null result or an empty id returned by the server means the announcement
+                        // no longer exists, so the user gets an alert instead of the detail page.
+                        if (restult != null && restult.Id != Guid.Empty)
                         {
                             await this.Navigation.PushAsync(new AnnouncementDetailPage(arg));
                         }
