@@ -310,8 +310,8 @@ namespace QUAVOVO.App.Xamarin
                 {
                     var channel = IMClient.Current.SignalRIMClient.GetDataProvider().GetChannel<IAnnouncementChannel>();
                     var restult = await channel.Get(Guid.Parse(arg.Id));
-                    // An announcement whose fetched Id is Guid.Empty is treated as deleted.
-                    if (restult.Id != Guid.Empty)
+                    // A null result or an announcement whose fetched Id is Guid.Empty is treated as deleted.
+                    if (restult != null && restult.Id != Guid.Empty)
                         await PopupNavigation.Instance.PushAsync(new AnnouncementPopupPage(arg), true);
                     else
                         await DisplayAlert("提示", "该条公告已被删除！", "确定");
@@ -355,7 +355,7 @@ namespace QUAVOVO.App.Xamarin
                 {
                     var channel = IMClient.Current.SignalRIMClient.GetDataProvider().GetChannel<IAnnouncementChannel>();
                     var restult = await channel.Get(arg.Id);
-                    if (restult.Id != Guid.Empty)
+                    if (restult != null && restult.Id != Guid.Empty)
                     {
                         await Navigation.PushAsync(new AnnouncementDetailPage(arg));
                     }
@@ -428,7 +428,7 @@ namespace QUAVOVO.App.Xamarin
                 var index = Messages.IndexOf(msg);
                 Device.BeginInvokeOnMainThread(() =>
                 {
-                    e.Message.Date = default;
+                    e.Message.Date = msg.Date;
                     // The insert comes before the remove, so index still points at msg's old slot.
                     // The new message goes in ahead of msg, and then msg is removed by reference.
                     Messages.Insert(index, e.Message);
