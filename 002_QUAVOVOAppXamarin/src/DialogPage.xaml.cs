@@ -307,7 +307,7 @@ namespace QUAVOVO.App.Xamarin
                 var conversation = (IMConversation)(sender as ToolbarItem).BindingContext;
                 if (conversation.IsRoom)
                 {
-                    if (conversation.Room == null)
+                    if (conversation.Room != null)
                     {
                         await conversation.Room.LoadAsync();
                     }
