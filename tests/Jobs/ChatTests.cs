@@ -216,20 +216,25 @@ namespace QUAVOVO.Tests.Jobs
             await PickContactAsync(app, transfer, "carol");
             await app.WaitUntil(() => carol.Got("Text", "hi"), "carol gets the forwarded message");
 
-            // Multi-select share of two messages to carol.
+            // Multi-select share of two messages to carol; a message ticked and unticked again is not shared.
             await app.OnMain(() => transfer.Navigation.PopAsync());
             await app.WaitUntil(() => CurrentPage == page, "back on the dialog");
+            await Send(app, page, "bye");
+            await app.WaitUntil(() => Texts(page).Contains("bye"), "bye on alice's page");
             await MenuAsync(app, page, "lunch?", "多选");
             await app.WaitUntil(() => page.FindByName<Grid>("ToolBarOperation").IsVisible, "multi-select mode");
             await app.OnMain(() =>
             {
                 Block(page, "hi").FindByName<CheckBox>("MultipleCheckBox").IsChecked = true;
                 Block(page, "lunch?").FindByName<CheckBox>("MultipleCheckBox").IsChecked = true;
+                Block(page, "bye").FindByName<CheckBox>("MultipleCheckBox").IsChecked = true;
+                Block(page, "hi").FindByName<CheckBox>("MultipleCheckBox").IsChecked = false;
             });
             await app.OnMain(() => Tap(Descendants<Label>(page.FindByName<Grid>("ToolBarOperation")).Single(l => l.Text == "转发")));
             var share = await app.WaitForPage<MultipleMessageSharePage>();
             await PickContactAsync(app, share, "carol");
-            await app.WaitUntil(() => carol.Got("Text", "lunch?") && carol.Received.Count(d => d["content"] == "hi") == 2, "carol gets both shared messages");
+            await app.WaitUntil(() => carol.Got("Text", "lunch?") && carol.Got("Text", "bye"), "carol gets both shared messages");
+            Assert.Equal(1, carol.Received.Count(d => d["content"] == "hi"));
         }
     
         [Fact]
