@@ -298,6 +298,18 @@ namespace QUAVOVO.Tests.Jobs
             lock (app.Server.Store)
                 Assert.Equal("image/png", app.Server.Store.Media[avatar].MimeType);
             await app.WaitUntil(() => Got(bob, "RoomEdit", e => e.TryGetValue("avatar", out var a) && a == avatar), "bob gets the avatar");
+
+            // Once bob owns the room the server refuses alice's edit: the page stays open with an alert.
+            await IMClient.Current.SignalRIMClient.GetDataProvider().GetChannel<IRoomChannel>().ChangeOwner(room.Id, "bob@example.com");
+            await app.WaitUntil(() => room.Owner?.Id == "bob@example.com", "bob owns the room");
+            await app.OnMain(() =>
+            {
+                edit.FindByName<Entry>("TitleLabel").Text = "Team 3";
+                ((IMenuItemController)edit.ToolbarItems.Single()).Activate();
+            });
+            await app.WaitUntil(() => Alerts.Any(a => a.Message == "发生了一个异常"), "refused edit alert");
+            Assert.True(await app.OnMain(() => CurrentPage == edit));
+            Assert.NotNull(ServerRoom(app, "Team 2"));
         }
     
         [Fact]
@@ -394,11 +406,21 @@ namespace QUAVOVO.Tests.Jobs
             lock (app.Server.Store)
                 Assert.Equal(2, app.Server.Store.Announcements.Count(a => a.RoomId == room.Id));
 
-            await app.OnMain(() => TapItem(view, view.ItemsSource.Cast<IMAnnouncement>().Single(a => a.Title == "Lunch")));
+            var lunch = view.ItemsSource.Cast<IMAnnouncement>().Single(a => a.Title == "Lunch");
+            await app.OnMain(() => TapItem(view, lunch));
             var detail = await app.WaitForPage<AnnouncementDetailPage>();
             var texts = await app.OnMain(() => Descendants<Label>(detail).Select(l => l.Text).ToList());
             Assert.Contains("Lunch", texts);
             Assert.Contains("Pizza at noon.", texts);
+
+            // Deleted on the server, the announcement's message in the room's chat says so when tapped.
+            await IMClient.Current.SignalRIMClient.GetDataProvider().GetChannel<IAnnouncementChannel>().Remove(lunch.Id);
+            var conversation = await IMClient.Current.ConversationManager.GetConversationAsync(room);
+            await app.OnMain(() => ConversationManager.OpenDialogPage(conversation, detail));
+            var dialog = await app.WaitForPage<MDialogPage>();
+            await app.WaitUntil(() => Descendants<QUAVOVO.App.Xamarin.Views.AnnouncementView>(dialog).Any(v => v.Model?.Title == "Lunch"), "the announcement in the chat");
+            await app.OnMain(() => Tap(Descendants<QUAVOVO.App.Xamarin.Controls.GesturesContentView>(Descendants<QUAVOVO.App.Xamarin.Views.AnnouncementView>(dialog).Last(v => v.Model.Title == "Lunch")).First()));
+            await app.WaitUntil(() => Alerts.Any(a => a.Message == "该条公告已被删除！"), "deleted announcement alert");
         }
     
         [Fact]
