@@ -1,4 +1,4 @@
-// Stands in for the app's IM server: the eleven data channels of 004, answered for one signed-in user from the store,
+// Stands in for the app's IM server: the eleven data channels of QUAVOVO.IM.Contracts, answered for one signed-in user from the store,
 // with the Event pushes each change causes.
 using System;
 using System.Collections.Generic;
@@ -328,7 +328,7 @@ namespace IMServer
             }
         }
 
-        /// <summary>The whole conversation as a SQLite file holding the Histories table that 005's HistoryDbContext reads.</summary>
+        /// <summary>The whole conversation as a SQLite file holding the Histories table that QUAVOVO.IM's HistoryDbContext reads.</summary>
         Task<Stream> IHistoryChannel.GetSingle(string userId)
         {
             lock (S) return Done<Stream>(new MemoryStream(SqliteFile.Histories(S.Conversation(_Me, userId).OrderBy(t => t.Date).ToList())));

@@ -1,4 +1,4 @@
-// Stands in for the push API that 008's QPushApiClient calls: devices, accounts and tags per device, kept in the store.
+// Stands in for the push API that Evrivio.PushNotificationService's QPushApiClient calls: devices, accounts and tags per device, kept in the store.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Stands in for the push server that 009's QPushClient (QPushService) keeps a connection to: a plain TCP listener on
+// Stands in for the push server that Evrivio's QPushClient (QPushService) keeps a connection to: a plain TCP listener on
 // 127.0.0.1. A device registered through the push API (PushApi.cs) sends "QPushClient base64(AppId):base64(Key) DeviceId";
 // the server then writes one JSON NotificationBase a line: for each chat message the hub routes, to the devices of the
 // recipients' accounts.

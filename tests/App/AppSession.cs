@@ -207,7 +207,7 @@ namespace QUAVOVO.Tests.App
         }
 
         /// <summary>
-        /// Another user, connected as 013's SignalRIMClient with Basic authorization (the server sees no difference
+        /// Another user, connected as Lorsanex.InstantMessaging.Client.SignalR's SignalRIMClient with Basic authorization (the server sees no difference
         /// from the app). A plain QUAVOVO.IM.IMClient would replace the app's IMClient.Current.
         /// </summary>
         public async Task<SignalRIMClient> ConnectPeerAsync(string user, string password)

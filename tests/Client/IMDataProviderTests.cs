@@ -12,7 +12,7 @@ using Xunit;
 
 namespace QUAVOVO.Tests.Client
 {
-    // The 012 data channels as IMDataProvider builds them, against a listener on 127.0.0.1.
+    // The Lorsanex.InstantMessaging.Client data channels as IMDataProvider builds them, against a listener on 127.0.0.1.
     public class IMDataProviderTests
     {
         private static int FreePort()

@@ -9,7 +9,7 @@ using static QUAVOVO.Tests.IM.IMSession;
 
 namespace QUAVOVO.Tests.IM
 {
-    // The app's IM model (005) through IMClient, as 002's pages use it, against the IM server stand-in.
+    // The app's IM model (QUAVOVO.IM) through IMClient, as QUAVOVO.App.Xamarin's pages use it, against the IM server stand-in.
     [Collection("IM")]
     public class IMClientTests
     {

@@ -6,8 +6,8 @@ using QUAVOVO.IM;
 
 namespace QUAVOVO.Tests.IM
 {
-    // Test doubles for the providers the Android head hands IMClient (003 AndroidDbContextProvider,
-    // AndroidFileProvider, 002 ThumbnailProvider), rooted in a temporary folder.
+    // Test doubles for the providers the Android head hands IMClient (QUAVOVO.App.Xamarin.Droid's AndroidDbContextProvider,
+    // AndroidFileProvider, QUAVOVO.App.Xamarin's ThumbnailProvider), rooted in a temporary folder.
 
     /// <summary>One SQLite file per user under the root, migrated on first use.</summary>
     public sealed class TestDbContextProvider : IIMDbContextProvider

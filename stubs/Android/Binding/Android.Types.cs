@@ -1,4 +1,4 @@
-// Stands in for the Android platform (Mono.Android): the android.* types the generated X5 binding (011) names
+// Stands in for the Android platform (Mono.Android): the android.* types the generated X5 binding (Com.Tencent.Smtt) names
 // and nothing else of the platform calls yet. Plain peer types with no Java VM behind them.
 using System;
 using Android.Runtime;
