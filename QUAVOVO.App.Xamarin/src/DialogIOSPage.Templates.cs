@@ -6,7 +6,7 @@ using Xamarin.Forms;
 namespace QUAVOVO.App.Xamarin
 {
     /// <summary>
-    /// The message row that DialogIOSPage.4's list uses (the item template of DialogIOSPage.xaml):
+    /// The message row that DialogIOSPage.Layout.cs's list uses (the item template of DialogIOSPage.xaml):
     /// a check box for multi-select, the date, and the message on the left or the right.
     /// </summary>
     public partial class DialogIOSPage : ContentPage

@@ -6,7 +6,7 @@ using Xamarin.Forms;
 namespace QUAVOVO.App.Xamarin
 {
     /// <summary>
-    /// The named parts that DialogPage.5's InitializeComponent builds in code, and the remind and
+    /// The named parts that DialogPage.Layout.cs's InitializeComponent builds in code, and the remind and
     /// emoji item templates it uses (the ContactDataTemplate and EmojiDataTemplate of DialogPage.xaml).
     /// </summary>
     public partial class DialogPage : ContentPage
