@@ -3,7 +3,7 @@ using Xamarin.Forms;
 namespace QUAVOVO.App.Xamarin.Views
 {
     /// <summary>
-    /// The named parts that MessageListView.2's InitializeComponent builds in code.
+    /// The named parts that MessageListView.Layout's InitializeComponent builds in code.
     /// </summary>
     public partial class MessageListView : ContentView
     {
