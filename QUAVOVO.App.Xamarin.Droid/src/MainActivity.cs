@@ -31,7 +31,7 @@ namespace QUAVOVO.App.Xamarin.Droid
         /// <summary>
         /// Request code of the file chooser the web views start (H5WebChromeClient, AppWebChromeClient).
         /// </summary>
-        private const int FileChooserId = 1;
+        internal const int FileChooserId = 1;
 
         /// <summary>
         /// Push app id and client key this app is registered with at the push service.

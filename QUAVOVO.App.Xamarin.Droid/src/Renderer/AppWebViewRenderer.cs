@@ -203,7 +203,7 @@ namespace QUAVOVO.App.Xamarin.Droid.Renderer
 
                 i.PutExtra(Intent.ExtraInitialIntents, extraIntents.ToArray());
 
-                mainActivity.StartActivityForResult(Intent.CreateChooser(i, "File Chooser"), 1);
+                mainActivity.StartActivityForResult(Intent.CreateChooser(i, "File Chooser"), MainActivity.FileChooserId);
                 return true;
             }
             else

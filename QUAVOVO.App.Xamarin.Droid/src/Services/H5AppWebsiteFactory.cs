@@ -142,7 +142,7 @@ namespace QUAVOVO.App.Xamarin.Droid.Services
                 i.PutExtra(Intent.ExtraInitialIntents, intentList.ToArray());
                 // Request code 1 must match the code MainActivity checks when it forwards the
                 // result to the stored callback.
-                mainActivity.StartActivityForResult(Intent.CreateChooser(i, "File Chooser"), 1);
+                mainActivity.StartActivityForResult(Intent.CreateChooser(i, "File Chooser"), MainActivity.FileChooserId);
                 return true;
             }
         }
