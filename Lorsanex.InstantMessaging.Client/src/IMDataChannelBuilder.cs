@@ -55,8 +55,7 @@ namespace Lorsanex.InstantMessaging.Client
                 System.Threading.Monitor.Enter(_Channels);
                 return (T)_Channels.GetOrAdd(typeof(T), _ =>
                 {
-                    var instance = Activator.CreateInstance(GetChannelType<T>(), _Client);
-                    return instance;
+                    return Activator.CreateInstance(GetChannelType<T>(), _Client);
                 });
             }
             finally

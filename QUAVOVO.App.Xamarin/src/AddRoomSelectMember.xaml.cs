@@ -321,20 +321,20 @@ namespace QUAVOVO.App.Xamarin
         {
             try
             {
-                var b = (CheckBox)sender;
-                var contact = (IMContact)b.BindingContext;
+                var checkBox = (CheckBox)sender;
+                var contact = (IMContact)checkBox.BindingContext;
                 if (!AddEditRoomModel.IsCreate)
                 {
                     if (Room.Members.Count > 0)
                     {
                         if (Room.Members.Any(t => t.Id == contact.Id))
                         {
-                            b.IsEnabled = false;
+                            checkBox.IsEnabled = false;
                             return;
                         }
                         else
                         {
-                            b.IsEnabled = true;
+                            checkBox.IsEnabled = true;
                         }
                     }
                 }
@@ -359,7 +359,7 @@ namespace QUAVOVO.App.Xamarin
                     else
                     {
                         // Ticking an id that is already in Contacts disables its checkbox.
-                        b.IsEnabled = false;
+                        checkBox.IsEnabled = false;
                     }
                 }
                 else

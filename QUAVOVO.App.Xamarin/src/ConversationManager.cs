@@ -179,8 +179,7 @@ namespace QUAVOVO.App.Xamarin
         public static async Task<IMMessage[]> GetMessages(IMConversation conversation)
         {
             var date = DateTime.Now;
-            IMMessage[] messages = await GetConversationMessage(conversation, date, true);
-            return messages;
+            return await GetConversationMessage(conversation, date, true);
         }
 
         /// <summary>
@@ -221,13 +220,13 @@ namespace QUAVOVO.App.Xamarin
                 {
                     // Descending order followed by takeCount gives the messages closest to the
                     // present first.
-                    var s1 = context.Messages.Where(t => t.ConversationId == conversation.Id && t.Date > date).OrderByDescending(t => t.Date).Take(takeCount);
-                    items = await s1.ToArrayAsync();
+                    var query = context.Messages.Where(t => t.ConversationId == conversation.Id && t.Date > date).OrderByDescending(t => t.Date).Take(takeCount);
+                    items = await query.ToArrayAsync();
                 }
                 else
                 {
-                    var s1 = context.Messages.Where(t => t.ConversationId == conversation.Id && t.Date < date).OrderByDescending(t => t.Date).Take(takeCount);
-                    items = await s1.ToArrayAsync();
+                    var query = context.Messages.Where(t => t.ConversationId == conversation.Id && t.Date < date).OrderByDescending(t => t.Date).Take(takeCount);
+                    items = await query.ToArrayAsync();
                 }
 
             });
@@ -252,15 +251,15 @@ namespace QUAVOVO.App.Xamarin
                 {
                     // Ascending order followed by Take(5) gives the five earliest messages after
                     // date.
-                    var s1 = context.Messages.Where(t => t.ConversationId == conversation.Id && t.Date > date).OrderBy(t => t.Date).Take(5);
-                    items = await s1.ToArrayAsync();
+                    var query = context.Messages.Where(t => t.ConversationId == conversation.Id && t.Date > date).OrderBy(t => t.Date).Take(5);
+                    items = await query.ToArrayAsync();
                 }
                 else
                 {
                     // For older messages this gives the five nearest before date, returned in
                     // ascending order.
-                    var s1 = context.Messages.Where(t => t.ConversationId == conversation.Id && t.Date < date).OrderByDescending(t => t.Date).Take(5).OrderBy(t => t.Date);
-                    items = await s1.ToArrayAsync();
+                    var query = context.Messages.Where(t => t.ConversationId == conversation.Id && t.Date < date).OrderByDescending(t => t.Date).Take(5).OrderBy(t => t.Date);
+                    items = await query.ToArrayAsync();
                 }
 
             });
@@ -274,8 +273,7 @@ namespace QUAVOVO.App.Xamarin
         /// <returns></returns>
         public static async Task<IMMessage[]> GetConversationMessage(IMConversation conversation)
         {
-            IMMessage[] messages = await conversation.LoadMessage(DateTime.Now, false);
-            return messages;
+            return await conversation.LoadMessage(DateTime.Now, false);
         }
 
         /// <summary>
@@ -296,8 +294,8 @@ namespace QUAVOVO.App.Xamarin
             {
                 // The ten rows nearest before date are chosen first and then put in ascending
                 // order.
-                var m1 = context.Messages.Where(t => t.ConversationId == conversation.Id && t.Date < date).OrderByDescending(t => t.Date).Take(10).OrderBy(t => t.Date);
-                items = await m1.ToArrayAsync();
+                var query = context.Messages.Where(t => t.ConversationId == conversation.Id && t.Date < date).OrderByDescending(t => t.Date).Take(10).OrderBy(t => t.Date);
+                items = await query.ToArrayAsync();
             }).ContinueWith(async task =>
             {
                 if (items != null && items.Length != 0)

@@ -198,8 +198,8 @@ namespace QUAVOVO.App.Xamarin
                     // the stack.
                     if (!Navigation.NavigationStack.Any(t =>
                     {
-                        var a = t as ChatSettingPage;
-                        return a != null && a.Contact.Id == contact.Id;
+                        var page = t as ChatSettingPage;
+                        return page != null && page.Contact.Id == contact.Id;
                     }))
                     {
                         await Navigation.PushAsync(new MyPage());
@@ -210,8 +210,8 @@ namespace QUAVOVO.App.Xamarin
                     var conversation = await IMClient.Current.ConversationManager.GetConversationAsync(contact);
                     if (!Navigation.NavigationStack.Any(t =>
                     {
-                        var a = t as ChatSettingPage;
-                        return a != null && a.Contact.Id == contact.Id;
+                        var page = t as ChatSettingPage;
+                        return page != null && page.Contact.Id == contact.Id;
                     }))
                     {
                         await ConversationManager.OpenDialogPage(conversation, this);
@@ -239,8 +239,8 @@ namespace QUAVOVO.App.Xamarin
                 // stack. This keeps repeated taps from stacking duplicate chat pages.
                 if (!Navigation.NavigationStack.Any(t =>
                 {
-                    var a = t as DialogPage;
-                    return a != null && a.Conversation.Id == conversation.Id;
+                    var page = t as DialogPage;
+                    return page != null && page.Conversation.Id == conversation.Id;
                 }))
                 {
                     await ConversationManager.OpenDialogPage(conversation, this);

@@ -396,8 +396,8 @@ namespace QUAVOVO.App.Xamarin
                     // only read in ContinueWith, after that task ends.
                     IMTaskQueue.Queue("IMDbContext", async () =>
                     {
-                        var m = context.Messages.Where(t => t.ConversationId == conversation.Id).OrderByDescending(t => t.Date).Take(7);
-                        items = await m.ToArrayAsync();
+                        var query = context.Messages.Where(t => t.ConversationId == conversation.Id).OrderByDescending(t => t.Date).Take(7);
+                        items = await query.ToArrayAsync();
                     })
                     .ContinueWith(async (task) =>
                     {

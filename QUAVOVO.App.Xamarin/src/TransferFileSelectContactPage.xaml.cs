@@ -431,19 +431,19 @@ namespace QUAVOVO.App.Xamarin
             CheckBox checkBox = (CheckBox)sender;
             if (e.Value)
             {
-                var CS = (SearchSelectItemModel)checkBox.BindingContext;
-                if (CS == null)
+                var item = (SearchSelectItemModel)checkBox.BindingContext;
+                if (item == null)
                     return;
-                var ST = (IMContact)CS.Item;
-                SelectItems.Add(ST);
+                var contact = (IMContact)item.Item;
+                SelectItems.Add(contact);
             }
             else
             {
-                var CS = (SearchSelectItemModel)checkBox.BindingContext;
-                if (CS == null)
+                var item = (SearchSelectItemModel)checkBox.BindingContext;
+                if (item == null)
                     return;
-                var ST = (IMContact)CS.Item;
-                SelectItems.Remove(ST);
+                var contact = (IMContact)item.Item;
+                SelectItems.Remove(contact);
             }
         }
     }

@@ -140,8 +140,7 @@ namespace QUAVOVO.App.Xamarin.Droid.Renderer
                 // whatever resource type it asked for.
                 return new WebResourceResponse("text/javascript", "utf-8", new MemoryStream());
             }
-            WebResourceResponse webResourceResponse = base.ShouldInterceptRequest(view, request);
-            return webResourceResponse;
+            return base.ShouldInterceptRequest(view, request);
 
         }
 

@@ -40,8 +40,7 @@ namespace QUAVOVO.App.Xamarin.Droid.Services
                 "image/png"
                 };
 
-                FileData fileData = await CrossFilePicker.Current.PickFile();
-                return fileData;
+                return await CrossFilePicker.Current.PickFile();
             }
             catch (Exception ex)
             {

@@ -29,8 +29,7 @@ namespace QUAVOVO.App.Xamarin.Droid.Services
             string errorFilePath = System.IO.Path.Combine(libraryPath, "QUAVOVO.App.Fatal.log");
             if (System.IO.File.Exists(errorFilePath))
             {
-                string errorMsg = await System.IO.File.ReadAllTextAsync(errorFilePath);
-                return errorMsg;
+                return await System.IO.File.ReadAllTextAsync(errorFilePath);
             }
             // Returns an empty string, not null, when there is no log.
             return string.Empty;

@@ -91,8 +91,7 @@ namespace QUAVOVO.App.Xamarin.Controls
 
         protected override SizeRequest OnMeasure(double widthConstraint, double heightConstraint)
         {
-            var result = base.OnMeasure(widthConstraint, heightConstraint);
-            return result;
+            return base.OnMeasure(widthConstraint, heightConstraint);
         }
         /// <summary>
         /// Holds either the content itself or the view created from ContentTemplate.

@@ -154,7 +154,7 @@ namespace QUAVOVO.App.Xamarin.Controls
                     break;
 
                 case "Mixed":
-                    var lblNames = message.Content.Split('\n').Select(t =>
+                    var lineViews = message.Content.Split('\n').Select(t =>
                     {
                         var listView = new System.Collections.Generic.List<View>();
                         int n = 0;
@@ -250,7 +250,7 @@ namespace QUAVOVO.App.Xamarin.Controls
                     }).ToArray();
                     var mixView = new Views.MixedMessageView();
                     var layout = new StackLayout();
-                    foreach (var lblList in lblNames)
+                    foreach (var lblList in lineViews)
                     {
                         foreach (var lbl in lblList)
                         {

@@ -130,8 +130,7 @@ namespace QUAVOVO.App.Xamarin.Controls
         #endregion
         protected override SizeRequest OnMeasure(double widthConstraint, double heightConstraint)
         {
-            var sizeRequest = base.OnMeasure(widthConstraint, heightConstraint);
-            return sizeRequest;
+            return base.OnMeasure(widthConstraint, heightConstraint);
         }
     }
 }

@@ -23,24 +23,22 @@ namespace QUAVOVO.App.Xamarin.Converts
             {
                 if (value == null) return null;
                 if (parameter == null) return null;
-                var fileUploader = ((BindableObject)((ProgressBar)parameter)).BindingContext as IMFileUploader;
+                var fileUploader = ((ProgressBar)parameter).BindingContext as IMFileUploader;
                 if (fileUploader != null)
                 {
                     double newDoubleValue = System.Convert.ToDouble(value);
 
                     // Fraction of FileSize, e.g. 512 of 2048 bytes gives 0.25.
-                    double number1 = newDoubleValue / fileUploader.FileSize;
-                    return number1;
+                    return newDoubleValue / fileUploader.FileSize;
                 }
                 else
                 {
-                    var fileUploadView = ((BindableObject)((ProgressBar)parameter)).BindingContext as FileUploadView;
+                    var fileUploadView = ((ProgressBar)parameter).BindingContext as FileUploadView;
                     if (fileUploadView != null)
                     {
                         double newDoubleValue = System.Convert.ToDouble(value);
 
-                        double number1 = newDoubleValue / fileUploadView.FileUploader.FileSize;
-                        return number1;
+                        return newDoubleValue / fileUploadView.FileUploader.FileSize;
                     }
                 }
                 return null;
@@ -51,11 +49,10 @@ namespace QUAVOVO.App.Xamarin.Converts
                 if (parameter == null) return null;
                 // Download side casts directly, so a context that is not an IMFileDownloader
                 // throws.
-                IMFileDownloader downloader = (IMFileDownloader)((BindableObject)((ProgressBar)parameter)).BindingContext;
+                IMFileDownloader downloader = (IMFileDownloader)((ProgressBar)parameter).BindingContext;
 
                 double newDoubleValue = System.Convert.ToDouble(value);
-                double number = newDoubleValue / downloader.FileSize;
-                return number;
+                return newDoubleValue / downloader.FileSize;
             }
         }
 

@@ -20,29 +20,27 @@ namespace QUAVOVO.App.Xamarin.Converts
             {
                 if (value == null) return null;
                 if (parameter == null) return null;
-                var fileUploader = ((BindableObject)((ProgressBar)parameter)).BindingContext as IMFileUploader;
+                var fileUploader = ((ProgressBar)parameter).BindingContext as IMFileUploader;
                 if (fileUploader != null)
                 {
                     double newDoubleValue = System.Convert.ToDouble(value);
 
                     // Rounds the fraction to two places before scaling, so 1023 of 2048 gives 0.5
                     // then "50%"; values step in whole percents.
-                    double number1 = Math.Round(newDoubleValue / fileUploader.FileSize, 2) * 100;
-                    string number = number1 + "%";
-                    return number;
+                    double percent = Math.Round(newDoubleValue / fileUploader.FileSize, 2) * 100;
+                    return percent + "%";
                 }
                 else
                 {
                     // Falls back to a FileUploadView context; neither uploader nor view gives
                     // null.
-                    var fileUploadView = ((BindableObject)((ProgressBar)parameter)).BindingContext as FileUploadView;
+                    var fileUploadView = ((ProgressBar)parameter).BindingContext as FileUploadView;
                     if (fileUploadView != null)
                     {
                         double newDoubleValue = System.Convert.ToDouble(value);
 
-                        double number1 = Math.Round(newDoubleValue / fileUploadView.FileUploader.FileSize, 2) * 100;
-                        string number = number1 + "%";
-                        return number;
+                        double percent = Math.Round(newDoubleValue / fileUploadView.FileUploader.FileSize, 2) * 100;
+                        return percent + "%";
                     }
                 }
                 return null;
@@ -52,11 +50,10 @@ namespace QUAVOVO.App.Xamarin.Converts
                 if (value == null) return null;
                 if (parameter == null) return null;
                 // Direct cast; any other binding context throws.
-                IMFileDownloader downloader = (IMFileDownloader)((BindableObject)((ProgressBar)parameter)).BindingContext;
+                IMFileDownloader downloader = (IMFileDownloader)((ProgressBar)parameter).BindingContext;
                 double newDoubleValue = System.Convert.ToDouble(value);
-                double number1 = Math.Round(newDoubleValue / downloader.FileSize, 2) * 100;
-                string number = number1 + "%";
-                return number;
+                double percent = Math.Round(newDoubleValue / downloader.FileSize, 2) * 100;
+                return percent + "%";
             }
         }
 

@@ -38,8 +38,7 @@ namespace QUAVOVO.App.Xamarin.Converts
             }
             if (value == null) return CompareValue == null ? IsEqualValue : IsNotEqualValue;
             // Equals is used, so CompareValue must box to the same type as the value to match.
-            var reslut = value.Equals(CompareValue) ? IsEqualValue : IsNotEqualValue;
-            return reslut;
+            return value.Equals(CompareValue) ? IsEqualValue : IsNotEqualValue;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

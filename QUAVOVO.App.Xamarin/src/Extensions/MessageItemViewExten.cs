@@ -180,7 +180,7 @@ namespace QUAVOVO.App.Xamarin.Extensions
                 case "Mixed":
                     // Each line is scanned for tokens shaped "{{{type=value}}}". For example, "hi
                     // {{{at=42}}} there" gives a "hi " label, an @name label and a " there" label.
-                    var img = message.Content.Split('\n').Select(t =>
+                    var lineViews = message.Content.Split('\n').Select(t =>
                     {
                         var listView = new List<View>();
                         var i = 0;
@@ -283,7 +283,7 @@ namespace QUAVOVO.App.Xamarin.Extensions
                     var sl = new StackLayout();
                     // All lines are stacked vertically together. Only Image or Label pieces are
                     // added, and every label is forced to size 14.
-                    foreach (var u in img)
+                    foreach (var u in lineViews)
                     {
                         for (int y = 0; y < u.Count; y++)
                         {

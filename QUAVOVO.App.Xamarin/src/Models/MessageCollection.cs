@@ -49,8 +49,7 @@ namespace QUAVOVO.App.Xamarin.Models
         {
             // If a message is already stored under timeSpan, that message is kept and returned,
             // and the argument is ignored.
-            var _message = _Messages.GetOrAdd(timeSpan, (t) => message);
-            return _message;
+            return _Messages.GetOrAdd(timeSpan, (t) => message);
         }
 
         /// <summary>

@@ -579,8 +579,7 @@ namespace QUAVOVO.App.Xamarin.Views
                 new GestureInterest{GestureType=GestureType.SingleTap},
                 new GestureInterest{GestureType=GestureType.DoubleTap }
             });
-            var gestView = new GesturesContentView { ExcludeChildren = false, Content = view };
-            return gestView;
+            return new GesturesContentView { ExcludeChildren = false, Content = view };
         }
 
         /// <summary>
@@ -596,8 +595,7 @@ namespace QUAVOVO.App.Xamarin.Views
             {
                 if (sender is TextMessageView view)
                 {
-                    var temp = view.Message;
-                    MessageOperationManager.OwnerLongProcessMessage(temp, GetOwnerView(sender).IsHistotyView);
+                    MessageOperationManager.OwnerLongProcessMessage(view.Message, GetOwnerView(sender).IsHistotyView);
                 }
             }
         }
@@ -632,8 +630,7 @@ namespace QUAVOVO.App.Xamarin.Views
                     break;
                 case GestureType.LongPress:
                     {
-                        var temp = ((IMediaImageControl)sender).Message;
-                        MessageOperationManager.OwnerLongProcessMessage(temp, GetOwnerView(sender).IsHistotyView);
+                        MessageOperationManager.OwnerLongProcessMessage(((IMediaImageControl)sender).Message, GetOwnerView(sender).IsHistotyView);
                     }
                     break;
             }

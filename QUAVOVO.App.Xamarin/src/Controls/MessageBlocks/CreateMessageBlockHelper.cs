@@ -1041,8 +1041,7 @@ namespace QUAVOVO.App.Xamarin.Controls.MessageBlocks
             {
                 isHisView = parms[0];
             }
-            var contentView = new RightFrameView { Message = message, IsHistotyView = isHisView };
-            return contentView;
+            return new RightFrameView { Message = message, IsHistotyView = isHisView };
         }
         public static ContentView CreateLeftMessageFram(IMMessage message, params bool[] parms)
         {
@@ -1051,8 +1050,7 @@ namespace QUAVOVO.App.Xamarin.Controls.MessageBlocks
             {
                 isHisView = parms[0];
             }
-            var contentView = new LeftFrameView { Message = message, IsHistotyView = isHisView };
-            return contentView;
+            return new LeftFrameView { Message = message, IsHistotyView = isHisView };
         }
         /// <summary>
         /// Sets long press, tap and double tap interests on the inner view and wraps it without
@@ -1061,8 +1059,7 @@ namespace QUAVOVO.App.Xamarin.Controls.MessageBlocks
         public static GesturesContentView SetGesturesView(ContentView view)
         {
             view.SetValue(Gestures.InterestsProperty, new GestureCollection { new GestureInterest { GestureType = GestureType.LongPress }, new GestureInterest { GestureType = GestureType.SingleTap }, new GestureInterest { GestureType = GestureType.DoubleTap } });
-            var gest = new GesturesContentView { ExcludeChildren = false, Content = view };
-            return gest;
+            return new GesturesContentView { ExcludeChildren = false, Content = view };
         }
 
 

@@ -84,8 +84,7 @@ namespace QUAVOVO.App.Xamarin.Views.Frames
                 new GestureInterest{GestureType=GestureType.SingleTap},
                 new GestureInterest{GestureType=GestureType.DoubleTap},
                });
-            var view1 = new GesturesContentView { ExcludeChildren = false, Content = view };
-            return view1;
+            return new GesturesContentView { ExcludeChildren = false, Content = view };
         }
 
         private static void GestView_GestureRecognized(object sender, GestureResult e)

@@ -252,7 +252,7 @@ namespace QUAVOVO.App.Xamarin.Views.HistoryViews
                     {
                         // Skips the push when a ChatSettingPage for the same contact is already
                         // on the stack; pages for other contacts do not block a new one.
-                        if (Navigation.NavigationStack.Any(t => { var send = t as ChatSettingPage; return (t is ChatSettingPage && send.Contact.Id == arg.Id); }))
+                        if (Navigation.NavigationStack.Any(t => { var page = t as ChatSettingPage; return (t is ChatSettingPage && page.Contact.Id == arg.Id); }))
                             return;
                         await CurrentPage.Navigation.PushAsync(new ChatSettingPage(arg));
                     }

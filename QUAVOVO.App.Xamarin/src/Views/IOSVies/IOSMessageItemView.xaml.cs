@@ -814,8 +814,8 @@ namespace QUAVOVO.App.Xamarin.Views.IOSVies
                         });
                         break;
                     case GestureType.LongPress:
-                        var model_2 = (IMediaImageControl)sender;
-                        MessageOperationManager.OwnerLongProcessMessage(model_2.Message, GetOwnerView(sender).IsHistotyView);
+                        var imageModel = (IMediaImageControl)sender;
+                        MessageOperationManager.OwnerLongProcessMessage(imageModel.Message, GetOwnerView(sender).IsHistotyView);
                         break;
                 }
             }
