@@ -1,4 +1,5 @@
 using Xamarin.Forms;
+using QUAVOVO.App.Xamarin.Views.DragViews;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -63,16 +64,7 @@ namespace QUAVOVO.App.Xamarin.Controls
         /// The ItemsControl whose control template holds this presenter: the nearest one up the
         /// parent chain. While the chain is not yet attached to it, the parent is watched.
         /// </summary>
-        private Element TemplatedParent
-        {
-            get
-            {
-                var element = Parent;
-                while (element != null && !(element is ItemsControl))
-                    element = element.Parent;
-                return element;
-            }
-        }
+        private Element TemplatedParent => Parent.FindAncestor<ItemsControl>();
 
         protected override void OnParentSet()
         {

@@ -18,6 +18,7 @@ using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using QUAVOVO.App.Xamarin.Views.DragViews;
 using Xamarin.Forms.Xaml;
 
 namespace QUAVOVO.App.Xamarin.Views
@@ -556,13 +557,7 @@ namespace QUAVOVO.App.Xamarin.Views
             }
         }
 
-        private static LeftMessageView GetOwnerView(object sender)
-        {
-            var element = sender as Element;
-            while (element != null && !(element is LeftMessageView))
-                element = element.Parent;
-            return element as LeftMessageView ?? _This;
-        }
+        private static LeftMessageView GetOwnerView(object sender) => (sender as Element).FindAncestor<LeftMessageView>() ?? _This;
 
         /// <summary>
         /// 为传入的对象添加手势

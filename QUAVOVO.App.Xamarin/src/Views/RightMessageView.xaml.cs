@@ -14,6 +14,7 @@ using QUAVOVO.App.Win.Models;
 using Newtonsoft.Json.Linq;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using QUAVOVO.App.Xamarin.Views.DragViews;
 using Xamarin.Forms.Xaml;
 using QUAVOVO.App.Xamarin.Models;
 using Lorsanex.InstantMessaging.Client;
@@ -31,13 +32,7 @@ namespace QUAVOVO.App.Xamarin.Views
         const string url = "url";
         public static RightMessageView _This;
 
-        private static RightMessageView GetOwnerView(object sender)
-        {
-            var element = sender as Element;
-            while (element != null && !(element is RightMessageView))
-                element = element.Parent;
-            return element as RightMessageView ?? _This;
-        }
+        private static RightMessageView GetOwnerView(object sender) => (sender as Element).FindAncestor<RightMessageView>() ?? _This;
 
         /// <summary>
         /// When true, long-press actions are opened in history mode. The handlers read it from the

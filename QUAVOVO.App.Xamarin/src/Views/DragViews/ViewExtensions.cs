@@ -26,5 +26,16 @@ namespace QUAVOVO.App.Xamarin.Views.DragViews
 
             return (absoluteX, absoluteY);
         }
+
+        /// <summary>
+        /// The element itself or its nearest ancestor of type T; null when there is none, or when
+        /// the element is null.
+        /// </summary>
+        public static T FindAncestor<T>(this Element element) where T : Element
+        {
+            while (element != null && !(element is T))
+                element = element.Parent;
+            return element as T;
+        }
     }
 }

@@ -4,6 +4,7 @@ using QUAVOVO.IM;
 using System;
 using System.Linq;
 using Xamarin.Forms;
+using QUAVOVO.App.Xamarin.Views.DragViews;
 using Xamarin.Forms.Xaml;
 
 namespace QUAVOVO.App.Xamarin.Views.Frames
@@ -20,13 +21,7 @@ namespace QUAVOVO.App.Xamarin.Views.Frames
         /// </summary>
         public static LeftFrameView _This;
 
-        private static LeftFrameView FindFrame(object sender)
-        {
-            var element = sender as Element;
-            while (element != null && !(element is LeftFrameView))
-                element = element.Parent;
-            return (element as LeftFrameView) ?? _This;
-        }
+        private static LeftFrameView FindFrame(object sender) => (sender as Element).FindAncestor<LeftFrameView>() ?? _This;
 
         public LeftFrameView()
         {

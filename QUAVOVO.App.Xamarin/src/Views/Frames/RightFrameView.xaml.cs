@@ -7,6 +7,7 @@ using System.Linq;
 using QUAVOVO.App.Xamarin.Converts;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using QUAVOVO.App.Xamarin.Views.DragViews;
 using Xamarin.Forms.Xaml;
 using System.Runtime.CompilerServices;
 
@@ -17,13 +18,7 @@ namespace QUAVOVO.App.Xamarin.Views.Frames
     {
         public static RightFrameView _This;
 
-        private static RightFrameView FindFrame(object sender)
-        {
-            var element = sender as Element;
-            while (element != null && !(element is RightFrameView))
-                element = element.Parent;
-            return (element as RightFrameView) ?? _This;
-        }
+        private static RightFrameView FindFrame(object sender) => (sender as Element).FindAncestor<RightFrameView>() ?? _This;
 
         public static BindableProperty IsHistotyViewProperty = BindableProperty.Create(nameof(IsHistotyView), typeof(bool), typeof(RightFrameView), false, BindingMode.TwoWay);
         public bool IsHistotyView { get => (bool)GetValue(IsHistotyViewProperty); set => SetValue(IsHistotyViewProperty, value); }

@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
+using QUAVOVO.App.Xamarin.Views.DragViews;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
 using Lorsanex.InstantMessaging.Client;
@@ -31,13 +32,7 @@ namespace QUAVOVO.App.Xamarin.Views.IOSVies
         /// </summary>
         public static IOSMessageItemView _This;
 
-        private static IOSMessageItemView GetOwnerView(object sender)
-        {
-            var element = sender as Element;
-            while (element != null && !(element is IOSMessageItemView))
-                element = element.Parent;
-            return element as IOSMessageItemView ?? _This;
-        }
+        private static IOSMessageItemView GetOwnerView(object sender) => (sender as Element).FindAncestor<IOSMessageItemView>() ?? _This;
         public static BindableProperty IsHistotyViewProperty = BindableProperty.Create(nameof(IsHistotyView), typeof(bool), typeof(IOSMessageItemView), false);
         public bool IsHistotyView
         {
