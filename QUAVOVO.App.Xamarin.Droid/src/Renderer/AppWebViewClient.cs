@@ -146,10 +146,10 @@ namespace QUAVOVO.App.Xamarin.Droid.Renderer
 
         /// <summary>
         /// Everything is allowed when there is no element, the domain setting is empty, or it has
-        /// no non-blank lines. Each line is inserted into the pattern as a regular expression, not
-        /// as literal text. The host matches when it ends with the line, either whole or after a
-        /// dot, so "example.com" admits "example.com" and "api.example.com" but not
-        /// "myexample.com".
+        /// no non-blank lines. Each line is matched as literal text, so its dots match only dots.
+        /// The host matches when it ends with the line, either whole or after a dot, so
+        /// "example.com" admits "example.com" and "api.example.com" but not "myexample.com" or
+        /// "exampleXcom".
         /// </summary>
         private bool IsHostAllowed(string host)
         {
@@ -163,7 +163,7 @@ namespace QUAVOVO.App.Xamarin.Droid.Renderer
                 return true;
             foreach (string domain in domains)
             {
-                Regex regex = new Regex(string.Format(@"(^|\.)({0})$", domain));
+                Regex regex = new Regex(string.Format(@"(^|\.)({0})$", Regex.Escape(domain)));
                 // A null host is compared as an empty string.
                 if (regex.IsMatch(host ?? string.Empty))
                     return true;

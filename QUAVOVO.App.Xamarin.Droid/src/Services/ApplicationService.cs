@@ -48,10 +48,9 @@ namespace QUAVOVO.App.Xamarin.Droid.Services
 
                 using (var fileStream = System.IO.File.Open(Android.OS.Environment.ExternalStorageDirectory.Path + "/DCIM/Camera/" + fileName, FileMode.Create, FileAccess.ReadWrite, FileShare.Read))
                 {
-                    // The raw stream is written first, and the compressed JPEG is then appended
-                    // to the same file, so the file holds both.
+                    // The file holds the image's bytes as they came; the decoded bitmap only
+                    // goes to InsertImage below.
                     await stream.CopyToAsync(fileStream);
-                    bitmap.Compress(Bitmap.CompressFormat.Jpeg, 80, fileStream);
                 }
                 // InsertImage also adds its own copy to the gallery. The path passed here is used
                 // only as the title.
