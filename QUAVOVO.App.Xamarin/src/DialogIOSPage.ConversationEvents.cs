@@ -229,7 +229,7 @@ namespace QUAVOVO.App.Xamarin
                 await Conversation.ReadAsync();
                 if (Conversation.IsRoom)
                 {
-                    if (Conversation.Room == null)
+                    if (Conversation.Room != null)
                     {
                         // 读取群组
                         await Conversation.Room.LoadAsync();
@@ -238,7 +238,7 @@ namespace QUAVOVO.App.Xamarin
                 }
                 else
                 {
-                    if (Conversation.Contact == null)
+                    if (Conversation.Contact != null)
                     {
                         // 读取联系人
                         await Conversation.Contact.LoadAsync();

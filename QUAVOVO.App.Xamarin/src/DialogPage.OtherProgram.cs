@@ -707,7 +707,7 @@ namespace QUAVOVO.App.Xamarin
             }
             else if (ImBootstrap.Instance.MessageClient.LinkState == ClientLinkState.Failure)
             {
-                ImBootstrap.Instance.MessageClient.BeginConnect("ws://203.0.113.10:3000/Message", ImBootstrap.Instance.MessageClient.AsClient().GetLoginToken().Token);
+                ImBootstrap.Instance.MessageClient.BeginConnect("wss://203.0.113.10:3000/Message", ImBootstrap.Instance.MessageClient.AsClient().GetLoginToken().Token);
             }
         }
 
@@ -791,7 +791,7 @@ namespace QUAVOVO.App.Xamarin
                         if (ImBootstrap.Instance.MessageClient.LinkState == ClientLinkState.Failure)
                         {
                             _mDialogsService.Toast(new ToastConfig("发送失败,原因:系统维护,请稍后重试"));
-                            ImBootstrap.Instance.MessageClient.BeginConnect("ws://203.0.113.10:3000/Message", ImBootstrap.Instance.MessageClient.AsClient().GetLoginToken().Token);
+                            ImBootstrap.Instance.MessageClient.BeginConnect("wss://203.0.113.10:3000/Message", ImBootstrap.Instance.MessageClient.AsClient().GetLoginToken().Token);
                             ((BaseViewModel)this.BindingContext).TextEditMessage = "\n";
                             return;
                         }
