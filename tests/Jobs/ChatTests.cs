@@ -308,10 +308,19 @@ namespace QUAVOVO.Tests.Jobs
             await app.WaitUntil(() => Descendants<FileMessageView>(page).Any(), "the file on alice's page");
             await app.OnMain(() => Tap(Descendants<GesturesContentView>(Descendants<FileMessageView>(page).Single()).First()));
             var downloadPage = await app.WaitForPage<DownloadFilePage>();
+            // A local file of the same name is kept: the download goes to a free numbered name, and nothing else is left.
+            string existing;
+            using (var earlier = (System.IO.FileStream)IMClient.Current.IMFileProvider.CreateNewFile(IMClient.Current.SignalRIMClient.UserId, "notes.zip"))
+            {
+                existing = earlier.Name;
+                earlier.Write(System.Text.Encoding.UTF8.GetBytes("an earlier notes.zip"));
+            }
             await app.OnMain(() => Click(downloadPage.FindByName<Button>("Download_Button")));
             await app.WaitUntil(() => downloadPage.FindByName<StackLayout>("OpenBtn_StackLayout").IsVisible, "downloaded");
             var path = await app.OnMain(() => ((QUAVOVO.App.Win.Models.FileViewModel)downloadPage.FindByName<Button>("OpenBtn").BindingContext).FileReceive.Path);
             Assert.Equal(data, System.IO.File.ReadAllBytes(path));
+            Assert.Equal("an earlier notes.zip", System.IO.File.ReadAllText(existing));
+            Assert.Equal(new[] { "notes(1).zip", "notes.zip" }, System.IO.Directory.GetFiles(System.IO.Path.GetDirectoryName(existing), "notes*").Select(System.IO.Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal));
             while (Android.Content.Context.StartedActivities.TryDequeue(out _)) { }
             await app.OnMain(() => Click(downloadPage.FindByName<Button>("OpenBtn")));
             await app.WaitUntil(() => Android.Content.Context.StartedActivities.Any(i => i.Action == Android.Content.Intent.ActionView), "the file opened in a viewer");

@@ -93,7 +93,10 @@ namespace QUAVOVO.App.Xamarin.Controls
                             {
                                 try
                                 {
-                                    path = await IMClient.Current.MediaManager.GetPathWithDownload(MediaHash, MediaType, IMThumbnailSize.Small);
+                                    if (!IsAvatar)
+                                        path = await IMClient.Current.MediaManager.GetPathWithDownload(MediaHash, MediaType, IMThumbnailSize.Small);
+                                    else
+                                        path = await IMClient.Current.MediaManager.GetPathWithDownload(MediaHash, MediaType);
                                 }
                                 catch (Exception e)
                                 {

@@ -20,8 +20,7 @@ namespace QUAVOVO.App.Xamarin.Controls
 
         private ObservableCollection<View> _PanelItems = new ObservableCollection<View>();
         /// <summary>
-        /// Maps each source item to its view so removes, moves and replaces can find it. Duplicate
-        /// items share the first item's entry.
+        /// Maps each source item to its view. Duplicate items share the first item's entry.
         /// </summary>
         private Dictionary<object, View> _Items = new Dictionary<object, View>();
         private object _Locker = new object();
@@ -123,15 +122,15 @@ namespace QUAVOVO.App.Xamarin.Controls
                         case NotifyCollectionChangedAction.Remove:
                             foreach (var item in e.OldItems)
                             {
-                                RemoveItem(item);
+                                RemoveItem(item, e.OldStartingIndex);
                             }
                             break;
                         case NotifyCollectionChangedAction.Move:
-                            // Only the first moved item is handled. Its view is looked up and
-                            // moved to the new index.
+                            // Only the first moved item is handled. Its view, at its old index,
+                            // is moved to the new index.
                             if(e.OldStartingIndex != e.NewStartingIndex)
                             {
-                                var init = _Items[e.OldItems[0]];
+                                var init = _PanelItems[e.OldStartingIndex];
                                 var initIndex = _PanelItems.IndexOf(init);
                                 var targetIndex = e.NewStartingIndex;
                                 _PanelItems.Move(initIndex, targetIndex);
@@ -152,9 +151,9 @@ namespace QUAVOVO.App.Xamarin.Controls
                         case NotifyCollectionChangedAction.Replace:
                             // The new view takes the old view's index so the list order stays the
                             // same.
-                            var olds = _Items[e.OldItems[0]];
+                            var olds = _PanelItems[e.OldStartingIndex];
                             var oldIndex = _PanelItems.IndexOf(olds);
-                            RemoveItem(e.OldItems[0]);
+                            RemoveItem(e.OldItems[0], oldIndex);
                             AddItem(e.NewItems[0], oldIndex);
                             break;
                     }
@@ -192,8 +191,8 @@ namespace QUAVOVO.App.Xamarin.Controls
             iReactor.MeasureInvalidated += Container_MeasureInvalidated;
             if (index == -1) _PanelItems.Add(iReactor);
             else _PanelItems.Insert(index, iReactor);
-            // A duplicate item still gets its own view, but only the first is kept in the map, so
-            // later copies cannot be found for remove or move.
+            // A duplicate item still gets its own view, but only the first is kept in the map;
+            // removes, moves and replaces find a view by its index instead.
             if (!_Items.ContainsKey(item))
                 _Items.Add(item, iReactor);
         }
@@ -203,11 +202,14 @@ namespace QUAVOVO.App.Xamarin.Controls
             InvalidateMeasure();
         }
 
-        private void RemoveItem(object item)
+        /// <summary>
+        /// Removes the view at index, or, when the index is -1, the view the map holds for item.
+        /// </summary>
+        private void RemoveItem(object item, int index = -1)
         {
-            if (!_Items.ContainsKey(item))
+            if (index == -1 && !_Items.ContainsKey(item))
                 return;
-            var container = _Items[item];
+            var container = index == -1 ? _Items[item] : _PanelItems[index];
             container.MeasureInvalidated -= Container_MeasureInvalidated;
             if (!ItemsControl.IsItemItsOwnContainer(item))
                 ItemsControl.ClearContainerForItemOverride(container, item);

@@ -174,9 +174,10 @@ namespace QUAVOVO.App.Win.Models
         {
             return async (parameter) =>
             {
-                // Every failure in the download setup is caught and dropped. The command gives no
-                // error to the caller, and IsDownload and the Downloading flag may be left
-                // half-set.
+                // A failure in the download setup is logged, as the download page logs its own
+                // errors; the file created for it is closed and removed, and the record is left
+                // not downloading and with no path, as a canceled download leaves it.
+                System.IO.Stream file = null;
                 try
                 {
                     // When the client is offline, nothing is created or started and the command
@@ -187,14 +188,8 @@ namespace QUAVOVO.App.Win.Models
                         var fileProvider = QUAVOVO.IM.IMClient.Current.IMFileProvider;
                         var baseName = System.IO.Path.GetFileName(ViewModel.FileName);
                         var filename = baseName;
-                        if (QUAVOVO.IM.IMClient.Current.IMFileProvider.ExistsFile(QUAVOVO.IM.IMClient.Current.SignalRIMClient.UserId, filename))
-                        {
-                            QUAVOVO.IM.IMClient.Current.IMFileProvider.DeleteFile(QUAVOVO.IM.IMClient.Current.SignalRIMClient.UserId, filename);
-                        }
-                        QUAVOVO.IM.IMClient.Current.IMFileProvider.CreateNewFile(QUAVOVO.IM.IMClient.Current.SignalRIMClient.UserId, filename);
-                        // The plain name was just created above, so this check is true whenever
-                        // that creation succeeded. The loop below then always picks a numbered
-                        // name.
+                        // A local file of the same name is kept: the download goes to the first
+                        // free numbered name instead.
                         if (fileProvider.ExistsFile(QUAVOVO.IM.IMClient.Current.SignalRIMClient.UserId, filename))
                         {
                             int counter = 0;
@@ -209,7 +204,7 @@ namespace QUAVOVO.App.Win.Models
                             }
                             while (fileProvider.ExistsFile(QUAVOVO.IM.IMClient.Current.SignalRIMClient.UserId, filename));
                         }
-                        var file = QUAVOVO.IM.IMClient.Current.IMFileProvider.CreateNewFile(QUAVOVO.IM.IMClient.Current.SignalRIMClient.UserId, filename);
+                        file = QUAVOVO.IM.IMClient.Current.IMFileProvider.CreateNewFile(QUAVOVO.IM.IMClient.Current.SignalRIMClient.UserId, filename);
                         // The stored path is the name of the stream that the provider returned.
                         // The cast assumes the provider hands back a FileStream, and any other
                         // stream type throws here.
@@ -222,8 +217,21 @@ namespace QUAVOVO.App.Win.Models
                         downloader.Start();
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    DependencyService.Get<QUAVOVO.App.Xamarin.Services.IExceptionLogHelper>().WriteExceptionMessageToTxt(ex);
+                    if (file != null)
+                    {
+                        file.Dispose();
+                        if (file is System.IO.FileStream created)
+                            System.IO.File.Delete(created.Name);
+                        var fileReceive = ((FileViewModel)parameter).FileReceive;
+                        if (fileReceive != null)
+                        {
+                            fileReceive.Downloading = false;
+                            fileReceive.Path = "";
+                        }
+                    }
                 }
             };
         }
