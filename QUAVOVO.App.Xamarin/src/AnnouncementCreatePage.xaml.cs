@@ -13,6 +13,7 @@ namespace QUAVOVO.App.Xamarin
     public partial class AnnouncementCreatePage : ContentPage
     {
         IMConversation Conversation;
+        IMAnnouncement Announcement;
         public AnnouncementCreatePage()
         {
             InitializeComponent();
@@ -25,8 +26,10 @@ namespace QUAVOVO.App.Xamarin
         public AnnouncementCreatePage(IMAnnouncement announcement)
         {
             InitializeComponent();
-            // Conversation stays null on this path, so the save button publishes nothing here.
-            BindingContext = announcement;
+            // Conversation stays null on this path; the save button edits this announcement in its room.
+            BindingContext = Announcement = announcement;
+            AnnouncementTitle.Text = announcement.Title;
+            Content.Text = announcement.Content;
         }
 
         private async void SaveEditButton_Clicked(object sender, EventArgs e)
@@ -44,19 +47,33 @@ namespace QUAVOVO.App.Xamarin
                     await DisplayAlert("提示", "公告标题或内容不能为空", "取消");
                     return;
                 }
-                if (Conversation != null)
+                var room = Conversation?.Room ?? Announcement?.Room;
+                if (room != null)
                 {
-                    if (Conversation.Room == null)
-                        await Conversation.Room.LoadAsync();
+                    if (room.Owner == null)
+                        await room.LoadAsync();
                     // Only the room owner can publish. For anyone else the tap does nothing and
                     // the page stays open.
-                    if (Conversation.Room.Owner == IMClient.Current.ContactManager.Myself)
+                    if (room.Owner == IMClient.Current.ContactManager.Myself)
                     {
                         var isConnect = await IMClientConnectionHelper.EnsureConnected(IMClient.Current);
                         if (isConnect)
                         {
                             var channel = IMClient.Current.SignalRIMClient.GetDataProvider().GetChannel<IAnnouncementChannel>();
-                            await channel.Add(Conversation.Room.Id, AnnouncementTitle.Text, Content.Text);
+                            if (Announcement != null)
+                            {
+                                await channel.Edit(Announcement.Id, AnnouncementTitle.Text, Content.Text);
+                                Announcement.Title = AnnouncementTitle.Text;
+                                Announcement.Content = Content.Text;
+                            }
+                            else
+                                await channel.Add(room.Id, AnnouncementTitle.Text, Content.Text);
+                        }
+                        else
+                        {
+                            // Offline: nothing is sent and the page stays open with the typed text.
+                            await DisplayAlert("提示", "您已处在离线状态，无法发布公告！", "确定");
+                            return;
                         }
                         await Navigation.PopAsync(false);
                     }

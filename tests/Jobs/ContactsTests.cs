@@ -406,12 +406,51 @@ namespace QUAVOVO.Tests.Jobs
             lock (app.Server.Store)
                 Assert.Equal(2, app.Server.Store.Announcements.Count(a => a.RoomId == room.Id));
 
+            // Saved while the server cannot be reached: an alert, the page and the typed text stay; saved again once it can.
+            await app.OnMain(() => Tap(Tappable(list, "去发布公告    →")));
+            var offline = await app.WaitForPage<AnnouncementCreatePage>();
+            var hostUrl = typeof(IMClient).GetField("SignalRHostUrl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            var serverUrl = hostUrl.GetValue(IMClient.Current);
+            hostUrl.SetValue(IMClient.Current, "http://127.0.0.1:1/im");
+            foreach (var c in app.Server.Store.Connections.Values.Where(c => c.UserId == "alice@example.com"))
+                c.Abort();
+            await app.WaitUntil(() => !IMClient.Current.IsConnected, "alice's connection dropped");
+            await app.OnMain(() =>
+            {
+                offline.FindByName<Entry>("AnnouncementTitle").Text = "Outage";
+                offline.FindByName<Editor>("Content").Text = "Mail is down.";
+                ((IMenuItemController)offline.ToolbarItems.Single()).Activate();
+            });
+            await app.WaitUntil(() => Alerts.Any(a => a.Message == "您已处在离线状态，无法发布公告！"), "offline alert");
+            Assert.Same(offline, await app.OnMain(() => CurrentPage));
+            Assert.Equal("Mail is down.", await app.OnMain(() => offline.FindByName<Editor>("Content").Text));
+            hostUrl.SetValue(IMClient.Current, serverUrl);
+            await app.OnMain(() => ((IMenuItemController)offline.ToolbarItems.Single()).Activate());
+            await app.WaitForPage<AnnouncementListPage>();
+            await app.WaitUntil(() => Got(bob, "AnnouncementAdd", e => e["title"] == "Outage" && e["content"] == "Mail is down."), "bob gets the one saved offline");
+            await app.WaitUntil(() => view.ItemsSource?.Cast<IMAnnouncement>().Select(a => a.Title).SequenceEqual(new[] { "Outage", "Meeting", "Lunch" }) == true, "three listed");
+
             var lunch = view.ItemsSource.Cast<IMAnnouncement>().Single(a => a.Title == "Lunch");
             await app.OnMain(() => TapItem(view, lunch));
             var detail = await app.WaitForPage<AnnouncementDetailPage>();
             var texts = await app.OnMain(() => Descendants<Label>(detail).Select(l => l.Text).ToList());
             Assert.Contains("Lunch", texts);
             Assert.Contains("Pizza at noon.", texts);
+
+            // Edited from the detail page: the editor opens with the text, the edit is saved, the detail and members show it.
+            await app.OnMain(() => Click(Descendants<Button>(detail).Single(b => b.Text == "编辑公告" && b.IsVisible)));
+            var edit = await app.WaitForPage<AnnouncementCreatePage>();
+            await app.OnMain(() =>
+            {
+                Assert.Equal("Lunch", edit.FindByName<Entry>("AnnouncementTitle").Text);
+                Assert.Equal("Pizza at noon.", edit.FindByName<Editor>("Content").Text);
+                edit.FindByName<Editor>("Content").Text = "Pizza at one.";
+                ((IMenuItemController)edit.ToolbarItems.Single()).Activate();
+            });
+            await app.WaitUntil(() => CurrentPage == detail && Descendants<Label>(detail).Any(l => l.Text == "Pizza at one."), "the detail shows the edit");
+            var bobClient = await app.ConnectPeerAsync("bob@example.com", "bob123");
+            var bobSees = await bobClient.GetDataProvider().GetChannel<IAnnouncementChannel>().GetAnnouncements(room.Id);
+            Assert.Equal(("Lunch", "Pizza at one."), bobSees.Where(a => a.Id == lunch.Id).Select(a => (a.Title, a.Content)).Single());
 
             // Deleted on the server, the announcement's message in the room's chat says so when tapped.
             await IMClient.Current.SignalRIMClient.GetDataProvider().GetChannel<IAnnouncementChannel>().Remove(lunch.Id);
