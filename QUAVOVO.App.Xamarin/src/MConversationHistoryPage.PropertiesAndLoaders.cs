@@ -48,13 +48,14 @@ namespace QUAVOVO.App.Xamarin
         /// </summary>
         private async Task Tasks(string type)
         {
-            List<Message> messages;
-            using (IMDbContext context = new IMDbContext())
+            List<Message> messages = null;
+            var context = IMClient.Current.GetCurrentDbContext();
+            await IMTaskQueue.Queue(nameof(IMDbContext), async () =>
             {
                 // Newest first, so if the dates are 5,4,3,2,1, inserting each at 0 leaves the list
                 // ordered 1,2,3,4,5.
                 messages = await context.Messages.Where(t => t.ConversationId == Conversation.Id && t.Type == type).OrderByDescending(t => t.Date).Take(5).ToListAsync();
-            }
+            });
             foreach (var message in messages)
             {
                 var contact = await IMClient.Current.ContactManager.GetLocalContact(message.ContactId);
@@ -77,16 +78,11 @@ namespace QUAVOVO.App.Xamarin
         private async Task LoadHostoy()
         {
             bool _hasLoadcalHistory;
-            using (var content = new IMDbContext())
-            {
-                // Messages must hold at least one item here, or indexing throws. Index 0 is taken
-                // as the oldest message shown, and its date is the cutoff for older stored
-                // history.
-                var dateTime = Messages[0].Date;
-                // This is checked before the download, so the flag reflects only what was stored
-                // locally beforehand.
-                _hasLoadcalHistory = content.Messages.Any(t => t.ConversationId == Conversation.Id && t.Date < dateTime);
-            }
+            var context = IMClient.Current.GetCurrentDbContext();
+            // Messages must hold at least one item here, or indexing throws. Index 0 is taken
+            // as the oldest message shown, and its date is the cutoff for older stored
+            // history.
+            var dateTime = Messages[0].Date;
             // The continuation is async, so awaiting here waits only until it hands back its inner
             // task, not until the queued work finishes.
             await IMClient.Current.MessageManager.DownloadHistory(Conversation).ContinueWith(async task =>
@@ -101,30 +97,30 @@ namespace QUAVOVO.App.Xamarin
                     // queue.
                     IMTaskQueue.Queue(nameof(IMDbContext), async () =>
                     {
+                        // This is checked after the download, so the flag also counts the history
+                        // it merged.
+                        _hasLoadcalHistory = context.Messages.Any(t => t.ConversationId == Conversation.Id && t.Date < dateTime);
                         if (!_hasLoadcalHistory) return;
-                        using (var context = new IMDbContext())
+                        // Messages[0].Date is read again when the queued work runs, not taken
+                        // from dateTime. The 10 newest older messages are taken, newest first,
+                        // and each is put at index 0, so they end oldest first before Messages.
+                        var messages = await context.Messages.Where(t => t.ConversationId == Conversation.Id && t.Date < Messages[0].Date).OrderByDescending(t => t.Date).Take(10).ToArrayAsync();
+                        if (messages.Length > 0)
                         {
-                            // Messages[0].Date is read again when the queued work runs, not taken
-                            // from dateTime. At most 10 older messages are taken, oldest first,
-                            // and appended to the end of Messages.
-                            var messages = await context.Messages.Where(t => t.ConversationId == Conversation.Id && t.Date < Messages[0].Date).OrderBy(t => t.Date).Take(10).ToArrayAsync();
-                            if (messages.Length > 0)
+                            foreach (var message in messages)
                             {
-                                foreach (var message in messages)
+                                var contact = await IMClient.Current.ContactManager.GetLocalContact(message.ContactId);
+                                var msg = new IMMessage
                                 {
-                                    var contact = await IMClient.Current.ContactManager.GetLocalContact(message.ContactId);
-                                    var msg = new IMMessage
-                                    {
-                                        Id = message.Id,
-                                        Content = message.Content,
-                                        Date = message.Date,
-                                        Owner = contact,
-                                        Conversation = Conversation,
-                                        Status = IMMessageStatus.Downloaded,
-                                        Type = message.Type
-                                    };
-                                    Messages.Add(msg);
-                                }
+                                    Id = message.Id,
+                                    Content = message.Content,
+                                    Date = message.Date,
+                                    Owner = contact,
+                                    Conversation = Conversation,
+                                    Status = IMMessageStatus.Downloaded,
+                                    Type = message.Type
+                                };
+                                Messages.Insert(0, msg);
                             }
                         }
                     });
