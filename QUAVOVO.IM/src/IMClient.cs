@@ -564,7 +564,7 @@ namespace QUAVOVO.IM
         {
             var data = new Dictionary<string, string>
             {
-                { "from", _Username }
+                { "from", ContactManager.Myself?.Id }
             };
             if (conversation.IsRoom)
             {
@@ -573,9 +573,9 @@ namespace QUAVOVO.IM
             }
             else
             {
-                // For one-to-one chats the recipient is the first member whose Id is not
-                // _Username; if every member matches, First throws.
-                data.Add("to", conversation.Members.First(t => t.Id != _Username).Id);
+                // For one-to-one chats the recipient is the first member who is not Myself; if
+                // every member is, First throws.
+                data.Add("to", conversation.Members.First(t => t.Id != ContactManager.Myself.Id).Id);
                 data.Add("isRoom", "false");
             }
             data.Add("type", type);

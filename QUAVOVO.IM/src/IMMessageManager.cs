@@ -23,7 +23,7 @@ namespace QUAVOVO.IM
 
         /// <summary>
         /// Starts with one slot, so at most one Save loop runs; whoever wins Wait(0) owns the loop,
-        /// and Save releases it when the queue is empty.
+        /// and Save releases it when the queue is empty or a pass throws.
         /// </summary>
         private SemaphoreSlim _Slim = new SemaphoreSlim(1);
         private IMClient _Client;
@@ -89,6 +89,8 @@ namespace QUAVOVO.IM
                         }
                         messages.Add(post);
                     }
+                    // Messages reference their sender's contact row, so the senders get rows first.
+                    await _Client.ContactManager.GeneratorLocalContacts(messages.Select(t => t.ContactId).Distinct().ToArray());
                     // Writes go through the "IMDbContext" queue so they do not overlap other use
                     // of the shared local context.
                     await IMTaskQueue.Queue("IMDbContext", async () =>
@@ -105,8 +107,10 @@ namespace QUAVOVO.IM
             }
             remoteDbContext.Dispose();
             // The temporary file is deleted even when the merge failed, since the exception is
-            // caught above.
+            // caught above; it is thrown again after that, so the caller learns of the failure.
             _Client.IMFileProvider.DeleteFile(_Client.ContactManager.Myself.Id, fileName);
+            if (exception != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(exception).Throw();
         }
         /// <summary>
         /// 接收消息并保存。
@@ -168,44 +172,56 @@ namespace QUAVOVO.IM
 
         private async Task Save()
         {
-            // Drains the queue again after each write, so messages enqueued during a save go into
-            // the next batch.
-            while (1 == 1)
+            try
             {
-                List<IMMessage> messages = new List<IMMessage>();
-                while (true)
+                // Drains the queue again after each write, so messages enqueued during a save go
+                // into the next batch.
+                while (1 == 1)
                 {
-                    if (!_Messages.TryDequeue(out var result))
+                    List<IMMessage> messages = new List<IMMessage>();
+                    while (true)
+                    {
+                        if (!_Messages.TryDequeue(out var result))
+                            break;
+                        messages.Add(result);
+                    }
+                    // The loop ends on an empty pass (or a pass that throws); then the semaphore is
+                    // released.
+                    if (messages.Count == 0)
                         break;
-                    messages.Add(result);
+                    var items = messages.Select(t => new Models.Message { Id = t.Id, ContactId = t.Owner.Id, Content = t.Content, ConversationId = t.Conversation.Id, Date = t.Date, Type = t.Type }).ToArray();
+                    List<Models.Conversation> conversations = new List<Models.Conversation>();
+                    // One entry per conversation: its newest message in this batch sets
+                    // LastMessageDate.
+                    foreach (var item in messages.GroupBy(t => t.Conversation).Select(t => t.OrderByDescending(x => x.Date).First()))
+                    {
+                        item.Conversation.LastMessageDate = item.Date;
+                        // The entity is loaded on demand so the date can be stored on it.
+                        if (item.Conversation.Conversation == null)
+                            await item.Conversation.LoadAsync();
+                        item.Conversation.Conversation.LastMessageDate = item.Date;
+                        conversations.Add(item.Conversation.Conversation);
+                    }
+                    // Messages reference their sender's contact row, so the senders get rows first.
+                    await _Client.ContactManager.GeneratorLocalContacts(items.Select(t => t.ContactId).Distinct().ToArray());
+                    var context = _Client.GetCurrentDbContext();
+                    await IMTaskQueue.Queue("IMDbContext", async () =>
+                    {
+                        await context.Messages.UpsertRange(items).On(t => (object)t.Id).NoUpdate().RunAsync();
+                        context.Conversations.UpdateRange(conversations);
+                        await context.SaveChangesAsync();
+                    });
                 }
-                // The loop ends only on an empty pass, then releases the semaphore.
-                if (messages.Count == 0)
-                    break;
-                var items = messages.Select(t => new Models.Message { Id = t.Id, ContactId = t.Owner.Id, Content = t.Content, ConversationId = t.Conversation.Id, Date = t.Date, Type = t.Type }).ToArray();
-                List<Models.Conversation> conversations = new List<Models.Conversation>();
-                // One entry per conversation: its newest message in this batch sets
-                // LastMessageDate.
-                foreach (var item in messages.GroupBy(t => t.Conversation).Select(t => t.OrderByDescending(x => x.Date).First()))
-                {
-                    item.Conversation.LastMessageDate = item.Date;
-                    // The entity is loaded on demand so the date can be stored on it.
-                    if (item.Conversation.Conversation == null)
-                        await item.Conversation.LoadAsync();
-                    item.Conversation.Conversation.LastMessageDate = item.Date;
-                    conversations.Add(item.Conversation.Conversation);
-                }
-                // Messages reference their sender's contact row, so the senders get rows first.
-                await _Client.ContactManager.GeneratorLocalContacts(items.Select(t => t.ContactId).Distinct().ToArray());
-                var context = _Client.GetCurrentDbContext();
-                await IMTaskQueue.Queue("IMDbContext", async () =>
-                {
-                    await context.Messages.UpsertRange(items).On(t => (object)t.Id).NoUpdate().RunAsync();
-                    context.Conversations.UpdateRange(conversations);
-                    await context.SaveChangesAsync();
-                });
             }
-            _Slim.Release();
+            finally
+            {
+                // Released also when a pass throws, so later messages still start a loop.
+                _Slim.Release();
+                // A message enqueued between the last pass and this release found the semaphore
+                // taken and started no loop, so one starts here.
+                if (!_Messages.IsEmpty && _Slim.Wait(0))
+                    _SaveTask = Task.Run(Save);
+            }
         }
     }
 }

@@ -59,6 +59,27 @@ namespace QUAVOVO.Tests.IM
             var loaded = await restored.LoadMessage(null);
             Assert.Equal(message.Id, loaded.Single().Id);
             Assert.Equal("alice@example.com", loaded.Single().Owner.Id);
+
+            // While alice is away, carol writes to her, then bob a hundred times, so a new device's sign-in fetches only bob's.
+            await LogOutAsync(alice);
+            var (carol, _) = await session.LogInAsync("carol@example.com", "carol123");
+            await carol.SendMessageAsync(await carol.ConversationManager.GetConversationAsync(await carol.ContactManager.GetLocalContact("alice@example.com")), MessageTypes.Text, "hello alice");
+            for (var i = 0; i < 100; i++)
+                await bobAgain.SendMessageAsync(restored, MessageTypes.Text, "note " + i);
+            // Alice signs in on a tablet with the saved token, as LogInPage does without a username.
+            var (tablet, tabletDb) = session.NewClient(null, null, "alice-tablet");
+            tablet.AuthToken = alice.AuthToken;
+            Assert.True((await tablet.ConnectAsync()).IsSuccessful);
+            await tablet.ContactManager.LoadAsync();
+            await tablet.ConversationManager.LoadAsync();
+            await tablet.ConversationManager.RefreshAsync();
+            await tablet.SendMessageAsync(await tablet.ConversationManager.GetConversationAsync(await tablet.ContactManager.GetLocalContact("bob@example.com")), MessageTypes.Text, "from the tablet");
+            await Until(() => restored.LastMessage == "from the tablet", "bob gets the tablet's message");
+            // Carol's message is older than those fetched: the downloaded history brings it.
+            var withCarol = await tablet.ConversationManager.GetConversationAsync(await tablet.ContactManager.GetLocalContact("carol@example.com"));
+            await tablet.MessageManager.DownloadHistory(withCarol);
+            using (var db = tabletDb.Open("alice@example.com"))
+                Assert.Equal("hello alice", (await db.Messages.SingleAsync(t => t.ConversationId == "carol@example.com")).Content);
         }
 
         private static async Task<bool> Stored(TestDbContextProvider provider, string user, Guid id, string conversationId)
