@@ -130,10 +130,8 @@ namespace QUAVOVO.App.Xamarin.Controls
                             // is moved to the new index.
                             if(e.OldStartingIndex != e.NewStartingIndex)
                             {
-                                var init = _PanelItems[e.OldStartingIndex];
-                                var initIndex = _PanelItems.IndexOf(init);
                                 var targetIndex = e.NewStartingIndex;
-                                _PanelItems.Move(initIndex, targetIndex);
+                                _PanelItems.Move(e.OldStartingIndex, targetIndex);
                             }
                             break;
                         case NotifyCollectionChangedAction.Reset:
@@ -151,8 +149,7 @@ namespace QUAVOVO.App.Xamarin.Controls
                         case NotifyCollectionChangedAction.Replace:
                             // The new view takes the old view's index so the list order stays the
                             // same.
-                            var olds = _PanelItems[e.OldStartingIndex];
-                            var oldIndex = _PanelItems.IndexOf(olds);
+                            var oldIndex = e.OldStartingIndex;
                             RemoveItem(e.OldItems[0], oldIndex);
                             AddItem(e.NewItems[0], oldIndex);
                             break;
